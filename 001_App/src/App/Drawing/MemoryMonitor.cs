@@ -1,0 +1,50 @@
+using System.Diagnostics;
+
+namespace App.Drawing
+{
+    public static class MemoryMonitor
+    {
+        public static bool IsLowMemory = false;
+
+        /// <summary>
+        /// Checks the memory used by the current application against the defined limit
+        /// </summary>
+        /// <returns>false when the limit is exceeded, otherwise true</returns>
+        public static bool IsMemoryAboveLimit()
+        {
+            bool memoryToCollect = true;
+
+            // Limit in KB, so 1300000 is about 1.24 GB of working set.
+            if (KillMemoryHelper() > 1300000)
+            {
+                // The result is inverted relative to the name: false means the working set is over
+                // the limit.
+                memoryToCollect = false;
+            }
+            else
+            {
+                memoryToCollect = true;
+            }
+
+            return memoryToCollect;
+        }
+
+        /// <summary>
+        /// Helper method to calculate KB used by current application, helps in determining whether memory should be cleared
+        /// </summary>
+        /// <returns></returns>
+        private static double KillMemoryHelper()
+        {
+            double retVal = 0;
+
+            Process proc = Process.GetCurrentProcess();
+
+            // Integer division drops the remainder, so 1023 bytes count as 0 KB.
+            long bytesToKB = proc.WorkingSet64 / 1024;
+
+            retVal = double.Parse(bytesToKB.ToString());
+
+            return retVal;
+        }
+    }
+}

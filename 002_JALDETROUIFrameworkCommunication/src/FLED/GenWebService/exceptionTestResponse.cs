@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace JALDETRO.UIFramework.Communication.FLED.GenWebService
+{
+    /// <summary>
+    /// Placeholder response type with no message members.
+    /// </summary>
+    internal class exceptionTestResponse {
+        
+        public exceptionTestResponse() {
+        }
+    }
+}

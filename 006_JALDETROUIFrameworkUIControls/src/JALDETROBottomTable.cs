@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+using System.Windows;
+
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    /// <summary>
+    /// This is a PaddingGrid subtype that adds no members.
+    /// </summary>
+    public class JALDETROBottomTable : PaddingGrid
+    {
+        #region Constructor
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

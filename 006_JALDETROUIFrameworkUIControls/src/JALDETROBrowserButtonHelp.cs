@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.ServiceModel;
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    /// <summary>
+    /// Adds nothing to Button, so a style keyed to this type can target it.
+    /// </summary>
+    public class JALDETROBrowserButtonHelp : Button
+    {
+        public JALDETROBrowserButtonHelp()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using System.Windows;
+using System.Windows.Media.Effects;
+
+namespace JALDETRO.UIFramework.UI.Controls
+{
+	/// <summary>
+	/// North Direction Button이다.
+	/// </summary>
+    public class JALDETROButtonDirectionN : Button
+    {
+        
+    }
+}

@@ -1,0 +1,13 @@
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    using System.Windows.Controls;
+    using Dx.Controls.Resources;
+
+    /// <summary>
+    /// This is a down-split popup item. It inherits selection logging.
+    /// </summary>
+    public class JALDETROButtonDownSplitItem : PopupButtonItemBase
+    {
+
+    }
+}

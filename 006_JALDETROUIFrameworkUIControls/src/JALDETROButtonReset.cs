@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    /// <summary>
+    /// This inherits authority-switch click logging from JALDETROButtonBase.
+    /// </summary>
+    public class JALDETROButtonReset : JALDETROButtonBase
+    {
+        #region Constructor
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using JALDETRO.UIFramework.Infrastructure.Bookmark;
+using Dx.Controls;
+
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    /// <summary>
+    /// This is the drop-down item type, registered by its split button parent.
+    /// </summary>
+    public class JALDETROButtonSearchSplitItem : PopupButtonItemBase
+    {
+        public JALDETROButtonSearchSplitItem()
+        {
+        }
+    }
+}

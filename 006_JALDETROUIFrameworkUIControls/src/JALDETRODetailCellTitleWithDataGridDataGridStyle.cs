@@ -1,0 +1,12 @@
+namespace JALDETRO.UIFramework.UI.Controls
+{
+    using System.Windows.Controls;
+    using System.Windows;
+
+    /// <summary>
+    /// This is a JALDETROBorder subtype that adds no members.
+    /// </summary>
+    public class JALDETRODetailCellTitleWithDataGridDataGridSTyle : JALDETROBorder
+    {
+    }
+}
