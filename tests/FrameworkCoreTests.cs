@@ -1,11 +1,27 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using App.Serialization;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
+using JALDETRO.UIFramework.DataModel.Properties;
+using JALDETRO.UIFramework.Infrastructure.Properties;
+using JALDETRO.UIFramework.Infrastructure.Sqlite;
+using Unity;
 using Xunit;
 
 namespace Tests
 {
+    /// <summary>Framework core (003, job 14) under Mono.</summary>
     public class FrameworkCoreTests
     {
+        private static readonly string BaseDir = AppDomain.CurrentDomain.BaseDirectory;
+
         [Fact]
         public void RijndaelCrypt_RoundTrips()
         {
@@ -13,6 +29,15 @@ namespace Tests
             string cipher = crypt.Encrypt("계좌 1234-5678");
             Assert.NotEqual("계좌 1234-5678", cipher);
             Assert.Equal("계좌 1234-5678", crypt.Decrypt(cipher));
+        }
+
+        [Fact]
+        public void AesCrypt_RoundTrips()
+        {
+            string cipher = CryptoService.AESEncrypt256("<설정 값=\"1\"/>");
+            Assert.NotEqual("<설정 값=\"1\"/>", cipher);
+            Assert.Equal("<설정 값=\"1\"/>", CryptoService.AESDecrypt256(cipher));
+            Assert.Equal(Encoding.Unicode.GetBytes("<설정 값=\"1\"/>"), CryptoService.AESDecrypt256B(cipher));
         }
 
         [Fact]
@@ -30,6 +55,198 @@ namespace Tests
             string packed = text.Compress();
             Assert.True(packed.Length < text.Length);
             Assert.Equal(text, packed.Decompress());
+        }
+
+        [Fact]
+        public void ProgramSettingsStore_CreatesInsertsLoadsAndVacuums()
+        {
+            string db = Path.Combine(BaseDir, "JALDETROProgram.db3");
+            File.Delete(db);
+
+            SQLiteHelper.Instance.SetDynamicControlSampleInsert();
+            var rows = SQLiteHelper.Instance.GetDynamicControlLoadingData(null, "JALDETRO.SAFE.BCB.BCAP.BizfnMngBr.UC02");
+            Assert.Equal(10000, rows.Select(r => r.Program_Id).Distinct().Count());
+            Assert.Equal("레이아웃 저장기능", rows[0].Etc);
+            Assert.Single(SQLiteHelper.Instance.GetDynamicControlLoadingData(rows[7].Program_Id, null));
+
+            long full = new FileInfo(db).Length;
+            SQLiteManagerHelper.Instance.SqliteManager.ExecuteNonQuery("DELETE FROM Tb_Program", null);
+            SQLiteHelper.Instance.CompressSqlite();
+            Assert.True(new FileInfo(db).Length < full);
+        }
+
+        [Fact]
+        public void ProfileCatalog_LoadsAndFindsTheLocalModuleOfAViewKey()
+        {
+            var catalog = new ProfileCatalogManager();
+            catalog.Load(Path.Combine(BaseDir, "Data", "Core", "ProfileCatalog.xml"));
+            Directory.CreateDirectory(Path.Combine(BaseDir, "Modules"));
+            File.WriteAllText(Path.Combine(BaseDir, "Modules", "Sample.Orders.dll"), "");
+
+            ModuleT module = catalog.GetModule("SampleOrdersOrderDetailViewModel");
+
+            Assert.Equal("Sample.Orders", module.ModuleName);
+            Assert.Equal(Path.Combine(BaseDir, "Modules", "Sample.Orders.dll"), module.ModuleFilePath);
+            Assert.Equal("Sample.Orders.OrderDetail", module.GetView("SampleOrdersOrderDetailViewModel").ViewTypeFullName);
+            Assert.Contains(catalog.GetModules(), m => m.ModuleName == "JALDETRO.UIFramework.UI");
+            Assert.Throws<InvalidOperationException>(() => catalog.GetModule("NoSuchViewModel"));
+        }
+
+        public class SampleModule : ModuleBase
+        {
+            public override string ModuleMetadata
+            {
+                get { return "<Module CodeGroupName=\"Sample\"><ViewModel Key=\"SampleModuleViewModel\" ViewTypeFullName=\"Sample.View\" /></Module>"; }
+            }
+        }
+
+        [Fact]
+        public void Module_RegistersItsProfileThroughTheInjectedCatalog()
+        {
+            var catalog = new ProfileCatalogManager();
+            catalog.Load(Path.Combine(BaseDir, "no-such-catalog.xml"));
+            var container = new UnityContainer();
+            container.RegisterInstance<IProfileCatalogManager>(catalog);
+
+            container.Resolve<SampleModule>().Initialize();
+
+            Assert.Equal("Tests", catalog.GetModules().Single(m => m.GetView("SampleModuleViewModel") != null).ModuleName);
+        }
+
+        [Fact]
+        public void ETagCache_DownloadsTheModuleThenReusesIt()
+        {
+            byte[] module = Encoding.UTF8.GetBytes("MZ sample module");
+            int fullResponses = 0;
+            using (var server = Serve(context =>
+            {
+                if (context.Request.Headers["If-None-Match"] == "\"v1\"")
+                {
+                    context.Response.StatusCode = 304;
+                    return;
+                }
+                fullResponses++;
+                context.Response.AddHeader("ETag", "\"v1\"");
+                using (var gzip = new GZipStream(context.Response.OutputStream, CompressionMode.Compress))
+                    gzip.Write(module, 0, module.Length);
+            }))
+            {
+                string dir = NewTempDir();
+                string url = server.Url + "/Sample.dll.gz";
+
+                string first = ETagCacheMgr.Get(url, dir, "Sample.dll.gz");
+                string second = ETagCacheMgr.Get(url, dir, "Sample.dll.gz");
+
+                Assert.Equal(Path.Combine(dir, "modules", "Sample.dll"), first);
+                Assert.Equal(first, second);
+                Assert.Equal(module, File.ReadAllBytes(second));
+                Assert.Equal(1, fullResponses);
+                Assert.Empty(Directory.GetFiles(Path.Combine(dir, "modules"), "*.gz"));
+            }
+        }
+
+        [Fact]
+        public void ETagCache_FailedDownloadThrows()
+        {
+            using (var server = Serve(context => context.Response.StatusCode = 404))
+            {
+                var e = Assert.Throws<WebException>(() => ETagCacheMgr.Get(server.Url + "/Missing.dll.gz", NewTempDir(), "Missing.dll.gz"));
+                Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)e.Response).StatusCode);
+            }
+        }
+
+        [Fact]
+        public void MachineSettings_SaveWritesAnEncryptedFileThatReloads()
+        {
+            string dir = NewTempDir();
+            string appDir = Path.Combine(dir, "bin");
+            Directory.CreateDirectory(appDir);
+            // The test domain has no entry assembly, so the first Reload (inside Default) cannot
+            // find the program's folder; Default holds the instance all the same.
+            try { var unused = PerMachineSettings.Default; } catch (NullReferenceException) { }
+            var settings = PerMachineSettings.Default;
+            settings.SetApplicationPath(appDir);
+            string file = Path.Combine(dir, "1272019.config.xml");
+
+            settings.Layout = null;
+            settings.Save();
+            settings.Reload();
+
+            Assert.Equal(file, settings.ApplicationConfigFilePath);
+            Assert.DoesNotContain("MachineSettingsT", File.ReadAllText(file));
+            Assert.Contains("MachineSettingsT", CryptoService.AESDecrypt256(File.ReadAllText(file)));
+            Assert.NotNull(settings.Layout);
+        }
+
+        [Fact]
+        public void TimeSync_ReadsTheServersBase64Time()
+        {
+            using (var server = Serve(context =>
+            {
+                byte[] body = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes("20240229235958123")));
+                context.Response.OutputStream.Write(body, 0, body.Length);
+            }))
+            {
+                string timeUrl = Settings.Default.SERVER_TIMEPARAM_URL;
+                Settings.Default.SERVER_TIMEPARAM_URL = server.Url + "/ServerTime?server={0}";
+                try
+                {
+                    DateTime expected = new DateTime(2024, 2, 29, 23, 59, 58, 123);
+                    Assert.Equal(expected, TimeSync.GetServerTime());
+                    Assert.Equal(expected, CommunicationData.AppDateTime);
+                }
+                finally
+                {
+                    Settings.Default.SERVER_TIMEPARAM_URL = timeUrl;
+                }
+            }
+        }
+
+        private static string NewTempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "core-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>A loopback HTTP server on a free port answering every request with handler.</summary>
+        private sealed class LoopbackServer : IDisposable
+        {
+            private readonly HttpListener listener = new HttpListener();
+
+            public LoopbackServer(Action<HttpListenerContext> handler)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port;
+                listener.Prefixes.Add(Url + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (listener.IsListening)
+                    {
+                        HttpListenerContext context;
+                        try { context = listener.GetContext(); }
+                        catch (Exception) { return; }
+                        handler(context);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public string Url { get; private set; }
+
+            public void Dispose()
+            {
+                listener.Close();
+            }
+        }
+
+        private static LoopbackServer Serve(Action<HttpListenerContext> handler)
+        {
+            return new LoopbackServer(handler);
         }
     }
 }

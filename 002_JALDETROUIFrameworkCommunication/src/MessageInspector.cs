@@ -24,6 +24,25 @@ namespace JALDETRO.UIFramework.Communication
 	{
 		private BehaviorParameterT parameter;
 		private SplunkUserInfo splunkUserInfo = null;
+
+		/// <summary>
+		/// System.Windows.Application.Current, or null where WPF is absent (under Mono merely
+		/// touching it throws), so the checks below reach the CommunicationData fallback there.
+		/// </summary>
+		internal static class Application
+		{
+			public static object Current
+			{
+				get
+				{
+					try { return WpfCurrent(); }
+					catch (Exception) { return null; }
+				}
+			}
+
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			private static object WpfCurrent() { return System.Windows.Application.Current; }
+		}
 		/// <summary>
 		/// Session values live on the WPF application when one exists, and in
 		/// DataModel.CommunicationData otherwise. Every property here keeps that rule so hosts
@@ -269,6 +288,7 @@ namespace JALDETRO.UIFramework.Communication
 				MessageBuffer messageBuffer = request.CreateBufferedCopy(int.MaxValue);
 				Message message = messageBuffer.CreateMessage();
 				XmlDictionaryReader readerAtBodyContents = message.GetReaderAtBodyContents();
+				readerAtBodyContents.MoveToContent();
 				string localName = readerAtBodyContents.LocalName;
 				string namespaceURI = readerAtBodyContents.NamespaceURI;
 				StringBuilder stringBuilder = new StringBuilder();

@@ -3,7 +3,7 @@ using System.IO;
 using System.Reflection;
 using JALDETRO.UIFramework.FxExtension;
 using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace JALDETRO.UIFramework
 {
@@ -13,7 +13,7 @@ namespace JALDETRO.UIFramework
     /// </summary>
     public abstract class ModuleBase : IModule
     {
-        [Microsoft.Practices.Unity.Dependency]
+        [Unity.Dependency]
         public IProfileCatalogManager ProfileCatalogManager { private get; set; }
 
         public abstract string ModuleMetadata { get; }

@@ -8,6 +8,7 @@ using System.Data.Common;
 using System.Xml;
 using System.IO;
 using System.Runtime.InteropServices;
+using SQLiteParameterCollection = System.Collections.Generic.List<System.Data.SQLite.SQLiteParameter>;
 
 namespace JALDETRO.UIFramework
 {

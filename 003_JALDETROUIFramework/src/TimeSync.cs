@@ -24,6 +24,24 @@ namespace JALDETRO.UIFramework
 #pragma warning restore 0612, 0618
         }
 
+        /// <summary>
+        /// Whether a WPF application is running. Where WPF is absent (Mono) merely reaching
+        /// Application.Current throws while its assembly loads, and that means no application.
+        /// </summary>
+        private static bool HasApplication
+        {
+            get
+            {
+                try { return CurrentApplication() != null; }
+                catch (FileNotFoundException) { return false; }
+            }
+        }
+
+        private static object CurrentApplication()
+        {
+            return Application.Current;
+        }
+
         static TimeSync()
         {
             IsRuning = false;
@@ -33,9 +51,9 @@ namespace JALDETRO.UIFramework
             appTimer.Elapsed += (s, e) =>
             {
                 CommunicationData.AppDateTime += TimeSpan.FromSeconds(1);
-                // Application.Current is null outside a running WPF application, and then only
+                // There is no application outside a running WPF application, and then only
                 // CommunicationData is advanced.
-                if (Application.Current != null)
+                if (HasApplication)
                     App.AppDateTime += TimeSpan.FromSeconds(1);
             };
         }
@@ -63,13 +81,13 @@ namespace JALDETRO.UIFramework
                 int ms = Int32.Parse(svrDateTime.Substring(14, 3));
                 returnVal = new DateTime(yyyy, mm, dd, hh, mi, ss, ms);
                 CommunicationData.AppDateTime = returnVal;
-                if (Application.Current != null)
+                if (HasApplication)
                     App.AppDateTime = returnVal;
             }
             catch
             {
                 CommunicationData.AppDateTime = DateTime.Now;
-                if (Application.Current != null)
+                if (HasApplication)
                     App.AppDateTime = DateTime.Now;
             }
             finally

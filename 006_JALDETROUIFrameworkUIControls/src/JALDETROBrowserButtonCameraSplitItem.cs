@@ -1,6 +1,4 @@
 using Dx.Controls;
-using JALDETRO.UIFramework.Infrastructure.Bookmark;
-using JALDETRO.UIFramework.Infrastructure.DataModels.Bookmark;
 using JALDETRO.UIFramework.Multiprocess;
 using System.Windows;
 using System.Windows.Controls;

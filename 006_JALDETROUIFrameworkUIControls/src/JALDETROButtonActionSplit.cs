@@ -4,7 +4,6 @@ namespace JALDETRO.UIFramework.UI.Controls
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
-    using Dx.Controls.Resources;
     using Dx.Controls;
     using System.Windows.Media.Animation;
 

@@ -1,7 +1,6 @@
 namespace JALDETRO.UIFramework.UI.Controls
 {
     using System.Windows.Controls;
-    using Dx.Controls.Resources;
 
     /// <summary>
     /// This is an action-split popup item. It inherits authority-switch selection logging from

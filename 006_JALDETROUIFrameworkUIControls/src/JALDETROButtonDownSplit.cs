@@ -2,9 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using Dx.Controls.Resources;
 using Dx.Controls;
-using Dx.Controls.Primitives;
 using System.Windows.Media.Animation;
 
 

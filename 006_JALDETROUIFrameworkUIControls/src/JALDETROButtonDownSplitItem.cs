@@ -1,7 +1,6 @@
 namespace JALDETRO.UIFramework.UI.Controls
 {
     using System.Windows.Controls;
-    using Dx.Controls.Resources;
 
     /// <summary>
     /// This is a down-split popup item. It inherits selection logging.

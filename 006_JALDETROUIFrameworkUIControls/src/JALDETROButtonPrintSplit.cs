@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JALDETRO.UIFramework.Infrastructure.Printer;
-using JALDETRO.UIFramework.Infrastructure.KeyPad;
-using JALDETRO.UIFramework.Infrastructure.Bookmark;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.Infrastructure;
 using Dx.Controls;

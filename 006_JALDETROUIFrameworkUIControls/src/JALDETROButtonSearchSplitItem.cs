@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JALDETRO.UIFramework.Infrastructure.Bookmark;
 using Dx.Controls;
 
 namespace JALDETRO.UIFramework.UI.Controls

@@ -1,6 +1,4 @@
-using JALDETRO.UIFramework.Infrastructure.Command;
 using System.Windows;
-using JALDETRO.UIFramework.Multilingual;
 using System.Windows.Controls;
 
 namespace JALDETRO.UIFramework.UI.Controls

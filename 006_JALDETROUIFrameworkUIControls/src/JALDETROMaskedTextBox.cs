@@ -69,21 +69,21 @@ namespace JALDETRO.UIFramework.UI.Controls {
 
                                 object tmp = info.GetValue(item, null);
 
-                                if (item.GetType() == typeof(String)) {
+                                if (info.PropertyType == typeof(String)) {
                                     info.SetValue(item, "0", null);
                                 }
 
-                                if (item.GetType() == typeof(Int32)) {
+                                if (info.PropertyType == typeof(Int32)) {
                                     info.SetValue(item, 0, null);
                                 }
 
 
-                                if (item.GetType() == typeof(Int64)) {
-                                    info.SetValue(item, 0, null);
+                                if (info.PropertyType == typeof(Int64)) {
+                                    info.SetValue(item, 0L, null);
                                 }
 
-                                if (item.GetType() == typeof(Double)) {
-                                    info.SetValue(item, 0, null);
+                                if (info.PropertyType == typeof(Double)) {
+                                    info.SetValue(item, 0d, null);
                                 }
                             }
                         }

@@ -10,7 +10,6 @@ using JALDETRO.UIFramework.Communication;
 using System.Reflection;
 using System.Drawing;
 using System.Windows.Threading;
-using JALDETRO.UIFramework.LoggerTrace;
 using Infragistics.Windows.DataPresenter;
 
 namespace JALDETRO.UIFramework.UI.Controls

@@ -7,9 +7,9 @@ namespace JALDETRO.UIFramework.UI.Controls
     /// These helpers push an IPaddingPanelLayout panel's content alignment and cell padding down to
     /// its children.
     /// </summary>
-    public class PanelExtension
+    public static class PanelExtension
     {
-        public static void ApplyVerticalContentAlignment<T>(T panel) where T : Panel, IPaddingPanelLayout
+        public static void ApplyVerticalContentAlignment<T>(this T panel) where T : Panel, IPaddingPanelLayout
         {
             foreach (UIElement element in panel.Children)
             {
@@ -20,7 +20,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// <summary>
         /// Null children are ignored.
         /// </summary>
-        public static void ApplyVerticalContentAlignment<T>(T panel, UIElement element) where T : IPaddingPanelLayout
+        public static void ApplyVerticalContentAlignment<T>(this T panel, UIElement element) where T : IPaddingPanelLayout
         {
             if (element == null)
             {
@@ -48,7 +48,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
         }
 
-        public static void ApplyHorizontalContentAlignment<T>(T panel) where T : Panel, IPaddingPanelLayout
+        public static void ApplyHorizontalContentAlignment<T>(this T panel) where T : Panel, IPaddingPanelLayout
         {
             foreach (UIElement element in panel.Children)
             {
@@ -56,7 +56,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
         }
 
-        public static void ApplyHorizontalContentAlignment<T>(T panel, UIElement element) where T : IPaddingPanelLayout
+        public static void ApplyHorizontalContentAlignment<T>(this T panel, UIElement element) where T : IPaddingPanelLayout
         {
             if (element == null)
             {
@@ -82,12 +82,12 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         }
 
-        public static void ApplyMargin<T>(T panel) where T : Panel, IPaddingPanelLayout
+        public static void ApplyMargin<T>(this T panel) where T : Panel, IPaddingPanelLayout
         {
             ApplyMargin(panel, false);
         }
 
-        public static void ApplyMargin<T>(T panel, bool skipApplyToFirstElement) where T : Panel, IPaddingPanelLayout
+        public static void ApplyMargin<T>(this T panel, bool skipApplyToFirstElement) where T : Panel, IPaddingPanelLayout
         {
             foreach (UIElement element in panel.Children)
             {
@@ -104,7 +104,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
         }
 
-        public static void ApplyMargin<T>(T panel, UIElement element) where T : class, IPaddingPanelLayout
+        public static void ApplyMargin<T>(this T panel, UIElement element) where T : class, IPaddingPanelLayout
         {
             if (element == null)
             {

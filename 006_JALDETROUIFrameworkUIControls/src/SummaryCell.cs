@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JALDETRO.UIFramework.Multilingual;
 
 
 namespace JALDETRO.UIFramework.UI.Controls

@@ -9,7 +9,7 @@ namespace App.Drawing
         /// <summary>
         /// Checks the memory used by the current application against the defined limit
         /// </summary>
-        /// <returns>false when the limit is exceeded, otherwise true</returns>
+        /// <returns>true when the limit is exceeded, otherwise false</returns>
         public static bool IsMemoryAboveLimit()
         {
             bool memoryToCollect = true;
@@ -17,13 +17,11 @@ namespace App.Drawing
             // Limit in KB, so 1300000 is about 1.24 GB of working set.
             if (KillMemoryHelper() > 1300000)
             {
-                // The result is inverted relative to the name: false means the working set is over
-                // the limit.
-                memoryToCollect = false;
+                memoryToCollect = true;
             }
             else
             {
-                memoryToCollect = true;
+                memoryToCollect = false;
             }
 
             return memoryToCollect;

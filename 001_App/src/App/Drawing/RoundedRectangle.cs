@@ -47,7 +47,7 @@ namespace App.Drawing
                 graphicsPath.AddLine(right, top, right, innerTop);
             }
             graphicsPath.AddLine(right, innerTop, right, innerBottom);
-            if ((corners & Corners.BottomLeft) == Corners.BottomLeft)
+            if ((corners & Corners.BottomRight) == Corners.BottomRight)
             {
                 graphicsPath.AddArc(arcLeft, arcTop, diameter, diameter, 0f, 90f);
             }
@@ -57,7 +57,7 @@ namespace App.Drawing
                 graphicsPath.AddLine(right, bottom, innerRight, bottom);
             }
             graphicsPath.AddLine(innerRight, bottom, innerLeft, bottom);
-            if ((corners & Corners.BottomRight) == Corners.BottomRight)
+            if ((corners & Corners.BottomLeft) == Corners.BottomLeft)
             {
                 graphicsPath.AddArc(left, arcTop, diameter, diameter, 90f, 90f);
             }

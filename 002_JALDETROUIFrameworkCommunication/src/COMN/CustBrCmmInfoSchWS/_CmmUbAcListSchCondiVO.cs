@@ -7,7 +7,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bcm.comn.cmm.vo")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class _CmmUbAcListSchCondiVO : abstractVO {
+    public class CmmUbAcListSchCondiVO : abstractVO {
         
         private string aboliAcIncluYnField;
         

@@ -25,9 +25,8 @@ namespace JALDETRO.UIFramework.Infrastructure.Properties
                 }
 
                 // Drops the last path segment, so the file sits in the parent of the application
-                // folder. Example: C:\Apps\Client\bin becomes C:\Apps\Client. A path with no
-                // backslash makes LastIndexOf return -1, and Remove then throws.
-                appPath = appPath.Remove(appPath.LastIndexOf("\\"));
+                // folder. Example: C:\Apps\Client\bin becomes C:\Apps\Client.
+                appPath = Path.GetDirectoryName(appPath);
 
                 // The file name starts with the text before the first dot of the web service
                 // address, so "srv01.local" gives "srv01". An address without a dot makes

@@ -24,9 +24,10 @@ namespace JALDETRO.UIFramework.Infrastructure.Sqlite
 
         public SQLiteManagerHelper()
         {
-            string SqlitepathFull = System.AppDomain.CurrentDomain.BaseDirectory + Sqlitepath; // .exe 파일이 있는 경로
+            string SqlitepathFull = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, Sqlitepath); // .exe 파일이 있는 경로
 
             SqliteManager = new SQLiteManager(SqlitepathFull);
+            SqliteManager.CreateDatabase(SqlitepathFull, SQLiteQuery.Instance.CreateProgramTable());
         }
 
     }

@@ -75,6 +75,17 @@ namespace JALDETRO.UIFramework.Infrastructure.Sqlite
             return sql;
         }
 
+        /// <summary>
+        /// 화면 컨트롤 설정 테이블 생성 (columns in the order DynaminContolInsert writes them)
+        /// </summary>
+        public string CreateProgramTable()
+        {
+            return @" CREATE TABLE Tb_Program
+                       (Program_Id TEXT, CodeGroup_Name TEXT, Control_Name TEXT, Control_XName TEXT, Function TEXT
+                       ,Sub_Function1 TEXT, Sub_Function2 TEXT, Sub_Function3 TEXT, Sub_Function4 TEXT, Sub_Function5 TEXT
+                       ,Sub_Function6 TEXT, Sub_Function7 TEXT, Sub_Function8 TEXT, Sub_Function9 TEXT, Sub_Function10 TEXT, Etc TEXT) ";
+        }
+
         public string CompressSqlite()
         {
             string sql = string.Empty;

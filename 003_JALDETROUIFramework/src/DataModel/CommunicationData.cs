@@ -1,0 +1,37 @@
+using System;
+
+namespace JALDETRO.UIFramework.DataModel
+{
+    /// <summary>
+    /// The session values of the communication layer for hosts without an IApplication (e.g. a
+    /// worker process or a program that is not a WPF application).
+    /// </summary>
+    public static class CommunicationData
+    {
+        public static string SharedCookie { get; set; }
+
+        public static string ServerEnSessionKey { get; set; }
+
+        public static string ServerSSID { get; set; }
+
+        public static bool IsWebServiceEnabled { get; set; }
+
+        public static bool IsWebDebugMode { get; set; }
+
+        public static bool IsTransSplunk { get; set; }
+
+        public static string HostName { get; set; }
+
+        public static string AppBrowserGuid { get; set; }
+
+        public static string UserEqNum { get; set; }
+
+        /// <summary>The server's clock, kept by TimeSync.</summary>
+        public static DateTime AppDateTime { get; set; }
+
+        /// <summary>Device-to-screen scale of the main window (X and Y).</summary>
+        public static double M11 { get; set; }
+
+        public static double M22 { get; set; }
+    }
+}
