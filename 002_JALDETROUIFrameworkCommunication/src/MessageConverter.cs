@@ -85,9 +85,16 @@ namespace JALDETRO.UIFramework.Communication
                     // LineNumber와 LinePosition 계산
                     XmlException xex = new XmlException();
                     xex = ex as XmlException;
+                    int position = xex.LinePosition;
+                    string[] lines = modifiedSoapMessage.Split('\n');
+                    for (int line = 0; line < xex.LineNumber - 1 && line < lines.Length; line++)
+                    {
+                        position += lines[line].Length + 1;
+                    }
+                    position = Math.Min(position, modifiedSoapMessage.Length);
                     // 현재 XML Pasing중 오류가 발생한 Tag 시작위치 찾기.
-                    var StartPosition = GetTagStartIndex(modifiedSoapMessage, xex.LinePosition);
-                    var EndPosition = GetTagEndIndex(modifiedSoapMessage, xex.LinePosition);
+                    var StartPosition = GetTagStartIndex(modifiedSoapMessage, position);
+                    var EndPosition = GetTagEndIndex(modifiedSoapMessage, position);
                     var ParseErrorXMLMsg = modifiedSoapMessage.Substring(StartPosition, EndPosition - StartPosition + 1);
                     throw new ParseException(ParseErrorXMLMsg);
 
@@ -485,8 +492,7 @@ namespace JALDETRO.UIFramework.Communication
         /// <returns></returns>
         private static int GetTagStartIndex(string BeforeParseMessage, int LinePositon)
         {
-            // Returns -1 when no '<' comes before the position, which makes the Substring in the
-            // caller throw.
+            // Without a '<' before the position the fragment starts at the beginning.
             int index = 0;
 
             //LinePosition까지 문자열 잘라내기
@@ -495,7 +501,7 @@ namespace JALDETRO.UIFramework.Communication
             //해당 문자열 안에 마지막 <TAG> 위치 찾기
             index = STRsQuery.LastIndexOf("<");
 
-            return index;
+            return Math.Max(index, 0);
         }
 
         private static int GetTagEndIndex(string BeforeParseMessage, int LinePositon)
@@ -508,8 +514,8 @@ namespace JALDETRO.UIFramework.Communication
             //해당 문자열 안에 마지막 </TAG>에서 가장 가까운 ">" 위치 찾기
             index = STRsQuery.IndexOf(">");
 
-            // IndexOf returning -1 makes this one less than the position.
-            return LinePositon + index;
+            // Without a '>' after the position the fragment runs to the end.
+            return index < 0 ? BeforeParseMessage.Length - 1 : LinePositon + index;
         }
     }
 }

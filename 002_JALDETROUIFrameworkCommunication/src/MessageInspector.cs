@@ -43,6 +43,7 @@ namespace JALDETRO.UIFramework.Communication
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private static object WpfCurrent() { return System.Windows.Application.Current; }
 		}
+
 		/// <summary>
 		/// Session values live on the WPF application when one exists, and in
 		/// DataModel.CommunicationData otherwise. Every property here keeps that rule so hosts

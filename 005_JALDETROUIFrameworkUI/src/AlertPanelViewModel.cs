@@ -7,8 +7,8 @@ using Microsoft.Practices.Composite.Presentation.Commands;
 using JALDETRO.UIFramework.Multiprocess;
 using System.Windows;
 using JALDETRO.UIFramework.Communication;
-using Microsoft.Practices.Unity;
-using Microsoft.Practices.ServiceLocation;
+using Unity;
+using CommonServiceLocator;
 using System.Diagnostics;
 
 namespace JALDETRO.UIFramework.UI

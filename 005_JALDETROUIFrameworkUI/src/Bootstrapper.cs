@@ -12,7 +12,7 @@ namespace JALDETRO.UIFramework.UI
     using Microsoft.Practices.Composite.Logging;
     using Microsoft.Practices.Composite.Modularity;
     using Microsoft.Practices.Composite.UnityExtensions;
-    using Microsoft.Practices.Unity;
+    using Unity;
 
     /// <summary>
     /// A class to prepare a system

@@ -1,8 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using JALDETRO.UIFramework.Infrastructure.Properties;
-using JALDETRO.UIFramework.Utility;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Windows.Interop;
 
 

@@ -5,12 +5,10 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using JALDETRO.UIFramework.FxExtension;
 using JALDETRO.UIFramework.Infrastructure;
-using JALDETRO.UIFramework.Infrastructure.Command;
 using JALDETRO.UIFramework.Multilingual.Properties;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 using Microsoft.Practices.Composite.Presentation.Commands;
-using JALDETRO.UIFramework.Utility;
 using System.Diagnostics;
 
 using JALDETRO.UIFramework.Multiprocess;

@@ -3,9 +3,8 @@ using System.Windows.Controls;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.FxExtension;
 using JALDETRO.UIFramework.UI.Controls;
-using JALDETRO.UIFramework.Utility;
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Unity;
+using Unity;
 using JALDETRO.UIFramework.Multiprocess;
 
 namespace JALDETRO.UIFramework.UI

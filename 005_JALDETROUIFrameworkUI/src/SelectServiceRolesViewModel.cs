@@ -1,11 +1,10 @@
 using System.Windows;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
-using JALDETRO.UIFramework.Security;
 using JALDETRO.UIFramework.UI.Controls;
 
 using Microsoft.Practices.Composite.Presentation.Services;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 using Microsoft.Practices.Composite.Regions;
 
 namespace JALDETRO.UIFramework.UI

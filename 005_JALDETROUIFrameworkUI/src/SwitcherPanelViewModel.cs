@@ -1,5 +1,5 @@
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Infragistics.Windows.Controls;

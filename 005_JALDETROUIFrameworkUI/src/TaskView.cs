@@ -336,7 +336,7 @@ namespace JALDETRO.UIFramework.UI
                             // cached, and the result is stored back on the context for later
                             // calls.
                             svcRoles = viewHost.View.MainProxy.GetMenuSvcRoles(viewHost.ViewContext.MenuSeq, false);
-                            ViewHost.ViewContext.UsableServiceRoles = svcRoles;
+                            viewHost.ViewContext.UsableServiceRoles = svcRoles;
                         }
                         if (svcRoles != null && svcRoles.Length > 0)
                         {
@@ -509,19 +509,19 @@ namespace JALDETRO.UIFramework.UI
 
             // Only the four print-button types produce a button. Any other number, defined or not,
             // returns null.
-            if (idx.Equals(OpCode3.PrintBtnDownType))
+            if (idx.Equals(OpCode3.LayoutPreviewDown))
             {
                 nameChange = "JALDETROButtonDown";
             }
-            else if (idx.Equals(OpCode3.PrintBtnUpType))
+            else if (idx.Equals(OpCode3.LayoutPreviewUp))
             {
                 nameChange = "JALDETROButtonUp";
             }
-            else if (idx.Equals(OpCode3.PrintBtnDownSplitType))
+            else if (idx.Equals(OpCode3.LayoutPreviewDownSplit))
             {
                 nameChange = "JALDETROButtonDownSplit";
             }
-            else if (idx.Equals(OpCode3.PrintBtnUpSplitType))
+            else if (idx.Equals(OpCode3.LayoutPreviewUpSplit))
             {
                 nameChange = "JALDETROButtonUpSplit";
             }

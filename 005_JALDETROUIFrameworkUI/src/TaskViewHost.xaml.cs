@@ -14,7 +14,7 @@ using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.WPFConverter;
 
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace JALDETRO.UIFramework.UI
 {

@@ -5,8 +5,8 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Multiprocess;
-using Microsoft.Practices.Unity;
-using Microsoft.Practices.ServiceLocation;
+using Unity;
+using CommonServiceLocator;
 
 namespace JALDETRO.UIFramework.UI
 {
@@ -228,7 +228,7 @@ namespace JALDETRO.UIFramework.UI
                 }
             }
 
-            if (pickerRef.Value is DateTime == false)
+            if (pickerRef == null || pickerRef.Value is DateTime == false)
                     return;
             if (pickerRef != null)
             {
@@ -268,7 +268,7 @@ namespace JALDETRO.UIFramework.UI
                     break;
                 }
             }
-            if (pickerRef.Value is DateTime == false)
+            if (pickerRef == null || pickerRef.Value is DateTime == false)
                 return;
             if (pickerRef != null)
             {

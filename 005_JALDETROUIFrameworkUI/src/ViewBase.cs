@@ -15,7 +15,7 @@ using JALDETRO.UIFramework.FxExtension;
 using Microsoft.Practices.Composite;
 using Microsoft.Practices.Composite.Presentation;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 
 namespace JALDETRO.UIFramework.UI
@@ -60,7 +60,7 @@ namespace JALDETRO.UIFramework.UI
         /// <summary>
         /// Gets viewManager
         /// </summary>
-        [Microsoft.Practices.Unity.Dependency]
+        [Unity.Dependency]
         public IViewManager ViewManager
         {
             // Resolved through ServiceLocator on every access rather than held.
@@ -74,7 +74,7 @@ namespace JALDETRO.UIFramework.UI
         /// <summary>
         /// Gets ServiceLocator
         /// </summary>
-        public Microsoft.Practices.ServiceLocation.IServiceLocator ServiceLocator
+        public CommonServiceLocator.IServiceLocator ServiceLocator
         {
             get
             {

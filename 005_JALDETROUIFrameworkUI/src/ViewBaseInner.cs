@@ -11,9 +11,9 @@ namespace JALDETRO.UIFramework.UI
     using System.Windows.Data;
     using JALDETRO.UIFramework.FxExtension;
     using JALDETRO.UIFramework.UI.Controls;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using System.Windows.Threading;
-    using Microsoft.Practices.Unity;
+    using Unity;
     using System.Security.Principal;
     using System.Windows.Media;
     using Microsoft.Practices.Composite.Logging;

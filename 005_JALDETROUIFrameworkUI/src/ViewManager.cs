@@ -6,12 +6,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Input;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Modularity;
 using Microsoft.Practices.Composite.Regions;
 using Microsoft.Practices.Composite.Presentation.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using Infragistics.Windows;
 using Infragistics.Windows.Controls;
 
@@ -188,7 +188,7 @@ namespace JALDETRO.UIFramework.UI
             string message = "프로그램명  : {0}" + "\r\n" + "단축코드    : {1}" + "\r\n" + "Program ID : {2}" + "\r\n" + "파일정보    : {3}" + "\r\n" + "프로세스 ID : {4}";
 
             message = string.Format(message, menuName, shotCd, programId, fileInfo, processId);
-            JaldetroMessageBox.Show(JaldetroMessageBox.DependencyDummy, Controls.Options.O, message);
+            JaldetroMessageBox.Show(JaldetroMessageBox.DependencyDummy, Controls.Options.OK, message);
         }
 
         /// <summary>
@@ -239,6 +239,9 @@ namespace JALDETRO.UIFramework.UI
             parameter.HideCancelButton = true;
             parameter.Header = JALDETRO.UIFramework.Multilingual.Properties.Resources.UI_View_Option;
 
+            // The option view comes from the profile catalog; it closes itself with a dialog result.
+            ShowDialog("KSDUIFrameworkUIOptionViewModel", parameter);
+
             // change cancel result
             if (parameter.Window.DialogResult == false)
             {
@@ -257,9 +260,9 @@ namespace JALDETRO.UIFramework.UI
                 if (ViewBaseInner.IsTestContainer())
                 {
                     if (!settings.HWAcceleration)
-                        SetWindHWAcceleration(this.shell as WindowBase, System.Windows.Interop.RenderMode.SoftwareOnly);
+                        SetWindHWAcceleration(this.Shell as WindowBase, System.Windows.Interop.RenderMode.SoftwareOnly);
                     else
-                        SetWindHWAcceleration(this.shell as WindowBase, System.Windows.Interop.RenderMode.Default);
+                        SetWindHWAcceleration(this.Shell as WindowBase, System.Windows.Interop.RenderMode.Default);
                 }
             }
         }
@@ -557,7 +560,7 @@ namespace JALDETRO.UIFramework.UI
                         if (!(result == true && param.Output == null))
                             break;
 
-                        JaldetroMessageBox.Show(JaldetroMessageBox.DependencyDummy, Controls.Options.O, "반드시 서비스 역할을 선택해야 합니다.", MessageBoxType.Warning);
+                        JaldetroMessageBox.Show(JaldetroMessageBox.DependencyDummy, Controls.Options.OK, "반드시 서비스 역할을 선택해야 합니다.", MessageBoxType.Warning);
                     }
 
                     //공통_.취소 버튼을 클릭하면 result = false 로 리턴 됨.
@@ -877,9 +880,9 @@ namespace JALDETRO.UIFramework.UI
                                 if (view.ViewModelType != null)
                                     objViewModel = ServiceLocator.GetInstance(view.ViewModelType);
 
-                                // This tests viewModelKey, not objViewModel. When the profile has
-                                // no ViewModelType, the cast is null and setting Argument throws.
-                                if (viewModelKey != null)
+                                // A profile without ViewModelType gives no view model, and no
+                                // Argument is set.
+                                if (objViewModel != null)
                                     (objViewModel as ViewModelBase).Argument = contextArgument;
 
                                 LinkViewAndViewModel(objView as FrameworkElement, objViewModel);

@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Threading;
 using JALDETRO.UIFramework.Infrastructure;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Practices.Composite.Events;
 
 namespace JALDETRO.UIFramework.UI

@@ -1,7 +1,7 @@
 using Microsoft.Practices.Composite.Logging;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Unity;
+using CommonServiceLocator;
+using Unity;
 using Infragistics.Windows.Controls;
 using System.ComponentModel.Composition;
 using Microsoft.Practices.Composite.Presentation.Commands;

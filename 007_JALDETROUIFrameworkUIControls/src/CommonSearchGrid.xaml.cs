@@ -346,8 +346,8 @@ namespace JALDETRO.UIFramework.UI.Controls
             string query = "";
 
             // Each filter becomes a "start|end" range passed to SearchByName. The range is
-            // consonant to next consonant: "가|나" covers names from 가 up to 나. "하|" leaves the end
-            // open. "A-Z" runs from A up to 가, and "0-9" from 0 up to A, so the three groups sit
+            // consonant to next consonant: "가|나" covers names from 가 up to 나, "하|A" the last one up
+            // to the Latin letters. "A-Z" runs from A up to 가, and "0-9" from 0 up to A, so the three groups sit
             // next to each other. Button content that matches no case leaves query as "" rather
             // than null, so it still runs a name search and never falls back to the text boxes.
             switch (ch)
@@ -392,7 +392,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     query = "파|하";
                     break;
                 case "하":
-                    query = "하|";
+                    query = "하|A";
                     break;
                 case "A-Z":
                     query = "A|가";

@@ -324,8 +324,8 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         /// <summary>
         /// Each initial-letter button sends a "from|to" range to the name search, the upper bound
-        /// being the next button's letter. Example: "다" sends "다|라". "하" leaves the upper bound
-        /// empty, "A-Z" covers "A" up to "가", and "0-9" covers "0" up to "A".
+        /// being the next button's letter. Example: "다" sends "다|라", "하" sends "하|A" (the
+        /// services map that range), "A-Z" covers "A" up to "가", and "0-9" covers "0" up to "A".
         /// </summary>
         private void FilterButton_Click(object sender, RoutedEventArgs e)
         {
@@ -375,7 +375,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     _strKeyword = "파|하";
                     break;
                 case "하":
-                    _strKeyword = "하|";
+                    _strKeyword = "하|A";
                     break;
                 case "A-Z":
                     _strKeyword = "A|가";

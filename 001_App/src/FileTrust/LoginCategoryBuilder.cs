@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Communication.COMN.LoginMngWS;
 
 namespace FileTrust

@@ -13,13 +13,11 @@ using System.ServiceModel.Description;
 using System.Net.NetworkInformation;
 using System.Management;
 
-using JALDETRO.UIFramework.Security;
 
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Infrastructure;
 using JALDETRO.UIFramework.Infrastructure.Logging;
-using JALDETRO.UIFramework.Infrastructure.Security;
 
 namespace JALDETRO.UIFramework.Multiprocess
 {

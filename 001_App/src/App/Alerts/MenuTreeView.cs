@@ -229,9 +229,8 @@ namespace App.Alerts
             // start an edit.
             this.AllowEdit = true;
             m_CurrentNodeText = m_SelectedNode.Text;
-            // Edits this.SelectedNode, which may differ from m_SelectedNode (the node last
-            // right-clicked).
-            this.SelectedNode.BeginEdit();
+            // Edits m_SelectedNode, the node last right-clicked.
+            m_SelectedNode.BeginEdit();
             this.AllowEdit = false;
         }
 
@@ -243,13 +242,13 @@ namespace App.Alerts
             if (m_SelectedNode.PrevNode == null)
                 return;
 
-            // Moves act on this.SelectedNode while the guards check m_SelectedNode. A top-level
-            // node has no Parent, so parentNode is null there.
-            RadTreeNode parentNode = this.SelectedNode.Parent;
-            int index = this.SelectedNode.Index;
-            int prevIndex = this.SelectedNode.PrevNode.Index;
+            // Moves act on m_SelectedNode, as the guards check. A top-level node has no Parent:
+            // it moves among the tree's own nodes.
+            RadTreeNode parentNode = m_SelectedNode.Parent;
+            int index = m_SelectedNode.Index;
+            int prevIndex = m_SelectedNode.PrevNode.Index;
             // Swaps with the previous sibling; for index 3 and prevIndex 2 the node ends up at 2.
-            parentNode.Nodes.Move(index, prevIndex);
+            (parentNode != null ? parentNode.Nodes : this.Nodes).Move(index, prevIndex);
         }
 
         private void FormDown_Click(object sender, EventArgs e)
@@ -260,10 +259,10 @@ namespace App.Alerts
             if (m_SelectedNode.NextNode == null)
                 return;
 
-            RadTreeNode parentNode = this.SelectedNode.Parent;
-            int index = this.SelectedNode.Index;
-            int nextIndex = this.SelectedNode.NextNode.Index;
-            parentNode.Nodes.Move(index, nextIndex);
+            RadTreeNode parentNode = m_SelectedNode.Parent;
+            int index = m_SelectedNode.Index;
+            int nextIndex = m_SelectedNode.NextNode.Index;
+            (parentNode != null ? parentNode.Nodes : this.Nodes).Move(index, nextIndex);
         }
         #endregion
 

@@ -257,13 +257,12 @@ namespace App.Alerts
 		}
 
 		/// <summary>
-		/// Closing always releases the hosted control through its BaseDispose and then drops the
-		/// reference. The cast result is used without a check, so HostedControl must be set and
-		/// must implement IBaseDispose.
+		/// Closing releases the hosted control through its BaseDispose, when it has one, and then
+		/// drops the reference.
 		/// </summary>
 		protected override void OnClosed(EventArgs e)
 		{
-			(HostedControl as DraraLio.IBaseDispose).BaseDispose();
+			(HostedControl as DraraLio.IBaseDispose)?.BaseDispose();
 			HostedControl = null;
 			base.OnClosed(e);
 		}

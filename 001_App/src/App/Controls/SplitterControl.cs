@@ -36,9 +36,8 @@ namespace App.Controls
             this.pnlSplitterLeft.MouseMove +=new MouseEventHandler(panel1_MouseMove);
             this.pnlSplitterLeft.MouseDown +=new MouseEventHandler(panel1_MouseDown);
             this.pnlSplitterLeft.MouseUp +=new MouseEventHandler(panel1_MouseUp);
-            // This control subscribes to its own stateChanged list, so panel1_MouseHover is one of
-            // the handlers in that list.
-            this.AddStateChangedHandler(new EventHandler(panel1_MouseHover));
+            // A hover over the arrow panel is passed on to the stateChanged listeners.
+            this.pnlSplitterLeft.MouseHover += new EventHandler(panel1_MouseHover);
         }
 
         #region handler registration
@@ -188,9 +187,9 @@ namespace App.Controls
 
             if (this.mouseMoveRaised != null)
             {
-                // Listeners receive new MouseEventArgs whose X and Y come from PointToClient.
-                // Button, click count and wheel delta are copied unchanged.
-                System.Drawing.Point pt1 = this.PointToClient(new System.Drawing.Point(e.X, e.Y));
+                // Listeners receive new MouseEventArgs whose X and Y are in this control's client
+                // coordinates. Button, click count and wheel delta are copied unchanged.
+                System.Drawing.Point pt1 = this.PointToClient(this.pnlSplitterLeft.PointToScreen(new System.Drawing.Point(e.X, e.Y)));
                 this.mouseMoveRaised(this, new MouseEventArgs(e.Button, e.Clicks, pt1.X, pt1.Y, e.Delta));
             }
         }

@@ -69,7 +69,7 @@ namespace App.Controls
         {
             // Load runs the resize logic once so the layout is applied at first display and not
             // only after a later size change.
-            ApplicationPanel_SizeChanged();
+            ApplicationPanel_SizeChanged(sender, e);
         }
 
         private void ApplicationPanel_SizeChanged(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace App.Popups
 	/// Dropdown grid popup that opens without taking focus and hides itself on a timer once it has
 	/// been made invisible.
 	/// </summary>
-	public class GridPopupForm : Form
+	public partial class GridPopupForm : Form
 	{
 		protected Timer HideTimer;
 

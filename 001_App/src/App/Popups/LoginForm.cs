@@ -19,10 +19,10 @@ namespace App.Popups
         private Button btnLogin;
         private Button btnCancel;
         private PictureBox picLogo;
-        private PictureBox pBox_REWORK;
-        private PictureBox pBox_OPERATOR;
+        private PictureBox PB_REWORK;
+        private PictureBox PB_OPERATOR;
         private Label label1;
-        private PictureBox pBox_MANAGER;
+        private PictureBox PB_MAINTENANCE;
         private Button btnCenterCancel;
         private Panel pl_loginfo;
         private Label lbl_Error;
@@ -144,9 +144,8 @@ namespace App.Popups
             txtUserId.AddKeyDownHandler(new KeyEventHandler(Input_KeyDown));
             txtPassword.AddKeyDownHandler(new KeyEventHandler(Input_KeyDown));
 
-            // All three buttons, including the two cancel buttons, are wired to the login handler.
-            btnCenterCancel.Click += new EventHandler(btnLogin_Click);
-            btnCancel.Click += new EventHandler(btnLogin_Click);
+            btnCenterCancel.Click += new EventHandler(btnCancel_Click);
+            btnCancel.Click += new EventHandler(btnCancel_Click);
             btnLogin.Click += new EventHandler(btnLogin_Click);
 
             lblLoginRework.Click += new EventHandler(LoginMode_Click);
@@ -286,8 +285,15 @@ namespace App.Popups
                 // HTCAPTION makes Windows treat the press as a press on the title bar, so the
                 // borderless window is dragged by the system's own move loop. Only single left
                 // clicks start a drag, so double clicks on these controls are left alone.
-                ReleaseCapture();
-                SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
+                try
+                {
+                    ReleaseCapture();
+                    SendMessage(Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
+                }
+                catch (EntryPointNotFoundException)
+                {
+                    // Mono's user32 has no ReleaseCapture: the window stays where it is.
+                }
             }
         }
 

@@ -40,7 +40,7 @@ namespace App.Popups
             // created.
             TopMost = true;
             InitializeComponent();
-            btnApply.Click += btnClear_Click;
+            btnApply.Click += btnApply_Click;
             btnCancle.Click += btnCancel_Click;
             listView1.ItemSelectionChanged += listView1_ItemSelectionChanged;
         }

@@ -67,7 +67,7 @@ namespace App.Popups
             this.DoubleBuffered = true;
             this.PrepareForm();
             this.titlePanel.MouseDown += new MouseEventHandler(this.TitlePanelMouseDown);
-            this.dragHandle.PointerDragged -= new EventHandler(this.HideForm);
+            this.dragHandle.PointerDragged += new EventHandler(this.HideForm);
             this.closeButton.Click += new EventHandler(this.CloseButtonClick);
             this.copyButton.Click += new EventHandler(this.CopyText);
             this.detailsButton.Click += new EventHandler(this.ToggleDetails);

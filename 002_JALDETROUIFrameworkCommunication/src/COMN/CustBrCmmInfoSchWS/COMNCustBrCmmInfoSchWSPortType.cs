@@ -46,11 +46,5 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserMenuListResponse retrieveUserMenuList(JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserMenuListRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListResponse retrieveUserSvcRoleList(JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListRequest request);
     }
 }

@@ -116,17 +116,5 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS {
             JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserMenuListResponse retVal = ((JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortType)(this)).retrieveUserMenuList(inValue);
             return retVal.UserMenuListSchResultVO;
         }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListResponse JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortType.retrieveUserSvcRoleList(JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListRequest request) {
-            return base.Channel.retrieveUserSvcRoleList(request);
-        }
-        
-        public UserSvcRoleVO[] retrieveUserSvcRoleList(UserSvcRoleSchCondiVO UserSvcRoleSchCondiVO) {
-            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListRequest inValue = new JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListRequest();
-            inValue.UserSvcRoleSchCondiVO = UserSvcRoleSchCondiVO;
-            JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.retrieveUserSvcRoleListResponse retVal = ((JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS.COMNCustBrCmmInfoSchWSPortType)(this)).retrieveUserSvcRoleList(inValue);
-            return retVal.UserSvcRoleVO;
-        }
     }
 }

@@ -1,5 +1,6 @@
 namespace JALDETRO.UIFramework.Communication.COMN.LoginMngWS {
     using System;
+    using JALDETRO.UIFramework.DataModel.CMMN;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

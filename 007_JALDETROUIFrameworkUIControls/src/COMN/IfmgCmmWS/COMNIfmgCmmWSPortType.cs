@@ -13,21 +13,5 @@ namespace JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS {
         [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="FrsecInfoIsinVO")]
         JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoIsinListResponse retrieveFrsecInfoIsinList(JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoIsinListRequest request);
-        
-        // CODEGEN: Generating message contract since the operation has multiple return values.
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
-        [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="FrsecInfoSecSortVO")]
-        JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoSecSortListResponse retrieveFrsecInfoSecSortList(JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoSecSortListRequest request);
-        
-        // CODEGEN: Generating message contract since the operation has multiple return values.
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
-        [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="FrsecInfoSecSortSchCondiVO")]
-        JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoCommonSchResultListResponse retrieveFrsecInfoCommonSchResultList(JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS.retrieveFrsecInfoCommonSchResultListRequest request);
     }
 }

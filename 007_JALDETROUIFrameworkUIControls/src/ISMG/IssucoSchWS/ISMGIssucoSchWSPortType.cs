@@ -11,22 +11,6 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS {
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="CustSortInfoVO")]
-        JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveCustSortResponse retrieveCustSort(JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveCustSortRequest request);
-        
-        // CODEGEN: Generating message contract since the operation has multiple return values.
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
-        [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
-        [return: System.ServiceModel.MessageParameterAttribute(Name="IssucoInfoListsVO")]
-        JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveIssucoInfoResponse retrieveIssucoInfo(JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveIssucoInfoRequest request);
-        
-        // CODEGEN: Generating message contract since the operation has multiple return values.
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
-        [System.ServiceModel.ServiceKnownType(typeof(abstractVO))]
         [return: System.ServiceModel.MessageParameterAttribute(Name="IssucoInfoListsVO")]
         JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveIssucoCmmResponse retrieveIssucoCmm(JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS.retrieveIssucoCmmRequest request);
     }

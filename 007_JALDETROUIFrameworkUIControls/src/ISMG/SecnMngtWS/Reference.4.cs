@@ -4,32 +4,6 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="retrieveIssucoByNtimesDetailsResponse", WrapperNamespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", IsWrapped=true)]
-    public class retrieveIssucoByNtimesDetailsResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute("IssucoByNtimesDetailsVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", Order=0)]
-        public IssucoByNtimesDetailsVO[] IssucoByNtimesDetailsVO;
-        
-        /// <summary>
-        /// Initializes a new instance of the retrieveIssucoByNtimesDetailsResponse class.
-        /// </summary>
-        public retrieveIssucoByNtimesDetailsResponse() {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the retrieveIssucoByNtimesDetailsResponse class.
-        /// </summary>
-        public retrieveIssucoByNtimesDetailsResponse(JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS.IssucoByNtimesDetailsVO[] IssucoByNtimesDetailsVO) {
-            this.IssucoByNtimesDetailsVO = IssucoByNtimesDetailsVO;
-        }
-    }
-}
-
-namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="schDeriCombiStndBassetCdResponse", WrapperNamespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/", IsWrapped=true)]
     public class schDeriCombiStndBassetCdResponse {
         

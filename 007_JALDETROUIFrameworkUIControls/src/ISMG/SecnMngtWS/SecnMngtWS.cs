@@ -9,80 +9,10 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.secnRegi.ismg.bis.safe.jaldetro/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(PbPecuInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecAcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtsDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtsDetailInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RissuSkedulDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecFileUpldVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecFileDownldVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TrusteeAcInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MngcoAcInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizmcoAcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecSetupAcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConvObjSecnVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NtimesDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrestkRedrgtRiDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrestkConvrgtRiDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DivDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StkDetailInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BassetCdSchCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DtramtSchSecnbyCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnSchCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CdSecnResultDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CdSecnDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WbBondSecnDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WbBondSchCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtbXrcDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtbXrcPriceChgDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtbBondXrcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnListVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtbDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WrtbDetailInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AmrtCngtcapsecVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OdayRefNationVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondFacevValVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondProfitPartiCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MoggDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FrocErlyRedDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondOptionXrcDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PutoptXrcCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CalloptXrcCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(XrcObjSecnDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StkRlCbondXrcCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PrinDiviredDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondFrateStdVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AtypicalIntPayCondiDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondAfundUsesDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CreditGrdDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondDtailKacdDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondDetailInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoByNtimesDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecAcDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DtramtInfoListVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoBasisDocuDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IssucoNoissuDnomVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IncpBasisDocuVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IncpInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnLimitVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SellcoAcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundSecnInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundCustVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CisecDetailInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecFacevValVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnDepoAlocVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnBasisDocuDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecRedCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecBassetXrcStdDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecBassetDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnAbcInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecDetailInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CorpCustInfoVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CorpCustCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GoodsSecnDetailsVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SecnRegiSchCondiVO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DefaultVO))]
     public abstract class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int resultField;
@@ -294,92 +224,6 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS {
             set {
                 this.mngcoAcopseqField = value;
                 this.RaisePropertyChanged("mngcoAcopseq");
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3163.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="jaldetro.safe.bis.ismg.secnRegi.vo")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CisecAcInfoVO : abstractVO {
-        
-        private BizmcoAcInfoVO[] bizmcoAcInfoVOField;
-        
-        private MngcoAcInfoVO[] mngcoAcInfoVOField;
-        
-        private SellcoAcInfoVO[] sellcoAcInfoVOField;
-        
-        private TrusteeAcInfoVO[] trusteeAcInfoVOField;
-        
-        private SecnAbcInfoVO[] secnAbcInfoVOField;
-        
-        private PbPecuInfoVO[] pbPecuInfoVOField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("bizmcoAcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
-        public BizmcoAcInfoVO[] bizmcoAcInfoVO {
-            get {
-                return this.bizmcoAcInfoVOField;
-            }
-            set {
-                this.bizmcoAcInfoVOField = value;
-                this.RaisePropertyChanged("bizmcoAcInfoVO");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("mngcoAcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=1)]
-        public MngcoAcInfoVO[] mngcoAcInfoVO {
-            get {
-                return this.mngcoAcInfoVOField;
-            }
-            set {
-                this.mngcoAcInfoVOField = value;
-                this.RaisePropertyChanged("mngcoAcInfoVO");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("sellcoAcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=2)]
-        public SellcoAcInfoVO[] sellcoAcInfoVO {
-            get {
-                return this.sellcoAcInfoVOField;
-            }
-            set {
-                this.sellcoAcInfoVOField = value;
-                this.RaisePropertyChanged("sellcoAcInfoVO");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("trusteeAcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=3)]
-        public TrusteeAcInfoVO[] trusteeAcInfoVO {
-            get {
-                return this.trusteeAcInfoVOField;
-            }
-            set {
-                this.trusteeAcInfoVOField = value;
-                this.RaisePropertyChanged("trusteeAcInfoVO");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("secnAbcInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=4)]
-        public SecnAbcInfoVO[] secnAbcInfoVO {
-            get {
-                return this.secnAbcInfoVOField;
-            }
-            set {
-                this.secnAbcInfoVOField = value;
-                this.RaisePropertyChanged("secnAbcInfoVO");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("pbPecuInfoVO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=5)]
-        public PbPecuInfoVO[] pbPecuInfoVO {
-            get {
-                return this.pbPecuInfoVOField;
-            }
-            set {
-                this.pbPecuInfoVOField = value;
-                this.RaisePropertyChanged("pbPecuInfoVO");
             }
         }
     }

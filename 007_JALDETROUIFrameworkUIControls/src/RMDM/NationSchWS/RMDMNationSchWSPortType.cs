@@ -7,11 +7,6 @@ namespace JALDETRO.UIFramework.UI.Controls.RMDM.NationSchWS {
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*"), System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true), System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.FaultContractAttribute(typeof(Exception), Action="", Name="Exception")]
         [return: System.ServiceModel.MessageParameter(Name="NationInfoVO")]
-        retrieveNationInfoResponse retrieveNationInfo(retrieveNationInfoRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*"), System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true), System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
-        [System.ServiceModel.FaultContractAttribute(typeof(Exception), Action="", Name="Exception")]
-        [return: System.ServiceModel.MessageParameter(Name="NationInfoVO")]
         retrieveNationCmmResponse retrieveNationCmm(retrieveNationCmmRequest request);
     }
 }

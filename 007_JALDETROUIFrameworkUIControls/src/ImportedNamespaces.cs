@@ -1,0 +1,3 @@
+// Namespaces that files of this project import (using directives only) while no type of theirs is
+// used and none is held anywhere in this source. Declared empty so those imports resolve.
+namespace JALDETRO.UIFramework.Utils { }
