@@ -62,10 +62,10 @@ namespace JALDETRO.UIFramework.UI.Controls
             DockPanel layout = new DockPanel();
             DockPanel.SetDock(txtCode, Dock.Left);
             DockPanel.SetDock(btnDetailSearch, Dock.Left);
+            layout.Children.Add(popup);
             layout.Children.Add(txtCode);
             layout.Children.Add(btnDetailSearch);
             layout.Children.Add(txtName);
-            layout.Children.Add(popup);
             Content = layout;
 
             if (DesignerProperties.GetIsInDesignMode(this))

@@ -13,7 +13,7 @@ namespace JALDETRO.UIFramework.UI.Controls
     {
         // DependencyProperty를 등록합니다.
         public static readonly DependencyProperty CorpCustSearchVOProperty =
-            DependencyProperty.Register("UserOposCorpCustSchCondiVO", typeof(UserOposCorpCustSchCondiVO), typeof(CorpCustSearchControl), new PropertyMetadata(new UserOposCorpCustSchCondiVO()));
+            DependencyProperty.Register("CorpCustSearchVO", typeof(UserOposCorpCustSchCondiVO), typeof(CorpCustSearchControl), new PropertyMetadata(new UserOposCorpCustSchCondiVO()));
 
         public UserOposCorpCustSchCondiVO CorpCustSearchVO
         {

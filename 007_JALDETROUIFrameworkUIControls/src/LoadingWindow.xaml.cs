@@ -199,10 +199,10 @@ namespace JALDETRO.UIFramework.UI.Controls
         private class AsyncWindowLauncher
         {
             /// <summary>
-            /// Written by the launcher thread and read by the spinning caller with no
-            /// synchronization.
+            /// Written by the launcher thread and read by the spinning caller: volatile, so the
+            /// caller's loop sees the write.
             /// </summary>
-            private LoadingWindow _window;
+            private volatile LoadingWindow _window;
 
             private FrameworkElement _overlayedElement;
             private double _x;

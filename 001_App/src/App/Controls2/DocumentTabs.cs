@@ -123,7 +123,7 @@ namespace App.Controls2
                 // CanClose is false. The home tab is never listed, so callers get only the ids of
                 // pages that must stay open.
                 bool retained = page.IsBusy ? true : !page.CanClose;
-                if (retained && page.Text != GlobalConst.HomeTab)
+                if (retained && page.ProgramId != GlobalConst.HomeTab)
                 {
                     ids.Add(page.ProgramId);
                 }
@@ -258,8 +258,7 @@ namespace App.Controls2
         private void OnPinAllClick(object sender, EventArgs e)
         {
             // Walks backwards so the indexes stay valid if pinning reorders pages during the loop.
-            // The home tab is matched by ProgramId here, while GetRetainedPageIds matches it by
-            // Text.
+            // The home tab is matched by ProgramId, as everywhere else.
             for (int index = Pages.Count - 1; index >= 0; index--)
             {
                 if ((Pages[index] as DocumentPage).ProgramId != GlobalConst.HomeTab)

@@ -22,12 +22,13 @@ namespace App.Controls2
         protected override void OnLoad(Size desiredSize)
         {
             base.OnLoad(desiredSize);
+            _nullText = this.NullText;
             // Popup wraps the dropdown and starts with AutoClose off so it stays open while the
             // box keeps focus.
             Popup = new ReportRecord(this.dropdown);
             Popup.AutoClose = false;
             this.KeyDown += Down_KeyDown;
-            // The same handler runs on every text change, which moves focus into the list.
+            // The same handler runs on every text change, which searches again.
             this.TextChanged += Down_KeyDown;
             this.dropdown.listMenu.PreviewKeyDown += Down_PreviewKeyDown;
             this.LostFocus += ControlEvent_LostFocus;
@@ -68,7 +69,7 @@ namespace App.Controls2
             // open.
             FocusingList = true;
             this.dropdown.listMenu.Focus();
-            this.dropdown.listMenu.SelectedIndex = 1;
+            this.dropdown.listMenu.SelectedIndex = 0;
             MenuList_SelectedIndexChanged();
             // Once focus is in the list, the popup may close itself.
             Popup.AutoClose = true;

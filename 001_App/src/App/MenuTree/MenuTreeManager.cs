@@ -86,8 +86,10 @@ namespace App.MenuTree
         //加上我的最愛
         public void PopulateTree(RadTreeView rad_menu, bool favorite_enabled)
         {
-            // Expects at least one entry; an empty collection makes mTemp[0] throw.
+            // An empty collection leaves the tree empty.
             MenuTCollection mTemp = GetSelectedMenus();
+            if (mTemp == null || mTemp.Count == 0)
+                return;
             RadTreeNode eTemp = new RadTreeNode();
 
             // The root node gets an empty parent program id, unlike the child nodes which take
@@ -204,8 +206,8 @@ namespace App.MenuTree
             {
                 Telerik.WinControls.UI.RadTreeNode ChildrenNode = null;
 
-                // With favourites disabled or a non-program entry no node is made, yet its
-                // sub-menus are still walked with a null parent.
+                // With favourites disabled or a non-program entry no node is made; its sub-menus
+                // are walked under the same parent.
                 if (favoriteEnabled && i.MenuType == MenuTypeT.ProgramMenuType)
                 {
                     ChildrenNode = new Telerik.WinControls.UI.RadTreeNode(i.Text);
@@ -215,7 +217,7 @@ namespace App.MenuTree
                 }
 
                 if (i.SubMenu != null)
-                    SetRelatingFavorite2(ChildrenNode, i.SubMenu, favoriteEnabled);
+                    SetRelatingFavorite2(ChildrenNode ?? ParentNode, i.SubMenu, favoriteEnabled);
             }                    
         }
         #endregion

@@ -1,0 +1,153 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace App.Menus
+{
+    /// <summary>
+    /// The menu strip of the main window: the signed-in staff ID, the shortcut-number input, a
+    /// scrolling row of the top menu folders with its scroll buttons, the buttons for the
+    /// external programs and the authority switch, and the local address. MenuPopupController
+    /// drives it through awz.
+    /// </summary>
+    public class MenuBar : UserControl
+    {
+        /// <summary>The staff ID of the signed-in user.</summary>
+        public Label b;
+
+        public Label lblShortcut;
+
+        /// <summary>The shortcut-number input; read-only until the input is enabled.</summary>
+        public TextBox txtShortcut;
+
+        /// <summary>The row of folder buttons.</summary>
+        public MenuScroller scroller;
+
+        public RadButton btnBack;
+
+        public RadButton btnForward;
+
+        public RadButton btnPrograms;
+
+        public RadButton btnAuthority;
+
+        public Label lblAddress;
+
+        public MenuBar()
+        {
+            this.b = new Label();
+            this.lblShortcut = new Label();
+            this.txtShortcut = new TextBox();
+            this.scroller = new MenuScroller();
+            this.btnBack = new RadButton();
+            this.btnForward = new RadButton();
+            this.btnPrograms = new RadButton();
+            this.btnAuthority = new RadButton();
+            this.lblAddress = new Label();
+            this.SuspendLayout();
+
+            this.b.Dock = DockStyle.Left;
+            this.b.Width = 90;
+            this.b.TextAlign = ContentAlignment.MiddleLeft;
+            this.b.Name = "b";
+
+            this.lblShortcut.Dock = DockStyle.Left;
+            this.lblShortcut.Width = 56;
+            this.lblShortcut.Text = "바로가기";
+            this.lblShortcut.TextAlign = ContentAlignment.MiddleRight;
+
+            this.txtShortcut.Dock = DockStyle.Left;
+            this.txtShortcut.Width = 60;
+            this.txtShortcut.ReadOnly = true;
+            this.txtShortcut.Name = "txtShortcut";
+
+            this.btnBack.Dock = DockStyle.Left;
+            this.btnBack.Width = 22;
+            this.btnBack.Text = "◀";
+            this.btnBack.Visible = false;
+            this.btnBack.Name = "btnBack";
+
+            this.scroller.Dock = DockStyle.Fill;
+            this.scroller.Name = "scroller";
+
+            this.btnForward.Dock = DockStyle.Right;
+            this.btnForward.Width = 22;
+            this.btnForward.Text = "▶";
+            this.btnForward.Visible = false;
+            this.btnForward.Name = "btnForward";
+
+            this.btnPrograms.Dock = DockStyle.Right;
+            this.btnPrograms.Width = 90;
+            this.btnPrograms.Text = "외부 프로그램";
+            this.btnPrograms.Name = "btnPrograms";
+
+            this.btnAuthority.Dock = DockStyle.Right;
+            this.btnAuthority.Width = 80;
+            this.btnAuthority.Text = "권한 변경";
+            this.btnAuthority.Name = "btnAuthority";
+
+            this.lblAddress.Dock = DockStyle.Right;
+            this.lblAddress.Width = 110;
+            this.lblAddress.TextAlign = ContentAlignment.MiddleRight;
+            this.lblAddress.Name = "lblAddress";
+
+            // Docked controls are laid out from the last added to the first.
+            this.Controls.Add(this.scroller);
+            this.Controls.Add(this.btnBack);
+            this.Controls.Add(this.btnForward);
+            this.Controls.Add(this.btnPrograms);
+            this.Controls.Add(this.btnAuthority);
+            this.Controls.Add(this.lblAddress);
+            this.Controls.Add(this.txtShortcut);
+            this.Controls.Add(this.lblShortcut);
+            this.Controls.Add(this.b);
+            this.Name = "MenuBar";
+            this.Size = new Size(800, 26);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>Shows the address of this computer.</summary>
+        public void d(string address)
+        {
+            this.lblAddress.Text = address;
+        }
+    }
+
+    /// <summary>
+    /// A clipping strip whose inner row (k) may be wider than the strip; k.Left moves it.
+    /// </summary>
+    public class MenuScroller : Panel
+    {
+        /// <summary>The row of buttons inside the strip.</summary>
+        public FlowLayoutPanel k;
+
+        public MenuScroller()
+        {
+            this.k = new FlowLayoutPanel();
+            this.k.AutoSize = true;
+            this.k.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.k.WrapContents = false;
+            this.k.Margin = Padding.Empty;
+            this.k.Location = Point.Empty;
+            this.Controls.Add(this.k);
+        }
+
+        /// <summary>
+        /// Lays the row out again after its buttons or the strip's width changed, keeping its
+        /// left edge between the start and the point where its end meets the strip's end.
+        /// </summary>
+        public void f()
+        {
+            this.k.PerformLayout();
+            int min = System.Math.Min(0, this.Width - this.k.Width);
+            this.k.Left = System.Math.Max(min, System.Math.Min(0, this.k.Left));
+            this.k.Top = 0;
+        }
+
+        protected override void OnResize(System.EventArgs e)
+        {
+            base.OnResize(e);
+            this.f();
+        }
+    }
+}
