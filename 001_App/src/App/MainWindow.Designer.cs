@@ -15,7 +15,7 @@ namespace App
         private App.Menus.MenuBar menuBar;
         private RadPanel workArea;
         private SplitterBar leftPane;
-        private RadTextBox searchBox;
+        private MenuSearchBox searchBox;
         private MenuTreeView favoritesTree;
         private SplitterControl splitter;
         private DocumentTabs tabs;
@@ -32,7 +32,7 @@ namespace App
             this.menuBar = new App.Menus.MenuBar();
             this.workArea = new RadPanel();
             this.leftPane = new SplitterBar();
-            this.searchBox = new RadTextBox();
+            this.searchBox = new MenuSearchBox();
             this.favoritesTree = new MenuTreeView();
             this.splitter = new SplitterControl();
             this.tabs = new DocumentTabs();
@@ -61,7 +61,6 @@ namespace App
             //
             // searchBox, favoritesTree (left pane)
             //
-            this.searchBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.searchBox.Location = new Point(8, 6);
             this.searchBox.Name = "searchBox";
             this.searchBox.NullText = "메뉴 검색";
@@ -76,26 +75,24 @@ namespace App
             this.leftPane.Caption = "즐겨찾기";
             this.leftPane.Controls.Add(this.favoritesTree);
             this.leftPane.Controls.Add(this.searchBox);
-            this.leftPane.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.leftPane.Bounds = new Rectangle(0, 0, 270, 658);
             this.leftPane.Name = "leftPane";
             this.leftPane.Padding = new Padding(1, 34, 0, 0);
             //
             // splitter
             //
-            this.splitter.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             this.splitter.Bounds = new Rectangle(270, 0, 8, 658);
             this.splitter.Name = "splitter";
             //
             // tabs
             //
-            this.tabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.tabs.Bounds = new Rectangle(278, 0, 922, 658);
             this.tabs.Name = "tabs";
             //
             // workArea: the left pane, the splitter and the tabs side by side (PanelLayout moves them)
             //
             this.workArea.Size = new Size(1200, 658);
+            this.workArea.Resize += new System.EventHandler(this.workArea_Resize);
             this.workArea.Controls.Add(this.tabs);
             this.workArea.Controls.Add(this.splitter);
             this.workArea.Controls.Add(this.leftPane);
@@ -120,6 +117,19 @@ namespace App
             this.workArea.ResumeLayout(false);
             this.dialog.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// The three parts take the work area's height; the tabs take the width right of the
+        /// splitter.
+        /// </summary>
+        private void workArea_Resize(object sender, System.EventArgs e)
+        {
+            int height = this.workArea.ClientSize.Height;
+            this.leftPane.Height = height;
+            this.splitter.Height = height;
+            this.tabs.Height = height;
+            this.tabs.Width = System.Math.Max(0, this.workArea.ClientSize.Width - this.tabs.Left);
         }
     }
 }

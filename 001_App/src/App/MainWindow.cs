@@ -59,6 +59,7 @@ namespace App
             }
             this.OpenHome();
             awz.Attach(this, this.menuBar);
+            this.JoinMenus();
         }
 
         public IEnumerable<MenuEntry> MenuDataEntity { get; set; }

@@ -98,8 +98,7 @@ namespace App.Controls
             // earlier bounds.
             this.MinimumSize = _Size;
             this.MaximumSize = _Size;
-            // If _Size is never assigned it stays Size.Empty, so all three bounds become zero by
-            // zero.
+            // _Size is the size InitializeDispatchButton worked out for the rows shown.
             this.Size = _Size;
             // Returns the size actually applied, which callers can use to lay out the shell around
             // this control.

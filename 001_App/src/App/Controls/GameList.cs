@@ -13,7 +13,7 @@ namespace App.Controls
 	/// Lists programs with their icons, one fixed-height row per entry. Clicking a row starts its
 	/// program.
 	/// </summary>
-	public class ProgramListView : ListView
+	public partial class ProgramListView : ListView
 	{
 		private const int BoxSize = 22;
 
@@ -24,7 +24,7 @@ namespace App.Controls
 		private ExternalProgramTCollection programs;
 
 		[DllImport("user32", EntryPoint = "SetForegroundWindow")]
-		private static extern bool SetForegroundWindow(IntPtr hWnd);
+		private static extern bool SetForegroundWindowNative(IntPtr hWnd);
 
 		public ExternalProgramTCollection Programs
 		{

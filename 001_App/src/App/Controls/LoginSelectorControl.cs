@@ -119,8 +119,7 @@ namespace App.Controls
             // LockSize pins minimum, maximum and current size to the same value, so the control
             // cannot be resized afterwards until the limits are cleared again.
             this.InitialAips();
-            // _size is used as assigned at this point; if it is never set it stays at its default
-            // of zero width and height, and the control is locked at that size.
+            // _size is the size InitialAips worked out for the buttons.
             this.MinimumSize = this._size;
             this.MaximumSize = this._size;
             this.Size = this._size;

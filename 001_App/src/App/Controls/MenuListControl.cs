@@ -91,7 +91,7 @@ namespace App.Controls
         private void ShowToolTip(string text)
         {
             var p = Cursor.Position;
-            var start = this.PointToClient(p);
+            var start = this.Parent.PointToClient(p);
             // The tip is shifted 20 pixels right and 15 pixels down from the cursor so it does not
             // sit under the pointer.
             var offset = new Point(start.X + 20, start.Y + 15);

@@ -97,7 +97,7 @@ namespace App.Controls
         private void ShowToolTip(string text)
         {
             Point position = System.Windows.Forms.Cursor.Position;
-            Point pt = base.PointToClient(position);
+            Point pt = this.Parent.PointToClient(position);
             // The tip is drawn 20 px right of and 15 px below the cursor so it does not cover the
             // item being pointed at.
             Point pt2 = new Point(pt.X + 20, pt.Y + 15);

@@ -27,7 +27,6 @@ namespace App.Controls
             //
             // pnlSplitterLeft
             //
-            this.pnlSplitterLeft.Anchor = AnchorStyles.None;
             this.pnlSplitterLeft.BackColor = Color.FromArgb(200, 200, 200);
             this.pnlSplitterLeft.BackgroundImage = DraraLio.Navigator.Properties.Resources.W_splitter_left_n;
             this.pnlSplitterLeft.BackgroundImageLayout = ImageLayout.Center;
@@ -45,6 +44,7 @@ namespace App.Controls
             this.pnlSplitterMiddle.Dock = DockStyle.Fill;
             this.pnlSplitterMiddle.Name = "pnlSplitterMiddle";
             this.pnlSplitterMiddle.Size = new Size(8, 266);
+            this.pnlSplitterMiddle.Resize += new System.EventHandler(this.pnlSplitterMiddle_Resize);
             //
             // pnlSplitterBottom
             //
@@ -62,6 +62,12 @@ namespace App.Controls
             this.Size = new Size(8, 334);
             this.pnlSplitterMiddle.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>Keeps the arrow in the middle of the strip.</summary>
+        private void pnlSplitterMiddle_Resize(object sender, System.EventArgs e)
+        {
+            this.pnlSplitterLeft.Top = System.Math.Max(0, (this.pnlSplitterMiddle.Height - this.pnlSplitterLeft.Height) / 2);
         }
     }
 }

@@ -16,9 +16,9 @@ namespace App.Controls2
         //繪圖(自定義繪圖)
         protected override void OnPaint(PaintEventArgs e)
         {
-            Rectangle rect = e.ClipRectangle;
-            // Filled width is the clip width scaled by Value/Maximum, e.g. 200 px at Value 30 of
-            // 100 gives 60 px.
+            Rectangle rect = this.ClientRectangle;
+            // Filled width is the control's width scaled by Value/Maximum, e.g. 200 px at Value 30
+            // of 100 gives 60 px.
             rect.Width = (int)(rect.Width * ((double)Value / Maximum));
             rect.Height = rect.Height;
             // Fill starts at the control's origin, not the clip rectangle's.

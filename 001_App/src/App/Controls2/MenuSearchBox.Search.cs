@@ -135,7 +135,11 @@ namespace App.Controls2
             if (!Popup.Visible && this.Visible)
             {
                 Popup.AutoClose = false;
+                // The box keeps the focus; should showing the drop-down take it for a moment,
+                // the drop-down stays open.
+                this.FocusingList = true;
                 Popup.ShowBelow(this);
+                this.FocusingList = false;
             }
         }
 

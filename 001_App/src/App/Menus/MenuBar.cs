@@ -7,8 +7,8 @@ namespace App.Menus
     /// <summary>
     /// The menu strip of the main window: the signed-in staff ID, the shortcut-number input, a
     /// scrolling row of the top menu folders with its scroll buttons, the buttons for the
-    /// external programs and the authority switch, and the local address. MenuPopupController
-    /// drives it through awz.
+    /// external programs, the authority switch and the screen lock, and the local address.
+    /// MenuPopupController drives it through awz; the main window handles the lock.
     /// </summary>
     public class MenuBar : UserControl
     {
@@ -31,6 +31,8 @@ namespace App.Menus
 
         public RadButton btnAuthority;
 
+        public RadButton btnLock;
+
         public Label lblAddress;
 
         public MenuBar()
@@ -43,6 +45,7 @@ namespace App.Menus
             this.btnForward = new RadButton();
             this.btnPrograms = new RadButton();
             this.btnAuthority = new RadButton();
+            this.btnLock = new RadButton();
             this.lblAddress = new Label();
             this.SuspendLayout();
 
@@ -56,10 +59,14 @@ namespace App.Menus
             this.lblShortcut.Text = "바로가기";
             this.lblShortcut.TextAlign = ContentAlignment.MiddleRight;
 
-            this.txtShortcut.Dock = DockStyle.Left;
-            this.txtShortcut.Width = 60;
+            this.txtShortcut.Dock = DockStyle.Top;
             this.txtShortcut.ReadOnly = true;
             this.txtShortcut.Name = "txtShortcut";
+            Panel shortcutPanel = new Panel();
+            shortcutPanel.Dock = DockStyle.Left;
+            shortcutPanel.Width = 64;
+            shortcutPanel.Padding = new Padding(2, 2, 2, 0);
+            shortcutPanel.Controls.Add(this.txtShortcut);
 
             this.btnBack.Dock = DockStyle.Left;
             this.btnBack.Width = 22;
@@ -86,6 +93,11 @@ namespace App.Menus
             this.btnAuthority.Text = "권한 변경";
             this.btnAuthority.Name = "btnAuthority";
 
+            this.btnLock.Dock = DockStyle.Right;
+            this.btnLock.Width = 50;
+            this.btnLock.Text = "잠금";
+            this.btnLock.Name = "btnLock";
+
             this.lblAddress.Dock = DockStyle.Right;
             this.lblAddress.Width = 110;
             this.lblAddress.TextAlign = ContentAlignment.MiddleRight;
@@ -97,8 +109,9 @@ namespace App.Menus
             this.Controls.Add(this.btnForward);
             this.Controls.Add(this.btnPrograms);
             this.Controls.Add(this.btnAuthority);
+            this.Controls.Add(this.btnLock);
             this.Controls.Add(this.lblAddress);
-            this.Controls.Add(this.txtShortcut);
+            this.Controls.Add(shortcutPanel);
             this.Controls.Add(this.lblShortcut);
             this.Controls.Add(this.b);
             this.Name = "MenuBar";

@@ -69,13 +69,13 @@ namespace App.Menus
         public AuthorityControl Authority { get; private set; }
 
         /// <summary>
-        /// Joins the controller to the main window: the status label toggles the menu popup, the
-        /// search box selects its text while focused and tells its text as tooltip, and the menu
-        /// strip's buttons and shortcut input are wired.
+        /// Joins the controller to the main window registered with awz: the status label toggles
+        /// the menu popup, the search box selects its text while focused and tells its text as
+        /// tooltip, and the menu strip's buttons and shortcut input are wired.
         /// </summary>
-        public void Attach(IMenuView view, MenuBar bar)
+        public void Attach()
         {
-            awz.Attach(view, bar);
+            this.m.Opener = awz.StatusLabel();
             awz.StatusLabel().Cursor = Cursors.Hand;
             awz.StatusLabel().Click += this.menuPopupToggle_Click;
             awz.SearchBox().ToolTipTextNeeded += this.searchBox_ToolTipTextNeeded;
@@ -87,8 +87,8 @@ namespace App.Menus
             awz.t().Resize += delegate { this.UpdateScrollButtons(); };
             awz.a().TextChanged += this.shortcut_TextChanged;
             awz.a().KeyDown += this.shortcut_KeyDown;
-            bar.btnPrograms.Click += this.programs_Click;
-            bar.btnAuthority.Click += this.authority_Click;
+            awz.u().btnPrograms.Click += this.programs_Click;
+            awz.u().btnAuthority.Click += this.authority_Click;
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace App.Menus
             ProgramListView list = (ProgramListView)this.programsDropDown.Content;
             list.Programs = this.ExternalPrograms;
             Control button = (Control)sender;
-            this.programsDropDown.Size = new Size(Math.Max(button.Width, 200), Math.Max(list.Height, 26));
+            this.programsDropDown.Size = new Size(Math.Max(button.Width, 200), 26 * Math.Max(list.Items.Count, 1));
             this.programsDropDown.Show(button, new Point(0, button.Height));
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DraraLio;
 using FileTrust;
@@ -140,10 +141,12 @@ namespace App.Popups
                 {
                     // Signing in starts the session: the service calls may be sent from now on.
                     CommunicationData.IsWebServiceEnabled = true;
-                    using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>(EndpointFactory.ServiceList.COMNLoginMngWS))
+                    JALDETROLoginVO login = new JALDETROLoginVO { USER_ID = txtUserId.Text.Trim(), USER_PWD = txtPassword.Text };
+                    records = CallService(() =>
                     {
-                        records = proxy.loginIdPwd(new JALDETROLoginVO { USER_ID = txtUserId.Text.Trim(), USER_PWD = txtPassword.Text });
-                    }
+                        using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>(EndpointFactory.ServiceList.COMNLoginMngWS))
+                            return proxy.loginIdPwd(login);
+                    });
                 }
                 catch (FaultException)
                 {
@@ -179,6 +182,17 @@ namespace App.Popups
             }
         }
 
+        /// <summary>
+        /// Makes a service call while the form waits. Under Mono a synchronous call made on the UI
+        /// thread can wait for itself (its HTTP completion is posted back to the blocked thread,
+        /// and the call times out after a minute), so it runs on a pool thread. Its exception, if
+        /// any, is thrown here as it is.
+        /// </summary>
+        private static T CallService<T>(Func<T> call)
+        {
+            return Task.Run(call).GetAwaiter().GetResult();
+        }
+
         private static string PasswordFailText(int count)
         {
             switch (count)
@@ -205,11 +219,11 @@ namespace App.Popups
         private bool SelectServiceRole(long userRegiSeq, out string role)
         {
             role = string.Empty;
-            StimeUseImpossRoleGroupNoVO[] groups;
-            using (var proxy = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>(EndpointFactory.ServiceList.COMNCustBrCmmInfoSchWS))
+            StimeUseImpossRoleGroupNoVO[] groups = CallService(() =>
             {
-                groups = proxy.retrieveStimeUseImpossRoleGroupNo(new StimeUseImpossRoleGroupNoSchCondiVO { userRegiSeq = userRegiSeq });
-            }
+                using (var proxy = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>(EndpointFactory.ServiceList.COMNCustBrCmmInfoSchWS))
+                    return proxy.retrieveStimeUseImpossRoleGroupNo(new StimeUseImpossRoleGroupNoSchCondiVO { userRegiSeq = userRegiSeq });
+            });
             if (groups == null || groups.Length == 0)
                 return true;
             using (RoleSelectionForm form = new RoleSelectionForm())

@@ -21,7 +21,7 @@ namespace App.Menus.Access
     /// <summary>
     /// OFFiceIPBrowserHost 프로그램의 메뉴와 관련된 service 를 포함한다
     /// </summary>
-    public class MenuAccessHost
+    public partial class MenuAccessHost
     {
         public bool isAvailableReOpenMenu = false;
     }
