@@ -6,7 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using App.Serialization;
+using JALDETRO.UIFramework.FxExtension;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.DataModel.Properties;
@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void StringCompression_RoundTripsThroughGzipBase64()
+        public void CompressionExtension_RoundTripsThroughGzipBase64()
         {
             string text = new string('가', 500) + "abc";
             string packed = text.Compress();

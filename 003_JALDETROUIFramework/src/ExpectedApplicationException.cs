@@ -4,46 +4,84 @@ using System.Runtime.Serialization;
 namespace JALDETRO.UIFramework
 {
     /// <summary>
-    /// 예상된 응용 프로그램 예외의 종류
+    /// The root exception of the application
     /// </summary>
-    public enum ApplicationExceptionKindT
+    public class ExpectedApplicationException : System.Exception
     {
-        /// <summary>The module file is damaged (e.g. still DRM-packed).</summary>
-        CorruptFileException,
-        /// <summary>A business module could not be downloaded from the server.</summary>
-        ServerDownloadError,
-        /// <summary>No server session id (SSID) to encrypt the request with.</summary>
-        NoServerSSDIdError
-    }
+        /// <summary>
+        /// The exception kind
+        /// </summary>
+        private JALDETRO.UIFramework.ApplicationExceptionKindT exceptionkind;
 
-    /// <summary>
-    /// An application error the framework expects and names by kind.
-    /// </summary>
-    [Serializable]
-    public class ExpectedApplicationException : Exception
-    {
-        public ApplicationExceptionKindT Kind { get; set; }
+        /// <summary>
+        /// Left out of serialization and set by no constructor here, so it stays null until code in
+        /// this assembly assigns it, and it is empty again after a serialized copy is read back.
+        /// </summary>
+        [NonSerialized]
+        internal string detailText;
 
-        public ExpectedApplicationException(ApplicationExceptionKindT kind)
+        /// <summary>
+        /// The exception kind
+        /// </summary>
+        public JALDETRO.UIFramework.ApplicationExceptionKindT Kind
         {
-            Kind = kind;
+            get { return exceptionkind; }
+            // Writable, so the kind can change after construction; the no-arg constructor leaves
+            // it at the enum's default value.
+            set { exceptionkind=value; }
         }
 
-        public ExpectedApplicationException(ApplicationExceptionKindT kind, string message)
+        /// <summary>
+        /// No arg constructor
+        /// </summary>
+        public ExpectedApplicationException()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Constructor with exception type only
+        /// </summary>
+        public ExpectedApplicationException(JALDETRO.UIFramework.ApplicationExceptionKindT _exceptionKind)
+            : base()
+        {
+            // Only the kind is given here, so the message is the default text supplied by
+            // System.Exception.
+            exceptionkind=_exceptionKind;
+        }
+
+        /// <summary>
+        /// Constructor with exception type and exception message
+        /// </summary>
+        /// <param name="_exceptionKind">Exception type</param>
+        /// <param name="message">exception message</param>
+        public ExpectedApplicationException(JALDETRO.UIFramework.ApplicationExceptionKindT _exceptionKind, string message)
             : base(message)
         {
-            Kind = kind;
+            exceptionkind=_exceptionKind;
         }
 
-        public ExpectedApplicationException(ApplicationExceptionKindT kind, string message, Exception innerException)
-            : base(message, innerException)
+        /// <summary>
+        /// Constructor with exception type, exception message and inner exception
+        /// </summary>
+        /// <param name="_exceptionKind">Exception type</param>
+        /// <param name="message">exception message</param>
+        /// <param name="innerException">inner exception</param>
+        public ExpectedApplicationException(JALDETRO.UIFramework.ApplicationExceptionKindT _exceptionKind, string message, System.Exception innerException)
+            : base(message,innerException)
         {
-            Kind = kind;
+            exceptionkind=_exceptionKind;
         }
 
+        /// <summary>
+        /// Serialization constructor
+        /// </summary>
+        /// <param name="info">serialization info</param>
+        /// <param name="context">streaming context</param>
         protected ExpectedApplicationException(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
         }
     }
+
 }

@@ -1,14 +1,11 @@
 using System;
+using System.Linq;
+using System.Text;
 using System.IO;
 using System.IO.Compression;
-using System.Text;
 
 namespace JALDETRO.UIFramework.FxExtension
 {
-    /// <summary>
-    /// gzip + Base64 of UTF-8 text: the compression of the service payloads (and of stored rich
-    /// text). 001's App.Serialization.StringCompression is the same code.
-    /// </summary>
     public static class CompressionExtension
     {
         /// <summary>

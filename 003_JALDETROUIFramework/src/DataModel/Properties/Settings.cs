@@ -3,7 +3,7 @@ using System.Configuration;
 namespace JALDETRO.UIFramework.DataModel.Properties
 {
     /// <summary>
-    /// Server addresses. Each can be set in the program's .config (userSettings) or in code.
+    /// Server addresses. Each can be set in the program's .config (applicationSettings) or in code.
     /// WEB_SERVICE_IP_ADDRESS must contain a '.': the text before it names the settings files.
     /// </summary>
     public sealed class Settings : ApplicationSettingsBase
@@ -16,7 +16,7 @@ namespace JALDETRO.UIFramework.DataModel.Properties
         }
 
         /// <summary>Address of a web service: {0} the server address, {1} the endpoint name.</summary>
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("http://{0}/{1}")]
         public string WEB_SERVICE_URL
         {
@@ -25,7 +25,7 @@ namespace JALDETRO.UIFramework.DataModel.Properties
         }
 
         /// <summary>Server address (host:port).</summary>
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("127.0.0.1:18080")]
         public string WEB_SERVICE_IP_ADDRESS
         {
@@ -34,7 +34,7 @@ namespace JALDETRO.UIFramework.DataModel.Properties
         }
 
         /// <summary>Address of the server time (Base64 of yyyyMMddHHmmssfff): {0} the server address.</summary>
-        [UserScopedSetting]
+        [ApplicationScopedSetting]
         [DefaultSettingValue("http://{0}/ServerTime")]
         public string SERVER_TIMEPARAM_URL
         {
