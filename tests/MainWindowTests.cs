@@ -126,6 +126,7 @@ namespace Tests
                     Assert.False(window.Dialog.IsLicensed);
                     Label error = (Label)window.Dialog.Controls.Find("label_Error", true).Single();
                     Assert.True(error.Parent.Parent.Visible);
+                    Assert.False(window.Dialog.ContentPanel.Enabled || window.Dialog.HeaderPanel.Enabled);
                     Assert.Contains("라이선스가 확인되지 않았습니다", error.Text);
                     window.Dialog.Controls.Find("textBox_Username", true).Single().Text = "someone";
                     window.Dialog.Controls.Find("textBox_Password", true).Single().Text = "secret";
@@ -280,7 +281,7 @@ namespace Tests
                     tabs.ClosePage(home);
                     tabs.SelectedPage = home;
                     Field<RadMenuItem>(tabs, "radMenuItem1").PerformClick();
-                    Field<RadMenuItem>(tabs, "radMenuItem3").PerformClick();
+                    Field<RadMenuItem>(tabs, "radMenuItem2").PerformClick();
                     Assert.Same(home, tabs.Pages.Single());
                     window.Close();
                 }
@@ -303,7 +304,7 @@ namespace Tests
                     tabs.SelectedPage = a;
                     togglePin.PerformClick();
                     Assert.True(a.IsPinned);
-                    Field<RadMenuItem>(tabs, "radMenuItem3").PerformClick();
+                    Field<RadMenuItem>(tabs, "radMenuItem2").PerformClick();
                     Assert.Equal(new[] { GlobalConst.HomeTab, "A" }, tabs.Pages.Select(p => p.Text).ToArray());
                     tabs.CloseLastPage();
                     Assert.Equal(2, tabs.Pages.Count);

@@ -145,8 +145,6 @@ namespace Tests
                 var authority = new AuthorityControl();
                 using (Form form = Host(authority))
                 {
-                    int changes = 0;
-                    authority.AuthorityChanged += delegate { changes++; };
                     Assert.Equal(ChangeAuthorityDiv.Business, authority.AuthorityDiv);
                     Size business = authority.ResetSize();
                     ((Button)authority.Controls.Find("btnCounselling", true).Single()).PerformClick();
@@ -155,7 +153,6 @@ namespace Tests
                     ((Button)authority.Controls.Find("btnBusiness", true).Single()).PerformClick();
                     Assert.Equal(ChangeAuthorityDiv.Business, authority.AuthorityDiv);
                     Assert.Equal(business, authority.Size);
-                    Assert.Equal(2, changes);
                 }
 
                 var selector = new LoginSelectorControl();

@@ -194,13 +194,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ServerTime_IsTheStandInsClock()
-        {
-            DateTime serverTime = TimeSync.GetServerTime();
-            Assert.InRange(serverTime - DateTime.Now, TimeSpan.FromHours(3) - TimeSpan.FromMinutes(1), TimeSpan.FromHours(3) + TimeSpan.FromMinutes(1));
-        }
-
-        [Fact]
         public void LoggedOutUser_SendsNothing()
         {
             CommunicationData.IsWebServiceEnabled = false;

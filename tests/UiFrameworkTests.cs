@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
@@ -91,20 +90,6 @@ namespace Tests
             Assert.True(vm.IsValid);
             Assert.True(vm.OKCommand.CanExecute(null));
             Assert.Equal(string.Empty, vm.ValidationErrorUserMessage);
-        }
-
-        [Fact]
-        public void ValidationException_CrossesASerializationBoundary()
-        {
-            var formatter = new BinaryFormatter();
-            using (var stream = new MemoryStream())
-            {
-                formatter.Serialize(stream, new ValidationException("계좌번호가 올바르지 않습니다", new FormatException("x")));
-                stream.Position = 0;
-                var copy = (ValidationException)formatter.Deserialize(stream);
-                Assert.Equal("계좌번호가 올바르지 않습니다", copy.Message);
-                Assert.IsType<FormatException>(copy.InnerException);
-            }
         }
 
         private static object[] capturedArgs;

@@ -53,8 +53,6 @@ namespace JALDETRO.UIFramework
         /// 반환값 = RAW서명값 + ";##;" + 서명자 공개키 + ";##;"
         /// </summary>
         /// <param name="planinText">원본</param>
-        /// <param name="signFlag">true: 신규 서명 (the signed data with its content); false: the signature only</param>
-        /// <param name="canRevoke">the user may cancel the certificate choice, which cancels the request</param>
         /// <returns></returns>
         public static string RepudiationData(string planinText, bool signFlag, bool canRevoke)
         {
@@ -75,13 +73,11 @@ namespace JALDETRO.UIFramework
             // 인증서 선택창을 여시려면, setMatchedContextExt 호출 인수의 3번째 파라미터를 ""(공백)으로 설정하십시오.  
             while (CertManager.SetMatchedContextExt("", "", "", 0x100) == null)
             {
-                if (canRevoke)
-                    throw new System.OperationCanceledException("인증서 선택이 취소되었습니다.");
             }
 
             // The caller's text is signed here. The "Dummy" signing below is used only to obtain
             // the signer's public key.
-            string rawSigned = signFlag ? CertManager.SignDataB64("", planinText, 0) : CertManager.SignData_ne_B64("", planinText, 0);
+            string rawSigned = CertManager.SignData_ne_B64("", planinText, 0);
 
             // 서명 개시전 PreSign 단계 - 원래 패턴에서는 Server-side에서 해야 하는 일
             string cwtToken = CertManager.SignDataB64("", "Dummy", 1);

@@ -37,6 +37,7 @@ namespace JALDETRO.UIFramework
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static object CurrentApplication()
         {
             return Application.Current;

@@ -135,15 +135,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
             CurrentSearchType = searchType;
             ICodeSearchService service = new ISINSearchService();
-            try
-            {
-                searchResults = searchType == SearchType.ByNo ? service.SearchByCode(keyword) : service.SearchByName(keyword);
-            }
-            catch (System.Exception ex)
-            {
-                MessageBox.Show("ERROR: " + ex.Message);
-                return;
-            }
+            searchResults = searchType == SearchType.ByNo ? service.SearchByCode(keyword) : service.SearchByName(keyword);
             PopulateList();
         }
 
@@ -155,7 +147,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// <param name="e">이벤트에 대한 데이터를 포함하고 있습니다.</param>
         private void txtISIN_No_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            // Enter searches at once; Down moves into the open list.
+            // Enter searches at once.
             if (e.Key == Key.Return)
             {
                 if (searchEventDelayTimer != null)
@@ -163,10 +155,6 @@ namespace JALDETRO.UIFramework.UI.Controls
                     searchEventDelayTimer.Stop();
                 }
                 DoSearch(txtISIN_No.Text, SearchType.ByNo);
-            }
-            else if (e.Key == Key.Down && SearchResultPopup.IsOpen)
-            {
-                lstSearchResult.Focus();
             }
         }
 

@@ -27,8 +27,6 @@ namespace Telerik.WinControls.UI
     /// <summary>A panel that draws its Text.</summary>
     public class RadPanel : Panel
     {
-        private ContentAlignment textAlignment = ContentAlignment.MiddleLeft;
-
         public RadPanel()
         {
             SetStyle(ControlStyles.ResizeRedraw, true);
@@ -42,17 +40,6 @@ namespace Telerik.WinControls.UI
             set { base.Text = value; }
         }
 
-        [DefaultValue(ContentAlignment.MiddleLeft)]
-        public ContentAlignment TextAlignment
-        {
-            get { return textAlignment; }
-            set
-            {
-                textAlignment = value;
-                Invalidate();
-            }
-        }
-
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
@@ -63,7 +50,7 @@ namespace Telerik.WinControls.UI
         {
             base.OnPaint(e);
             Rectangle bounds = new Rectangle(Padding.Left + 2, Padding.Top, ClientSize.Width - Padding.Horizontal - 4, ClientSize.Height - Padding.Vertical);
-            TextPrimitive.Draw(e.Graphics, Text, Font, bounds, Enabled ? ForeColor : SystemColors.GrayText, textAlignment);
+            TextPrimitive.Draw(e.Graphics, Text, Font, bounds, Enabled ? ForeColor : SystemColors.GrayText, ContentAlignment.MiddleLeft);
         }
     }
 
@@ -371,8 +358,6 @@ namespace Telerik.WinControls.UI
 
         public string CaptionText { get; set; }
 
-        public string ContentText { get; set; }
-
         [DefaultValue(10)]
         public int AutoCloseDelay { get; set; }
 
@@ -460,10 +445,6 @@ namespace Telerik.WinControls.UI
 
         private System.Collections.Generic.IEnumerable<string> Lines()
         {
-            if (!string.IsNullOrEmpty(alert.ContentText))
-            {
-                yield return alert.ContentText;
-            }
             foreach (RadElement element in ContentElement.Children)
             {
                 RadLabelElement label = element as RadLabelElement;

@@ -145,8 +145,6 @@ namespace Telerik.WinControls.UI
 
         public event EventHandler<RadPageViewEventArgs> PageRemoved;
 
-        public event EventHandler SelectedPageChanged;
-
         public RadPageViewPageCollection Pages { get; private set; }
 
         public RadPageViewElement ViewElement { get; private set; }
@@ -209,16 +207,6 @@ namespace Telerik.WinControls.UI
                     hoveredClose = null;
                 }
                 page.Item = null;
-            }
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            EventHandler handler = SelectedPageChanged;
-            if (handler != null)
-            {
-                handler(this, e);
             }
         }
 

@@ -93,8 +93,6 @@ namespace Telerik.WinControls.UI
 
         public new event RadTreeViewMouseEventHandler NodeMouseClick;
 
-        public new event RadTreeViewMouseEventHandler NodeMouseDoubleClick;
-
         /// <summary>Raised after an edit ends, once the node holds its new text.</summary>
         public event TreeNodeEditedEventHandler Edited;
 
@@ -210,16 +208,6 @@ namespace Telerik.WinControls.UI
         {
             base.OnNodeMouseClick(e);
             RadTreeViewMouseEventHandler handler = NodeMouseClick;
-            if (handler != null)
-            {
-                handler(this, new RadTreeViewMouseEventArgs(e.Node as RadTreeNode, this, ToMouseEventArgs(e)));
-            }
-        }
-
-        protected override void OnNodeMouseDoubleClick(TreeNodeMouseClickEventArgs e)
-        {
-            base.OnNodeMouseDoubleClick(e);
-            RadTreeViewMouseEventHandler handler = NodeMouseDoubleClick;
             if (handler != null)
             {
                 handler(this, new RadTreeViewMouseEventArgs(e.Node as RadTreeNode, this, ToMouseEventArgs(e)));

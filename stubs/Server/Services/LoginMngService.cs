@@ -16,7 +16,6 @@ namespace ServerStandIn
         public static void Register(Server server)
         {
             server.Operations[Endpoint + "loginIdPwd"] = LoginIdPwd;
-            server.Operations[Endpoint + "logout"] = Logout;
         }
 
         private static IEnumerable<XElement> LoginIdPwd(ServiceCall call)
@@ -36,12 +35,6 @@ namespace ServerStandIn
                 new XElement("USER_REGI_SEQ", (string)c.Attribute("USER_REGI_SEQ")),
                 new XElement("USER_TPCD", (string)c.Attribute("USER_TPCD")),
                 new XElement("USER_TPNM", (string)c.Attribute("USER_TPNM"))));
-        }
-
-        private static IEnumerable<XElement> Logout(ServiceCall call)
-        {
-            call.Session.User = null;
-            return Enumerable.Empty<XElement>();
         }
     }
 }

@@ -14,9 +14,6 @@ namespace App.Controls
         private JALDETRO.UIFramework.ChangeAuthorityDiv authorityDiv;
         private bool callControlOn;
 
-        /// <summary>Raised after the authority was switched.</summary>
-        public event EventHandler AuthorityChanged;
-
         /// <summary>Raised by the two shortcut buttons (the program shortcuts are to be shown).</summary>
         public event EventHandler ShortcutRequested;
 
@@ -24,12 +21,6 @@ namespace App.Controls
         public JALDETRO.UIFramework.ChangeAuthorityDiv AuthorityDiv
         {
             get { return this.authorityDiv; }
-        }
-
-        /// <summary>Whether the call control (counselling only) is switched on.</summary>
-        public bool IsCallControlOn
-        {
-            get { return this.callControlOn; }
         }
 
         private void InitializeComponent()
@@ -144,7 +135,7 @@ namespace App.Controls
         }
 
         /// <summary>
-        /// Switches the authority the user works with, shows it and raises AuthorityChanged.
+        /// Switches the authority the user works with and shows it.
         /// </summary>
         private void ChangeAuthorityDiv(JALDETRO.UIFramework.ChangeAuthorityDiv div)
         {
@@ -159,10 +150,6 @@ namespace App.Controls
             if (dropDown != null)
             {
                 dropDown.Size = size;
-            }
-            if (this.AuthorityChanged != null)
-            {
-                this.AuthorityChanged(this, EventArgs.Empty);
             }
         }
 

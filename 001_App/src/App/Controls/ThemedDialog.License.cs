@@ -21,12 +21,13 @@ namespace App.Controls
         /// <summary>
         /// The licence check (release builds, run by the constructor). The program carries no
         /// licence of its own: it is granted only through the licence sign-in, tried first without
-        /// an account. While it is not granted, the sign-in strip over the content shows why.
+        /// an account. While it is not granted, the sign-in strip over the content shows why, and the header and
+        /// content take no input.
         /// </summary>
         private bool GetApplicationLicense()
         {
             this.IsLicensed = this.LoginUser();
-            this.loginPanel.Visible = !this.IsLicensed;
+            this.ApplyLicenseState();
             return this.IsLicensed;
         }
 
@@ -54,7 +55,18 @@ namespace App.Controls
         {
             this.IsLicensed = this.RadLoginUsernamePassword(this.textBox_Username.Text.Trim(), this.textBox_Password.Text);
             this.textBox_Password.Text = string.Empty;
+            this.ApplyLicenseState();
+        }
+
+        /// <summary>
+        /// Without a licence the sign-in strip shows and the header and content take no input; the
+        /// title bar (move, minimise, maximise, close) stays usable.
+        /// </summary>
+        private void ApplyLicenseState()
+        {
             this.loginPanel.Visible = !this.IsLicensed;
+            this.HeaderPanel.Enabled = this.IsLicensed;
+            this.ContentPanel.Enabled = this.IsLicensed;
         }
 
         private void Button_Maximize_Click(object sender, EventArgs e)

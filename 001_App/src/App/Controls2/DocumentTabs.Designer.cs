@@ -39,8 +39,6 @@ namespace App.Controls2
             this.radMenuItem1.Click += new EventHandler(this.OnCloseTabClick);
             this.radMenuItem2.Text = "다른 탭 닫기";
             this.radMenuItem2.Click += new EventHandler(this.OnPageMenuClick);
-            this.radMenuItem3.Text = "모두 닫기";
-            this.radMenuItem3.Click += new EventHandler(this.OnCloseAllClick);
             this.radMenuItem4.Text = "고정";
             this.radMenuItem4.Click += new EventHandler(this.OnTogglePinClick);
             this.radMenuItem5.Text = "모두 고정";
@@ -50,7 +48,7 @@ namespace App.Controls2
             this.radMenuItem7.Text = "취소";
             this.radMenuItem7.Click += new EventHandler(this.OnCancelMenuClick);
             this.TabContextMenu.Items.AddRange(new ToolStripItem[] {
-                this.radMenuItem1, this.radMenuItem2, this.radMenuItem3, this.radMenuItem4,
+                this.radMenuItem1, this.radMenuItem2, this.radMenuItem4,
                 this.radMenuItem5, this.radMenuItem6, this.radMenuItem7 });
             //
             // hoverPopup: the title and program id of the tab under the pointer
@@ -144,11 +142,6 @@ namespace App.Controls2
                     Pages.Remove(other);
                 }
             }
-        }
-
-        private void OnCloseAllClick(object sender, EventArgs e)
-        {
-            HandleSelectedPage(null);
         }
 
         /// <summary>HOME never closes; a pinned page closes only through ClosePage.</summary>
