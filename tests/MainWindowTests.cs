@@ -36,18 +36,7 @@ namespace Tests
 
         private static void OnSta(Action body)
         {
-            Exception failure = null;
-            var thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { failure = e; }
-            });
-            thread.IsBackground = true;
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window did not finish");
-            if (failure != null)
-                throw new Exception("failed on the UI thread", failure);
+            MenusTests.OnSta(body);
         }
 
         /// <summary>Favourites as stored: one root folder with programs A, B, C.</summary>

@@ -12,8 +12,6 @@ namespace App.Controls
 {
     partial class MainMenuView
     {
-        private const string MSG_EMPTY_ID = "아이디를 입력하십시오.";
-        private const string MSG_EMPTY_PASSWORD = "비밀번호를 입력하십시오.";
         private const string MSG_NEW_PASSWORD = "새 비밀번호와 확인이 같지 않습니다.";
 
         private InputTextBox txtUserName;
@@ -222,13 +220,13 @@ namespace App.Controls
             password = password.Length > 0 ? password : this.txtPassword.Text;
             if (userId.Length == 0)
             {
-                this.ShowMessage(MSG_EMPTY_ID);
+                this.ShowMessage(App.Popups.LoginForm.MSG_EMPTY_ID);
                 this.txtUserName.Focus();
                 return false;
             }
             if (password.Length == 0)
             {
-                this.ShowMessage(MSG_EMPTY_PASSWORD);
+                this.ShowMessage(App.Popups.LoginForm.MSG_EMPTY_PASSWORD);
                 this.txtPassword.Focus();
                 return false;
             }
@@ -245,7 +243,7 @@ namespace App.Controls
             {
                 this.passwordFailCount++;
                 this.txtPassword.Reset();
-                this.ShowMessage(PasswordFailText(this.passwordFailCount));
+                this.ShowMessage(App.Popups.LoginForm.PasswordFailText(this.passwordFailCount));
                 this.txtPassword.Focus();
                 return false;
             }
@@ -261,18 +259,6 @@ namespace App.Controls
             this.passwordFailCount = 0;
             this.ShowMessage(string.Empty);
             return true;
-        }
-
-        private static string PasswordFailText(int count)
-        {
-            switch (count)
-            {
-                case 1: return GlobalConst.LoginIDFail1;
-                case 2: return GlobalConst.LoginIDFail2;
-                case 3: return GlobalConst.LoginIDFail3;
-                case 4: return GlobalConst.LoginIDFail4;
-                default: return GlobalConst.LoginIDFail5;
-            }
         }
 
         private void ShowMessage(string text)

@@ -15,8 +15,8 @@ namespace App.Popups
 {
     partial class LoginForm
     {
-        private const string MSG_EMPTY_ID = "아이디를 입력하십시오.";
-        private const string MSG_EMPTY_PASSWORD = "비밀번호를 입력하십시오.";
+        internal const string MSG_EMPTY_ID = "아이디를 입력하십시오.";
+        internal const string MSG_EMPTY_PASSWORD = "비밀번호를 입력하십시오.";
 
         /// <summary>
         /// The local clock may be this far from the server's before the warning panel shows.
@@ -193,7 +193,7 @@ namespace App.Popups
             return Task.Run(call).GetAwaiter().GetResult();
         }
 
-        private static string PasswordFailText(int count)
+        internal static string PasswordFailText(int count)
         {
             switch (count)
             {
