@@ -15,7 +15,7 @@ namespace FileTrust
         /// and checking no revocation.
         /// </summary>
         /// <returns>The status WinVerifyTrust returns; 0 when the file is signed and trusted.</returns>
-        private static uint CheckFileTrust(string filePath)
+        internal static uint CheckFileTrust(string filePath)
         {
             WinTrustFileInfo fileInfo = new WinTrustFileInfo(filePath, Guid.Empty);
             WinTrustData data = new WinTrustData
