@@ -10,6 +10,7 @@ using App.Controls2;
 using DraraLio;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Infrastructure.Properties;
+using JALDETRO.UIFramework.Multiprocess;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -303,6 +304,39 @@ namespace Tests
                     Assert.False(a.IsPinned);
                     tabs.CloseLastPage();
                     Assert.Equal(GlobalConst.HomeTab, tabs.Pages.Single().Text);
+                    window.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void OpeningAProgram_GoesThroughTheCatalogAndThePool_AndShowsWhyAProgramOutsideTheCatalogCannotOpen()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    window.ProfileCatalog = DraraLio.Navigator.Program.StartWorkers();
+                    Assert.NotNull(WorkerProxyPool.Instance.InitializeContext);
+
+                    string shown = null;
+                    DocumentPage page;
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            MessageDialog dialog = Application.OpenForms.OfType<MessageDialog>().FirstOrDefault(f => f.Visible);
+                            if (dialog == null) return;
+                            shown = dialog.Controls.Find("titleLabel", true)[0].Text + ": " + dialog.Controls.Find("messageLabel", true)[0].Text;
+                            dialog.Close();
+                        };
+                        timer.Start();
+                        page = window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = "PGM_A", ProgramName = "A", MenuId = 11 });
+                    }
+                    Assert.Equal("A: the module does not exist on catalog", shown);
+                    Assert.Equal("A (PGM_A)", page.Controls[0].Text);
+                    Assert.Null(page.Tag);
                     window.Close();
                 }
             });

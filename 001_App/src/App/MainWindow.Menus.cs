@@ -84,7 +84,10 @@ namespace App
             }
             try
             {
-                return new MenuAccessHost().LoadUserMenus(this.user.UserLoginCategories[0].UserRegiSeq);
+                MenuAccessHost host = new MenuAccessHost();
+                List<MenuEntry> menus = host.LoadUserMenus(this.user.UserLoginCategories[0].UserRegiSeq);
+                this.session = this.CreateSession(host);
+                return menus;
             }
             catch (Exception)
             {

@@ -60,6 +60,7 @@ namespace App
             this.OpenHome();
             awz.Attach(this, this.menuBar);
             this.JoinMenus();
+            WorkerToMainCommand.ShellCommand = this;
         }
 
         public IEnumerable<MenuEntry> MenuDataEntity { get; set; }
@@ -116,8 +117,8 @@ namespace App
         }
 
         /// <summary>
-        /// Where a program's module is found; the programs open in worker processes only when it is
-        /// set and the worker pool runs (WorkerProxyPool.Run).
+        /// Where a program's module is found (Program.Main hands it over); the programs open in
+        /// worker processes only when it is set and the worker pool runs (WorkerProxyPool.Run).
         /// </summary>
         public IProfileCatalogManager ProfileCatalog { get; set; }
 
@@ -144,7 +145,15 @@ namespace App
             this.tabs.InsertPageTitled(page, menu.ProgramName);
             if (this.ProfileCatalog != null && WorkerProxyPool.Instance.InitializeContext != null)
             {
-                this.LoadWorker(page, menu);
+                try
+                {
+                    this.LoadWorker(page, menu);
+                }
+                catch (Exception ex)
+                {
+                    // The page keeps its label; the reason is shown (no module, no worker).
+                    MessageDialog.ShowWithCaption(this, ex.Message, menu.ProgramName);
+                }
             }
             return page;
         }
@@ -206,14 +215,12 @@ namespace App
                     {
                         worker.LoadAssembly(module.ModuleFilePath);
                     }
-                    worker.CreateView(new ViewContext
-                    {
-                        ViewKey = menu.ProgramId,
-                        FullTypeName = module.GetView(menu.ProgramId).ViewTypeFullName,
-                        ViewTitle = page.Text,
-                        MenuSeq = menu.MenuId,
-                        IsValidView = true
-                    });
+                    ViewContext context = ViewContext.Create(menu.ProgramId, null, this.user, this.session, null, false);
+                    context.FullTypeName = module.GetView(menu.ProgramId).ViewTypeFullName;
+                    context.ViewTitle = page.Text;
+                    context.MenuSeq = menu.MenuId;
+                    context.IsValidView = true;
+                    worker.CreateView(context);
                     int seconds;
                     if (!int.TryParse(ConfigurationManager.AppSettings["CreateViewTimeout"], out seconds))
                     {

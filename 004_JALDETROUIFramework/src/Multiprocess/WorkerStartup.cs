@@ -3,8 +3,8 @@ using System;
 namespace JALDETRO.UIFramework.Multiprocess
 {
   /// <summary>
-  /// The worker's start. WorkerProxyPool runs JALDETRO.WorkerHost.exe (not in this repository) with
-  /// main's process id as its only argument. That executable's WPF application implements IApplication
+  /// The worker's start. WorkerProxyPool runs JALDETRO.WorkerHost.exe (WorkerHost/) with main's
+  /// process id as its only argument. That executable's WPF application implements IApplication
   /// (MainProcessId from that argument) and, in CreateViewHost, makes its view host window
   /// (JALDETRO.WorkerHost.ViewHost: IViewHost, the application's MainWindow) and calls Run.
   /// </summary>

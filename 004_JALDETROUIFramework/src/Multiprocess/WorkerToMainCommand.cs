@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
-using CommonServiceLocator;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Infrastructure.Logging;
 
@@ -11,9 +10,9 @@ namespace JALDETRO.UIFramework.Multiprocess
   /// <summary>
   /// Main's side of IWorkerToMainCommand, hosted by MultiprocessServiceHost: one instance per worker
   /// session. It answers what the pool, the worker's ViewContext (session and roles), the menus and
-  /// the module catalog know; requests only the main window can carry out (open a view, wait box,
-  /// tab indicators and activation, capture, zoom, shortcuts, code and date look-ups) go to the
-  /// shell's ShellCommand, and are dropped (default answers) while no shell has set one.
+  /// the module catalog know; requests only the main window can carry out (its menus and catalog,
+  /// open a view, wait text, tab indicators, zoom) go to the shell's ShellCommand. The others, and
+  /// these while no shell has set one, are dropped (default answers).
   /// </summary>
   /// <remarks>
   /// Calls are not marshalled to the UI thread: the shell waits on the UI thread for
@@ -25,7 +24,7 @@ namespace JALDETRO.UIFramework.Multiprocess
     /// <summary>
     /// The main window's handler of the requests only it can carry out.
     /// </summary>
-    public static IWorkerToMainCommand ShellCommand { get; set; }
+    public static IShellCommand ShellCommand { get; set; }
 
     /// <summary>The calling worker, known from its OnInitialized.</summary>
     private WorkerProxy Worker { get; set; }
@@ -75,9 +74,8 @@ namespace JALDETRO.UIFramework.Multiprocess
 
     public string GetLocalModulePath(string viewKey, out string viewFullTypeName)
     {
-      var module = ServiceLocator.Current.GetInstance<IProfileCatalogManager>().GetModule(viewKey);
-      viewFullTypeName = module.GetView(viewKey).ViewTypeFullName;
-      return module.ModuleFilePath;
+      viewFullTypeName = null;
+      return ShellCommand == null ? null : ShellCommand.GetLocalModulePath(viewKey, out viewFullTypeName);
     }
 
     public CommunicationContext GetCommunicationContext()
@@ -87,13 +85,12 @@ namespace JALDETRO.UIFramework.Multiprocess
 
     public bool IsViewExist(string viewKey)
     {
-      return ServiceLocator.Current.GetInstance<IMenuService>().GetMenuByCode(viewKey) != null;
+      return ShellCommand != null && ShellCommand.IsViewExist(viewKey);
     }
 
     public string GetProgramName(string viewKey)
     {
-      var menu = ServiceLocator.Current.GetInstance<IMenuService>().GetMenuByCode(viewKey);
-      return menu == null ? null : menu.Text;
+      return ShellCommand == null ? null : ShellCommand.GetProgramName(viewKey);
     }
 
     public UserSessionT RetrieveViSession()
@@ -141,25 +138,10 @@ namespace JALDETRO.UIFramework.Multiprocess
 
     public void OnExceptionRaised(Byte[] exceptionBinary)
     {
-      if (ShellCommand != null)
-      {
-        ShellCommand.OnExceptionRaised(exceptionBinary);
-        return;
-      }
       Logger.Intance.Write(new Exception("Worker " + this.Worker.WorkerContext.ProcessId + ": " + Encoding.UTF8.GetString(exceptionBinary ?? new byte[0])));
     }
 
     #region Main window requests
-
-    public TaskViewLocation GetTaskviewPlacement()
-    {
-      return ShellCommand == null ? null : ShellCommand.GetTaskviewPlacement();
-    }
-
-    public void OnShortcutCommanded(string shortcutCommand)
-    {
-      if (ShellCommand != null) ShellCommand.OnShortcutCommanded(shortcutCommand);
-    }
 
     public void OpenView(string viewKey, string headerName, bool activate, OpenParameters openParams)
     {
@@ -176,49 +158,9 @@ namespace JALDETRO.UIFramework.Multiprocess
       if (ShellCommand != null) ShellCommand.CloseWaitMessageBoxMain();
     }
 
-    public void OnLoadFinished(long MenuSeq)
-    {
-      if (ShellCommand != null) ShellCommand.OnLoadFinished(MenuSeq);
-    }
-
     public void SetChangedViewhostScaleValue(int scaleValue)
     {
       if (ShellCommand != null) ShellCommand.SetChangedViewhostScaleValue(scaleValue);
-    }
-
-    public CommonCode[] GetGoodsServiceRole(string serviceCd, string svcRoleCd)
-    {
-      return ShellCommand == null ? null : ShellCommand.GetGoodsServiceRole(serviceCd, svcRoleCd);
-    }
-
-    public CommonCode[] GetGoodsForDetailBizDiv(long userRegiSeq, long menuRegiSeq)
-    {
-      return ShellCommand == null ? null : ShellCommand.GetGoodsForDetailBizDiv(userRegiSeq, menuRegiSeq);
-    }
-
-    public CommonCode[] GetCode(string codeID, string higherCode, string higherCodeValue, bool usableCodeValueOnly)
-    {
-      return ShellCommand == null ? null : ShellCommand.GetCode(codeID, higherCode, higherCodeValue, usableCodeValueOnly);
-    }
-
-    public string GetBuzDd(string searchKey)
-    {
-      return ShellCommand == null ? null : ShellCommand.GetBuzDd(searchKey);
-    }
-
-    public string GetJobDate(string gbn)
-    {
-      return ShellCommand == null ? null : ShellCommand.GetJobDate(gbn);
-    }
-
-    public void OnViewCaptured(Byte[] image)
-    {
-      if (ShellCommand != null) ShellCommand.OnViewCaptured(image);
-    }
-
-    public void CloseAppbrowser()
-    {
-      if (ShellCommand != null) ShellCommand.CloseAppbrowser();
     }
 
     public void StartTabIndicator(long MenuSeq, string type)
@@ -231,30 +173,39 @@ namespace JALDETRO.UIFramework.Multiprocess
       if (ShellCommand != null) ShellCommand.EndTabIndicator(MenuSeq, type);
     }
 
-    public void NewWindowModules(string guid, IntPtr obj, bool hasOpen)
-    {
-      if (ShellCommand != null) ShellCommand.NewWindowModules(guid, obj, hasOpen);
-    }
+    #endregion
 
-    public void CanChangeTab(bool canChangeTab)
-    {
-      if (ShellCommand != null) ShellCommand.CanChangeTab(canChangeTab);
-    }
+    #region Requests no shell carries out (dropped)
 
-    public void ActivateTab(long MenuSeq, string type)
-    {
-      if (ShellCommand != null) ShellCommand.ActivateTab(MenuSeq, type);
-    }
+    public TaskViewLocation GetTaskviewPlacement() { return null; }
 
-    public bool IsActivateTab(long MenuSeq)
-    {
-      return ShellCommand != null && ShellCommand.IsActivateTab(MenuSeq);
-    }
+    public void OnShortcutCommanded(string shortcutCommand) { }
 
-    public void RPAMaximize()
-    {
-      if (ShellCommand != null) ShellCommand.RPAMaximize();
-    }
+    public void OnLoadFinished(long MenuSeq) { }
+
+    public CommonCode[] GetGoodsServiceRole(string serviceCd, string svcRoleCd) { return null; }
+
+    public CommonCode[] GetGoodsForDetailBizDiv(long userRegiSeq, long menuRegiSeq) { return null; }
+
+    public CommonCode[] GetCode(string codeID, string higherCode, string higherCodeValue, bool usableCodeValueOnly) { return null; }
+
+    public string GetBuzDd(string searchKey) { return null; }
+
+    public string GetJobDate(string gbn) { return null; }
+
+    public void OnViewCaptured(Byte[] image) { }
+
+    public void CloseAppbrowser() { }
+
+    public void NewWindowModules(string guid, IntPtr obj, bool hasOpen) { }
+
+    public void CanChangeTab(bool canChangeTab) { }
+
+    public void ActivateTab(long MenuSeq, string type) { }
+
+    public bool IsActivateTab(long MenuSeq) { return false; }
+
+    public void RPAMaximize() { }
 
     #endregion
   }

@@ -3,6 +3,7 @@ using DraraLio.Data.DataEntity;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
+using JALDETRO.UIFramework.FxExtension;
 
 namespace App.Menus.Access
 {
@@ -11,9 +12,16 @@ namespace App.Menus.Access
         /// <summary>Menu type code of a folder (menuTpcd); any other code is a program.</summary>
         private const string FolderTpcd = "1";
 
+        /// <summary>The service roles of the loaded menus (the session's roles).</summary>
+        public MenuSvcRoleVOCollection ServiceRoles { get; } = new MenuSvcRoleVOCollection();
+
+        /// <summary>The detail business divisions of the loaded menus.</summary>
+        public MenuDtailBizdivVOCollection DtailBizdivs { get; } = new MenuDtailBizdivVOCollection();
+
         /// <summary>
         /// The menus of a login category (its USER_REGI_SEQ) from
-        /// COMN.CustBrCmmInfoSchWS.retrieveUserMenuList, as menu entries in the order served.
+        /// COMN.CustBrCmmInfoSchWS.retrieveUserMenuList, as menu entries in the order served; their
+        /// service roles and detail business divisions go to ServiceRoles and DtailBizdivs.
         /// </summary>
         public List<MenuDataEntity> LoadUserMenus(long userRegiSeq)
         {
@@ -27,6 +35,8 @@ namespace App.Menus.Access
             {
                 return menus;
             }
+            ServiceRoles.AddRange(result.menuSvcRoleVO ?? new MenuSvcRoleVO[0]);
+            DtailBizdivs.AddRange(result.menuDtailBizdivVO ?? new MenuDtailBizdivVO[0]);
             foreach (MenuPrgmVO vo in result.menuPrgmVO)
             {
                 bool folder = vo.menuTpcd == FolderTpcd;
