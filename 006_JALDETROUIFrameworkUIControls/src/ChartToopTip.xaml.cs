@@ -1,6 +1,5 @@
 using System.Windows;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Chart;
 using System.Windows.Controls;
 using System.Windows.Markup;
 

@@ -59,4 +59,7 @@ namespace JALDETRO.UIFramework.UI.Controls
     public delegate void ValueChangedEventHandler(object sender, bool value);
 
     public delegate void DateTimeValueChangedEventHandler(object sender);
+
+    /// <summary>RichTextEditer.RichTextInputChanged: true consumes the typed text.</summary>
+    public delegate bool RichTextInputEventHandler(System.Windows.Input.TextCompositionEventArgs e);
 }

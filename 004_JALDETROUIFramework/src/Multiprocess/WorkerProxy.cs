@@ -1,8 +1,12 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.ServiceModel;
 using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Forms.Integration;
+using System.Windows.Media.Imaging;
 
 namespace JALDETRO.UIFramework.Multiprocess
 {
@@ -96,6 +100,27 @@ namespace JALDETRO.UIFramework.Multiprocess
     public void Refresh()
     {
       this.Callback.Refresh();
+    }
+
+    /// <summary>
+    /// The worker's view (CaptureView) as an Image, made on the application's dispatcher thread, which
+    /// then owns it.
+    /// </summary>
+    public Image CaptureByImage()
+    {
+      byte[] bytes = this.Callback.CaptureView();
+      return Application.Current.Dispatcher.Invoke(() =>
+      {
+        using (var stream = new MemoryStream(bytes))
+        {
+          return new Image { Source = BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad) };
+        }
+      });
+    }
+
+    public void TestCommand()
+    {
+      this.Callback.TestCommand();
     }
 
     /// <summary>

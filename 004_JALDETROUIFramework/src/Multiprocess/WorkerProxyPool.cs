@@ -137,6 +137,26 @@ namespace JALDETRO.UIFramework.Multiprocess
       }
     }
 
+    internal WorkerProxy GetByProcessId(int processId)
+    {
+      lock (this.workers)
+      {
+        return this.workers.FirstOrDefault(w => w.WorkerContext.ProcessId == processId);
+      }
+    }
+
+    /// <summary>The workers the pool holds, in use or not.</summary>
+    internal int CurrentWorkerCount
+    {
+      get
+      {
+        lock (this.workers)
+        {
+          return this.workers.Count;
+        }
+      }
+    }
+
     internal void Add(WorkerProxy worker)
     {
       lock (this.workers)

@@ -12,7 +12,10 @@ namespace JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MngcoAcInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BizmcoAcInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BassetCdSchCondiVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BondInfoVO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SellcoAcInfoVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FundCustVO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeriCombiSecInfoVO))]
     public abstract class abstractVO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int resultField;
