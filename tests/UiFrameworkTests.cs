@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Security.Principal;
+using System.ServiceModel;
 using System.Text;
+using System.Threading;
+using JALDETRO.ApplicationBrowser;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using Microsoft.Practices.Composite.Presentation.Commands;
@@ -122,6 +126,59 @@ namespace Tests
             // Only void handlers can be generated.
             Assert.Throws<ApplicationException>(() => EventHandlerGenerator.CreateDelegate(
                 typeof(Func<object, bool>), typeof(UiFrameworkTests).GetMethod("Capture"), invoker));
+        }
+
+        [Fact]
+        public void InnerCatalog_HoldsTheSearchDialogs_WhoseViewsNeedNoViewModel()
+        {
+            var catalog = new ProfileCatalogManager();
+            catalog.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "no-such-catalog.xml"));
+            string[] keys = { "KSDUIFrameworkUIControlsINQI_SearchControl_Dialog", "KSDUIFrameworkUIControlsCorp_SearchControl_Dialog", "KSDUIFrameworkUIControlsAccountIdentity_SearchControl_Dialog" };
+            foreach (string key in keys)
+            {
+                Assert.True(InnerProfileCatalog.IsInInnerProfileCatalog(key));
+                ModuleT module = catalog.GetModules().Single(m => m.ViewModels.Any(v => v.Key == key));
+                Assert.Equal("JALDETRO.UIFramework.UI.SearchControls", module.ModuleName);
+                Assert.Equal("JALDETRO.UIFramework.UI.Controls." + key.Substring("KSDUIFrameworkUIControls".Length), module.ViewModels.Single(v => v.Key == key).ViewTypeFullName);
+            }
+
+            // The dialogs' types are WPF, which Mono cannot load: the same lookup on a view of this assembly.
+            var local = new ModuleT { ModuleName = "Tests", ViewModels = new[] { new ViewModelT { Key = keys[0], ViewTypeFullName = typeof(UiFrameworkTests).FullName } } };
+            ViewModelT view = local.GetView(keys[0]);
+            Assert.Equal(typeof(UiFrameworkTests), view.ViewType);
+            Assert.Null(view.ViewModelType);
+        }
+    }
+
+    /// <summary>The example host's sign-in against the server stand-in (examples/ApplicationBrowser).</summary>
+    [Collection("ServiceCalls")]
+    public class ExampleHostTests
+    {
+        [Fact]
+        public void SignIn_SetsThePrincipalAndSession_AndFillsTheMenuTree()
+        {
+            var security = new SecurityService();
+            var menus = new MenuService();
+            IPrincipal before = Thread.CurrentPrincipal;
+            try
+            {
+                Assert.Throws<FaultException>(() => SignIn.Run("user01", "wrong", security, menus));
+                Assert.Null(menus.RootMenu);
+
+                SignIn.Run("user01", "pass1234", security, menus);
+
+                var identity = (JALDETROUserIdentity)((IKSDUserPrincipal)Thread.CurrentPrincipal).Identity;
+                Assert.Same(security.UserSession, identity.UserSession);
+                Assert.Equal(2001, identity.UserSession.USER_REGI_SEQ);
+                Assert.Equal(new long[] { 2001, 2002 }, security.User.UserLoginCategories.Select(c => c.UserRegiSeq));
+                MenuT program = menus.GetMenuByCode("SAFE0110");
+                Assert.Equal(MenuTypeT.ProgramMenuType, program.MenuType);
+                Assert.Equal("메뉴 > 계좌 > 계좌조회", program.GetPath());
+            }
+            finally
+            {
+                Thread.CurrentPrincipal = before;
+            }
         }
     }
 }

@@ -81,9 +81,10 @@ namespace JALDETRO.UIFramework
             {
                 // Types are re-resolved from the assembly named by ModuleName on every lookup of
                 // an inner-catalog key, so ModuleName must be loadable by Assembly.Load and the
-                // full names must exist in it or the types become null.
+                // full names must exist in it or the types become null. A view that is its own
+                // data source names no view model and gets none.
                 view.ViewType = Assembly.Load(ModuleName).GetType(view.ViewTypeFullName);
-                view.ViewModelType = Assembly.Load(ModuleName).GetType(view.ViewModelTypeFullName);
+                view.ViewModelType = view.ViewModelTypeFullName == null ? null : Assembly.Load(ModuleName).GetType(view.ViewModelTypeFullName);
             }
 
             return view;

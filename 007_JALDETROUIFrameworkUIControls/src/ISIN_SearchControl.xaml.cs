@@ -125,7 +125,10 @@ namespace JALDETRO.UIFramework.UI.Controls
             SearchResultPopup.IsOpen = lstSearchResult.HasItems;
         }
 
-        /// <summary>Looks the keyword up as an ISIN or a security name (ISINSearchService) and lists the rows.</summary>
+        /// <summary>
+        /// Looks the keyword up as an ISIN or a security name (ISINSearchService) and lists the rows.
+        /// A service error is shown, as CommonSearchControl does.
+        /// </summary>
         private void DoSearch(string keyword, SearchType searchType)
         {
             if (string.IsNullOrEmpty(keyword))
@@ -135,7 +138,15 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
             CurrentSearchType = searchType;
             ICodeSearchService service = new ISINSearchService();
-            searchResults = searchType == SearchType.ByNo ? service.SearchByCode(keyword) : service.SearchByName(keyword);
+            try
+            {
+                searchResults = searchType == SearchType.ByNo ? service.SearchByCode(keyword) : service.SearchByName(keyword);
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message.Length > 100 ? "ERROR: " + ex.Message.Substring(0, 80) + "..." : "ERROR: " + ex.Message);
+                return;
+            }
             PopulateList();
         }
 

@@ -1,9 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.ServiceModel;
 using System.Windows;
 using System.Windows.Interop;
 using CommonServiceLocator;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
 using Unity;
 
@@ -11,8 +13,10 @@ namespace JALDETRO.ApplicationBrowser
 {
     /// <summary>
     /// The host: a WPF application that the framework reaches through IApplication
-    /// (Application.Current). On start-up it runs the framework's bootstrapper, which resolves the
-    /// Shell, loads ProfileCatalog.xml beside the program and shows the shell.
+    /// (Application.Current). On start-up it signs in with the ID and password of its command line,
+    /// merges the theme the framework's windows and controls look up, starts the service that the
+    /// task views' worker processes call back, and runs the framework's bootstrapper, which resolves
+    /// the Shell, loads ProfileCatalog.xml beside the program and shows the shell.
     /// </summary>
     public class App : Application, IApplication
     {
@@ -28,6 +32,28 @@ namespace JALDETRO.ApplicationBrowser
         {
             base.OnStartup(e);
 
+            var security = new SecurityService();
+            var menus = new MenuService();
+            try
+            {
+                // Signing in starts the session: the service calls may be sent from now on.
+                IsWebServiceEnabled = true;
+                SignIn.Run(e.Args[0], e.Args[1], security, menus);
+            }
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is CommunicationException)
+            {
+                MessageBox.Show("로그인하지 못했습니다: " + ex.Message + "\r\nJALDETRO.ApplicationBrowser.Shell.exe <아이디> <비밀번호>");
+                Shutdown();
+                return;
+            }
+
+            foreach (ResourceDictionary dictionary in ThemeDictionaryEx.Instance.GetResourceSet(ThemeKindT.Brown))
+            {
+                Resources.MergedDictionaries.Add(dictionary);
+            }
+
+            MultiprocessServiceHost.Instance.Run();
+
             new Bootstrapper<ShellViewModel>(container =>
             {
                 container.RegisterSingleton<IShell, Shell>();
@@ -35,10 +61,19 @@ namespace JALDETRO.ApplicationBrowser
                 container.RegisterSingleton<IViewManager, ViewManager>();
                 container.RegisterSingleton<IMenuManager, MenuManager>();
                 container.RegisterSingleton<IPushDataProvider, PushDataPrivider>();
-                container.RegisterSingleton<IMenuService, MenuService>();
+                container.RegisterInstance<IMenuService>(menus);
                 container.RegisterSingleton<IWorkHistoryService, WorkHistoryService>();
-                container.RegisterSingleton<ISecurityService, SecurityService>();
+                container.RegisterInstance<ISecurityService>(security);
             }).Run();
+        }
+
+        /// <summary>
+        /// The workers of the open task views end with the program.
+        /// </summary>
+        protected override void OnExit(ExitEventArgs e)
+        {
+            MultiprocessServiceHost.Instance.Dispose();
+            base.OnExit(e);
         }
 
         #region IApplication

@@ -5,18 +5,22 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Infragistics.Windows.Controls;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
 using Unity;
 
 namespace JALDETRO.ApplicationBrowser
 {
     /// <summary>
-    /// The shell window. Its tab control is the site where ViewManager opens the task views; the
-    /// status bar shows the active view's service role and the zoom of the task host.
+    /// The shell window. Its menu bar holds the signed-in user's menus, a program opening its task
+    /// view; its tab control is the site where ViewManager opens the task views; the status bar
+    /// shows the active view's service role and the zoom of the task host. It answers the requests
+    /// of the task views' workers (ShellCommand).
     /// </summary>
     public class Shell : WindowBase, IShell, IPopupHost, IShellExtension
     {
         private readonly XamTabControl viewSite = new XamTabControl();
+        private readonly Menu menuBar = new Menu();
         private readonly TextBlock serviceRoleText = new TextBlock();
         private readonly TextBlock scaleText = new TextBlock { Margin = new Thickness(12, 0, 0, 0) };
 
@@ -30,11 +34,35 @@ namespace JALDETRO.ApplicationBrowser
             statusBar.Items.Add(serviceRoleText);
             statusBar.Items.Add(scaleText);
             DockPanel.SetDock(statusBar, Dock.Bottom);
+            DockPanel.SetDock(menuBar, Dock.Top);
 
             var layout = new DockPanel();
             layout.Children.Add(statusBar);
+            layout.Children.Add(menuBar);
             layout.Children.Add(viewSite);
             Content = layout;
+
+            Loaded += delegate { AddMenuItems(menuBar.Items, MenuService.RootMenu); };
+            WorkerToMainCommand.ShellCommand = new ShellCommand(this);
+        }
+
+        [Dependency]
+        public IMenuService MenuService { get; set; }
+
+        /// <summary>
+        /// A folder lists its menus; a program opens its task view, keyed by its program ID.
+        /// </summary>
+        private void AddMenuItems(ItemCollection items, MenuT menu)
+        {
+            foreach (MenuT sub in menu.SubMenu)
+            {
+                var item = new MenuItem { Header = sub.Text };
+                if (sub.MenuType == MenuTypeT.Folder)
+                    AddMenuItems(item.Items, sub);
+                else
+                    item.Click += delegate { ViewManager.AddTaskView(sub.Uuid, sub.Text); };
+                items.Add(item);
+            }
         }
 
         [Dependency]

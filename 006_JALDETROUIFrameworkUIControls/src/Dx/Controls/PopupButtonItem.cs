@@ -4,7 +4,8 @@ using System.Windows.Input;
 namespace Dx.Controls
 {
     /// <summary>
-    /// An item of a PopupButton drop-down. A click selects it in its owner, which raises Selected.
+    /// An item of a PopupButton drop-down. A click selects it in its owner, which raises Selected,
+    /// also when it was the item picked last.
     /// </summary>
     public class PopupButtonItem : ListBoxItem
     {
@@ -20,6 +21,8 @@ namespace Dx.Controls
             base.OnMouseLeftButtonUp(e);
             if (container != null && IsEnabled)
             {
+                // Unselect first, so that picking the item picked last selects it again.
+                IsSelected = false;
                 IsSelected = true;
                 e.Handled = true;
             }
