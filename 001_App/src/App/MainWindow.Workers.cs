@@ -86,6 +86,12 @@ namespace App
             this.BeginInvoke((Action)delegate { this.statusLabel.Text = this.GetUserText(); });
         }
 
+        /// <summary>The page's view has loaded: it is no longer busy.</summary>
+        void IShellCommand.OnLoadFinished(long MenuSeq)
+        {
+            this.SetIndicator(MenuSeq, false);
+        }
+
         void IShellCommand.StartTabIndicator(long MenuSeq, string type)
         {
             this.SetIndicator(MenuSeq, true);
@@ -94,6 +100,11 @@ namespace App
         void IShellCommand.EndTabIndicator(long MenuSeq, string type)
         {
             this.SetIndicator(MenuSeq, false);
+        }
+
+        /// <summary>The tabs of this window are not locked by a worker.</summary>
+        void IShellCommand.CanChangeTab(bool canChangeTab)
+        {
         }
 
         /// <summary>This window shows no zoom.</summary>

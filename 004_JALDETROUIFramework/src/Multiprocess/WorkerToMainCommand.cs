@@ -11,7 +11,7 @@ namespace JALDETRO.UIFramework.Multiprocess
   /// Main's side of IWorkerToMainCommand, hosted by MultiprocessServiceHost: one instance per worker
   /// session. It answers what the pool, the worker's ViewContext (session and roles), the menus and
   /// the module catalog know; requests only the main window can carry out (its menus and catalog,
-  /// open a view, wait text, tab indicators, zoom) go to the shell's ShellCommand. The others, and
+  /// open a view, wait text, tab indicators and switching, zoom) go to the shell's ShellCommand. The others, and
   /// these while no shell has set one, are dropped (default answers).
   /// </summary>
   /// <remarks>
@@ -158,6 +158,11 @@ namespace JALDETRO.UIFramework.Multiprocess
       if (ShellCommand != null) ShellCommand.CloseWaitMessageBoxMain();
     }
 
+    public void OnLoadFinished(long MenuSeq)
+    {
+      if (ShellCommand != null) ShellCommand.OnLoadFinished(MenuSeq);
+    }
+
     public void SetChangedViewhostScaleValue(int scaleValue)
     {
       if (ShellCommand != null) ShellCommand.SetChangedViewhostScaleValue(scaleValue);
@@ -173,6 +178,11 @@ namespace JALDETRO.UIFramework.Multiprocess
       if (ShellCommand != null) ShellCommand.EndTabIndicator(MenuSeq, type);
     }
 
+    public void CanChangeTab(bool canChangeTab)
+    {
+      if (ShellCommand != null) ShellCommand.CanChangeTab(canChangeTab);
+    }
+
     #endregion
 
     #region Requests no shell carries out (dropped)
@@ -180,8 +190,6 @@ namespace JALDETRO.UIFramework.Multiprocess
     public TaskViewLocation GetTaskviewPlacement() { return null; }
 
     public void OnShortcutCommanded(string shortcutCommand) { }
-
-    public void OnLoadFinished(long MenuSeq) { }
 
     public CommonCode[] GetGoodsServiceRole(string serviceCd, string svcRoleCd) { return null; }
 
@@ -198,8 +206,6 @@ namespace JALDETRO.UIFramework.Multiprocess
     public void CloseAppbrowser() { }
 
     public void NewWindowModules(string guid, IntPtr obj, bool hasOpen) { }
-
-    public void CanChangeTab(bool canChangeTab) { }
 
     public void ActivateTab(long MenuSeq, string type) { }
 
