@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -23,18 +24,14 @@ namespace Tests
         private static readonly string BaseDir = AppDomain.CurrentDomain.BaseDirectory;
 
         [Fact]
-        public void RijndaelCrypt_RoundTrips()
+        public void RijndaelAndAesCrypt_RoundTrip()
         {
             var crypt = new RijndaelCrypt();
             string cipher = crypt.Encrypt("계좌 1234-5678");
             Assert.NotEqual("계좌 1234-5678", cipher);
             Assert.Equal("계좌 1234-5678", crypt.Decrypt(cipher));
-        }
 
-        [Fact]
-        public void AesCrypt_RoundTrips()
-        {
-            string cipher = CryptoService.AESEncrypt256("<설정 값=\"1\"/>");
+            cipher = CryptoService.AESEncrypt256("<설정 값=\"1\"/>");
             Assert.NotEqual("<설정 값=\"1\"/>", cipher);
             Assert.Equal("<설정 값=\"1\"/>", CryptoService.AESDecrypt256(cipher));
             Assert.Equal(Encoding.Unicode.GetBytes("<설정 값=\"1\"/>"), CryptoService.AESDecrypt256B(cipher));
@@ -58,7 +55,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ProgramSettingsStore_CreatesInsertsLoadsAndVacuums()
+        public void ProgramSettingsStore_CreatesInsertsReplacesLoadsAndVacuums()
         {
             string db = Path.Combine(BaseDir, "JALDETROProgram.db3");
             File.Delete(db);
@@ -67,7 +64,12 @@ namespace Tests
             var rows = SQLiteHelper.Instance.GetDynamicControlLoadingData(null, "JALDETRO.SAFE.BCB.BCAP.BizfnMngBr.UC02");
             Assert.Equal(10000, rows.Select(r => r.Program_Id).Distinct().Count());
             Assert.Equal("레이아웃 저장기능", rows[0].Etc);
-            Assert.Single(SQLiteHelper.Instance.GetDynamicControlLoadingData(rows[7].Program_Id, null));
+
+            // A second save of the same program control replaces its row.
+            var again = typeof(JALDETROProgramSetting).GetProperties().ToDictionary(p => "@" + p.Name, p => (string)p.GetValue(rows[7]));
+            again["@Etc"] = "다시 저장";
+            SQLiteManagerHelper.Instance.SqliteManager.BulkExecuteNonQuery(SQLiteQuery.Instance.DynaminContolInsert(), new List<Dictionary<string, string>> { again });
+            Assert.Equal("다시 저장", Assert.Single(SQLiteHelper.Instance.GetDynamicControlLoadingData(rows[7].Program_Id, null)).Etc);
 
             long full = new FileInfo(db).Length;
             SQLiteManagerHelper.Instance.SqliteManager.ExecuteNonQuery("DELETE FROM Tb_Program", null);
@@ -155,27 +157,27 @@ namespace Tests
             }
         }
 
+        /// <summary>As a program reads its machine settings: the first read writes the file, a reload reads it back.</summary>
+        private static void LoadMachineSettings()
+        {
+            PerMachineSettings.Default.Reload();
+            AppDomain.CurrentDomain.SetData("result", PerMachineSettings.Default.ApplicationConfigFilePath);
+        }
+
         [Fact]
         public void MachineSettings_SaveWritesAnEncryptedFileThatReloads()
         {
             string dir = NewTempDir();
             string appDir = Path.Combine(dir, "bin");
             Directory.CreateDirectory(appDir);
-            // The test domain has no entry assembly, so the first Reload (inside Default) cannot
-            // find the program's folder; Default holds the instance all the same.
-            try { var unused = PerMachineSettings.Default; } catch (NullReferenceException) { }
-            var settings = PerMachineSettings.Default;
-            settings.SetApplicationPath(appDir);
             string file = Path.Combine(dir, "1272019.config.xml");
 
-            settings.Layout = null;
-            settings.Save();
-            settings.Reload();
+            // The settings file sits in the parent of the entry executable's folder.
+            Assert.Equal(file, MultiprocessTests.RunBesideEntryExe(appDir, LoadMachineSettings));
 
-            Assert.Equal(file, settings.ApplicationConfigFilePath);
             Assert.DoesNotContain("MachineSettingsT", File.ReadAllText(file));
             Assert.Contains("MachineSettingsT", CryptoService.AESDecrypt256(File.ReadAllText(file)));
-            Assert.NotNull(settings.Layout);
+            Assert.False(File.Exists(file + ".bak"));
         }
 
         [Fact]

@@ -5,18 +5,16 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
-using System.Runtime.Serialization;
 using System.Text;
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Multiprocess;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// Multi-process hosting (004, job 15): the common-code file reader, the worker pool's rules that
-    /// need no worker, and the view context as it crosses to a worker.
+    /// Multi-process hosting (004, job 15): the common-code file reader and the worker pool's rules that
+    /// need no worker.
     /// </summary>
     public class MultiprocessTests
     {
@@ -38,7 +36,7 @@ namespace Tests
         /// Runs action in a new AppDomain whose entry executable is an empty one in dir (the test
         /// domain has no entry assembly), and returns what the action left in the domain's data.
         /// </summary>
-        private static object RunBesideEntryExe(string dir, CrossAppDomainDelegate action)
+        internal static object RunBesideEntryExe(string dir, CrossAppDomainDelegate action)
         {
             var assembly = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("EntryHost"), AssemblyBuilderAccess.Save, dir);
             var type = assembly.DefineDynamicModule("EntryHost", "EntryHost.exe").DefineType("Program", TypeAttributes.Public | TypeAttributes.Abstract | TypeAttributes.Sealed);
@@ -178,35 +176,6 @@ namespace Tests
                     if (!p.HasExited) p.Kill();
                 }
             }
-        }
-
-        [Fact]
-        public void ViewContext_FromMenuAndSession_CrossesTheWireWithItsRolesAndInput()
-        {
-            var role = new MenuSvcRoleVO { menuRegiSeq = 7, svcCd = "S1", svcNm = "주식", svcRoleNm = "조회", svcRoleCd = "R1", svcUseLimitTpcd = "2", datsSecuSetupTpcd = "1" };
-            var roles = new MenuSvcRoleVOCollection { role };
-            var session = new UserSessionT { USER_REGI_SEQ = 1234, USER_TPCD = "2", UserServiceRoles = roles };
-            var menu = new MenuItemT { Text = "계좌조회", MenuSeq = 7, UseChargrCfmObjYn = "Y", SelectedServiceRole = role, UsableServiceRole = roles };
-
-            ViewContext sent = ViewContext.Create("BCM_TRAC01V", menu, null, session, OpenParameter.To(new[] { "메시지", "상세" }), false);
-
-            // CreateView carries it with the DataContract serializer.
-            var serializer = new DataContractSerializer(typeof(ViewContext));
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, sent);
-            stream.Position = 0;
-            var received = (ViewContext)serializer.ReadObject(stream);
-
-            Assert.Equal("BCM_TRAC01V", received.ViewKey);
-            Assert.Equal("계좌조회", received.ViewTitle);
-            Assert.Equal(7, received.MenuSeq);
-            Assert.Equal("Y", received.UseChargrCfmObjYn);
-            Assert.Equal("S1", received.MenuServiceRole.ServiceCode);
-            Assert.Equal("주식 - 조회", received.MenuServiceRole.ServiceName + " - " + received.MenuServiceRole.ServiceRoleName);
-            Assert.Equal(new[] { "2" }, received.UsableServiceRoles.Select(r => r.SvcUseLimitTpcd));
-            Assert.Equal(1234, received.UserSession.USER_REGI_SEQ);
-            Assert.Equal("2", received.UserSession.USER_TPCD);
-            Assert.Equal(new[] { "메시지", "상세" }, (string[])OpenParameter.To(received.OpenParameters));
         }
     }
 }

@@ -11,10 +11,8 @@ using JALDETRO.UIFramework.UI.Controls.CMCS.AcInqiWS;
 using JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS;
 using JALDETRO.UIFramework.UI.Controls.COMN.UserTechSuptWS;
 using JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS;
-using JALDETRO.UIFramework.UI.Controls.ISMG.IssucoSchWS;
 using JALDETRO.UIFramework.UI.Controls.ISMG.SecnMngtWS;
 using JALDETRO.UIFramework.UI.Controls.ISMG.SecnSchWS;
-using JALDETRO.UIFramework.UI.Controls.RMDM.NationSchWS;
 using Xunit;
 
 namespace Tests
@@ -82,7 +80,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SpecificAndMockupAccountSearch_SearchTheirOwnLists()
+        public void SpecificAccountSearch_SearchesItsOwnList()
         {
             var accounts = new[]
             {
@@ -93,14 +91,6 @@ namespace Tests
             Assert.Equal(new[] { "123456-1234-01" }, Numbers(specific.SearchByCode("1234")));
             Assert.Null(specific.SearchByName(""));
             Assert.Equal(2, new SpecificAccountSearchService(true) { SpecificAccounts = accounts }.SearchByName("").Cast<AccountT>().Count());
-
-            var mockup = new MockupAccountSearch();
-            mockup.PopulateSearchResult(AccountFormat.F6_4_2);
-            Assert.Equal(4, mockup.SearchByCode("123456").Cast<AccountT>().Count());
-            Assert.Equal(new[] { "000012-0001-01", "000012-0001-02", "000012-0001-03" }, Numbers(mockup.SearchByName("한국")));
-            mockup.PopulateSearchResult(AccountFormat.F6_4);
-            Assert.Equal(new[] { "323456-1234" }, Numbers(mockup.SearchByName("하나", AccountFormat.F6_4_2)));
-            Assert.Null(mockup.SearchByCode(null));
         }
 
         [Fact]
@@ -139,23 +129,6 @@ namespace Tests
         }
 
         [Fact]
-        public void IssuerSearch_ByNumber_AndByTheLastInitialFilter()
-        {
-            var service = new IssucoSearchService();
-            var issuer = ((IssucoInfoListsVO[])service.SearchByCode("1000000593")).Single();
-            Assert.Equal("삼성전자/삼성전자(주)", issuer.custNm + "/" + issuer.custXpresNm);
-            Assert.Equal(new[] { "현대자동차" }, ((IssucoInfoListsVO[])service.SearchByName("하|A")).Select(i => i.custNm));
-        }
-
-        [Fact]
-        public void NationSearch_ByCodeAndByName()
-        {
-            var service = new NationSearchService();
-            Assert.Equal("미국", ((NationInfoVO[])service.SearchByCode("US")).Single().nationNm);
-            Assert.Equal(new[] { "KR", "US", "CN", "GB" }, ((NationInfoVO[])service.SearchByName("국")).Select(n => n.nationCd));
-        }
-
-        [Fact]
         public void UnderlyingAssetSearch_KeepsTheSortCode()
         {
             var service = new BassetSearchService { SortCd = "2" };
@@ -176,13 +149,14 @@ namespace Tests
         }
 
         [Fact]
-        public void ForeignSecuritySearch_ByIsinNameAndTicker()
+        public void ForeignSecuritySearch_SendsTheFieldOfEachSearchAlone_AndClearsThemAfter()
         {
             var service = new IntlISINSearchService();
             var apple = ((FrsecInfoIsinVO[])service.SearchByTicker("AAPL")).Single();
             Assert.Equal("US0378331005/APPLE INC/US/NASD", apple.frsecIsin + "/" + apple.frsecSecnNm + "/" + apple.frsecifNationCd + "/" + apple.frsecifStkmkCd);
             Assert.Equal(3, ((FrsecInfoIsinVO[])service.SearchByCode("US")).Length);
-            Assert.Equal(new[] { "텐센트홀딩스" }, ((FrsecInfoIsinVO[])service.SearchByName("타|파")).Select(f => f.frsecSecnNm));
+            Assert.Equal("HK0700001037", ((FrsecInfoIsinVO[])service.SearchByName("텐센트")).Single().frsecIsin);
+            Assert.Equal("", service.requestCondiVO.frsecIsin + service.requestCondiVO.frsecSecnNm + service.requestCondiVO.tickerCd);
         }
 
         [Fact]

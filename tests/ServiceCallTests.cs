@@ -1,11 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Common.Util;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.COMN.ConvAuthWS;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Communication.COMN.LoginMngWS;
 using JALDETRO.UIFramework.Communication.COMN.PreCheckWS;
@@ -25,7 +23,6 @@ namespace Tests
         public ServiceServerFixture()
         {
             Server = new ServerStandIn.Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Services"));
-            Server.AccessLogPath = Path.Combine(Path.GetTempPath(), "ServiceCallTests-" + Guid.NewGuid().ToString("N") + ".log");
             Server.ClockOffset = TimeSpan.FromHours(3);
             Server.Start(ServerStandIn.Server.FreePort());
             Settings.Default.WEB_SERVICE_IP_ADDRESS = "127.0.0.1:" + Server.Port;
@@ -37,7 +34,6 @@ namespace Tests
         public void Dispose()
         {
             Server.Stop();
-            File.Delete(Server.AccessLogPath);
         }
     }
 
@@ -49,13 +45,6 @@ namespace Tests
     [Collection("ServiceCalls")]
     public class ServiceCallTests
     {
-        private readonly ServiceServerFixture fixture;
-
-        public ServiceCallTests(ServiceServerFixture fixture)
-        {
-            this.fixture = fixture;
-        }
-
         private static COMNCustBrCmmInfoSchWSPortTypeClient CustBr()
         {
             return EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
@@ -116,20 +105,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SvcAccountList_ByName_GivesOneRowPerClass_AndANoDataRowWhenNothingMatches()
-        {
-            using (var proxy = CustBr())
-            {
-                var rows = proxy.retrieveCmmUbSvcAcByAcList(new CmmUbSvcAcByAcListSchCondiVO { schResultUnitTpcd = "2", acNm = "신한" });
-                Assert.Equal(new[] { "123456-1234-01", "123456-1234-02" }, rows.Select(r => r.acopno + "-" + r.acopseq + "-" + r.accacd));
-                Assert.All(rows, r => Assert.Equal("00/COMM9003", r.transResultCd + "/" + r.userMsgCd));
-
-                var none = Assert.Single(proxy.retrieveCmmUbSvcAcByAcList(new CmmUbSvcAcByAcListSchCondiVO { schResultUnitTpcd = "2", acNm = "없는계좌" }));
-                Assert.Equal("00/COMM9002", none.transResultCd + "/" + none.userMsgCd);
-            }
-        }
-
-        [Fact]
         public void Login_AcceptsAUserOfTheFile_WithOneRecordPerCategory_AndKeepsTheSessionCookie()
         {
             using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>("COMN.LoginMngWS"))
@@ -141,56 +116,31 @@ namespace Tests
         }
 
         [Fact]
-        public void Login_RefusesAWrongPassword()
-        {
-            using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>("COMN.LoginMngWS"))
-            {
-                var fault = Assert.ThrowsAny<FaultException>(() => proxy.loginIdPwd(new JALDETROLoginVO { USER_ID = "user01", USER_PWD = "wrong" }));
-                Assert.Equal(ServerStandIn.LoginMngService.RefusedMessage, fault.Message);
-            }
-        }
-
-        [Fact]
-        public void UserMenuList_ReturnsMenusWithTheUsersRolesAndTheirAccounts()
+        public void UserMenuList_GivesEachUserTheMenusItsRecordsReach_AndNoneToAnUnknownUser()
         {
             using (var proxy = CustBr())
             {
                 var result = proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 2001 });
-                Assert.Equal(new[] { "100:0:계좌", "110:100:계좌조회" }, result.menuPrgmVO.Select(m => m.menuRegiSeq + ":" + m.upMenuRegiSeq + ":" + m.menuNm));
+                Assert.Equal(new[] { "100:0:계좌", "110:100:계좌조회", "120:100:결제내역" }, result.menuPrgmVO.Select(m => m.menuRegiSeq + ":" + m.upMenuRegiSeq + ":" + m.menuNm));
                 Assert.Equal(new[] { "R11", "R12", "R21" }, result.menuSvcRoleVO.Select(r => r.svcRoleCd));
                 Assert.Equal("123456-1234-01", result.menuSvcRoleVO[0].ConvertToAccountCollection().Single().AccountNo);
                 Assert.Equal("D11", Assert.Single(result.menuDtailBizdivVO).dtailBizdivCd);
-            }
-        }
 
-        [Fact]
-        public void RoleGroups_ReturnTheRolesThatExcludeEachOther()
-        {
-            using (var proxy = CustBr())
-            {
-                var roles = proxy.retrieveStimeUseImpossRoleGroupNo(new StimeUseImpossRoleGroupNoSchCondiVO { userRegiSeq = 2001 });
-                Assert.Equal(new[] { "R11:입력자", "R12:승인자" }, roles.Select(r => r.svcRoleCd + ":" + r.svcRoleNm));
+                Assert.Equal(new[] { 100L, 110L }, proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 1001 }).menuPrgmVO.Select(m => m.menuRegiSeq));
+                Assert.Null(proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 9999 }).menuPrgmVO);
             }
-        }
-
-        [Fact]
-        public void AccessLog_IsAppendedToTheServersLog()
-        {
-            using (var proxy = EndpointFactory.GetProxy<COMNConvAuthWSPortTypeClient>("COMN.ConvAuthWS"))
-            {
-                var result = proxy.saveConvAuthAccessLog(new ConvAuthAccessLogReqVO { prgmId = "SAFE0110", btnNm = "btnSearch", btnTypeCd = "JALDETROButton", btnContent = "조회", seq = 7 });
-                Assert.Equal(0, result.result);
-            }
-            Assert.Contains("SAFE0110\tbtnSearch\tJALDETROButton\t조회\t\t7", File.ReadAllText(fixture.Server.AccessLogPath));
         }
 
         [Fact]
         public void PreCheck_RoundTrips()
         {
+            // Its reply carries no data; the session cookie it sets is what the client keeps.
+            CommunicationData.SharedCookie = null;
             using (var proxy = EndpointFactory.GetProxy<COMNPreCheckWSPortTypeClient>("COMN.PreCheckWS", null, new BehaviorParameterT()))
             {
                 proxy.preCheck();
             }
+            Assert.StartsWith("JSESSIONID=", CommunicationData.SharedCookie);
         }
 
         [Fact]

@@ -153,15 +153,32 @@ namespace ServerStandIn
                 .Select(r => Server.Vo("StimeUseImpossRoleGroupNoVO", r, "svcRoleCd", "svcRoleNm"));
         }
 
-        /// <summary>All menus, with the user's service roles (and their accounts) and detail business divisions.</summary>
+        /// <summary>
+        /// The menus that the login record's detail business divisions and service roles reach, each
+        /// with its parent folders, in the order of menus.xml; with those divisions and roles (and the
+        /// roles' accounts). A record with neither reaches no menu.
+        /// </summary>
         private static IEnumerable<XElement> RetrieveUserMenuList(ServiceCall call)
         {
             string user = call.Value("userRegiSeq");
             XElement result = new XElement("UserMenuListSchResultVO");
-            result.Add(call.Data.Rows("menus", "bizdiv").Where(b => Attr(b, "userRegiSeq") == user)
+            List<XElement> bizdivs = call.Data.Rows("menus", "bizdiv").Where(b => Attr(b, "userRegiSeq") == user).ToList();
+            result.Add(bizdivs
                 .Select(b => Rename(Server.Vo("x", b, "bizdivCd", "bizdivNm", "datsSecSetupTpcd", "dtailBizdivCd",
                     "dtailBizdivKacd", "dtailBizdivNm", "menuRegiSeq", "schXuseYn"), "menuDtailBizdivVO")));
-            result.Add(call.Data.Rows("menus", "menu")
+            List<XElement> menus = call.Data.Rows("menus", "menu").ToList();
+            HashSet<string> reached = new HashSet<string>();
+            foreach (XElement record in bizdivs.Concat(RolesOf(call, user)))
+            {
+                // The menu and its folders up to the top, until one already reached.
+                string seq = Attr(record, "menuRegiSeq");
+                XElement menu;
+                while (reached.Add(seq) && (menu = menus.Find(m => Attr(m, "menuRegiSeq") == seq)) != null)
+                {
+                    seq = Attr(menu, "upMenuRegiSeq");
+                }
+            }
+            result.Add(menus.Where(m => reached.Contains(Attr(m, "menuRegiSeq")))
                 .Select(m => Rename(Server.Vo("x", m, "menuDesc", "menuNm", "menuRegiSeq", "menuTpcd", "prgmId",
                     "prgmNm", "prgmShortNo", "upMenuRegiSeq"), "menuPrgmVO")));
             result.Add(RolesOf(call, user).Select(r =>

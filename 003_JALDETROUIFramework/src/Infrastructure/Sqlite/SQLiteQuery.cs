@@ -83,7 +83,8 @@ namespace JALDETRO.UIFramework.Infrastructure.Sqlite
             return @" CREATE TABLE Tb_Program
                        (Program_Id TEXT, CodeGroup_Name TEXT, Control_Name TEXT, Control_XName TEXT, Function TEXT
                        ,Sub_Function1 TEXT, Sub_Function2 TEXT, Sub_Function3 TEXT, Sub_Function4 TEXT, Sub_Function5 TEXT
-                       ,Sub_Function6 TEXT, Sub_Function7 TEXT, Sub_Function8 TEXT, Sub_Function9 TEXT, Sub_Function10 TEXT, Etc TEXT) ";
+                       ,Sub_Function6 TEXT, Sub_Function7 TEXT, Sub_Function8 TEXT, Sub_Function9 TEXT, Sub_Function10 TEXT, Etc TEXT
+                       ,PRIMARY KEY (Program_Id, Control_Name, Control_XName)) ";
         }
 
         public string CompressSqlite()
