@@ -72,11 +72,37 @@ namespace Tests
             return result;
         }
 
-        private static void SignIn(LoginForm form, string id, string password)
+        internal static void SignIn(LoginForm form, string id, string password)
         {
             Find<TextBox>(form, "txtUserId").Text = id;
             Find<TextBox>(form, "txtPassword").Text = password;
             Find<Button>(form, "btnLogin").PerformClick();
+        }
+
+        /// <summary>
+        /// Signs in as user01, whose roles exclude each other, and picks the second role once
+        /// RoleSelectionForm offers them; gives back the roles offered.
+        /// </summary>
+        internal static string[] SignInChoosingTheSecondRole(LoginForm form)
+        {
+            string[] offered = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    RoleSelectionForm roles = Application.OpenForms.OfType<RoleSelectionForm>().FirstOrDefault();
+                    ListView list = roles == null ? null : Find<ListView>(roles, "listView1");
+                    if (list == null || list.Items.Count == 0)
+                        return;
+                    timer.Stop();
+                    offered = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                    list.Items[1].Selected = true;
+                    Find<Button>(roles, "btnApply").PerformClick();
+                };
+                timer.Start();
+                SignIn(form, "user01", "pass1234");
+            }
+            return offered;
         }
 
         [Fact]
@@ -124,26 +150,9 @@ namespace Tests
         {
             string[] offered = null;
             LoginForm form;
-            Assert.Equal(DialogResult.OK, ShowLogin(f =>
-            {
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    RoleSelectionForm roles = Application.OpenForms.OfType<RoleSelectionForm>().FirstOrDefault();
-                    ListView list = roles == null ? null : Find<ListView>(roles, "listView1");
-                    if (list == null || list.Items.Count == 0)
-                        return;
-                    timer.Stop();
-                    offered = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
-                    list.Items[1].Selected = true;
-                    Find<Button>(roles, "btnApply").PerformClick();
-                };
-                timer.Start();
-                SignIn(f, "user01", "pass1234");
-                timer.Dispose();
-            }, out form));
+            Assert.Equal(DialogResult.OK, ShowLogin(f => offered = SignInChoosingTheSecondRole(f), out form));
             Assert.Equal(new[] { "입력자", "승인자" }, offered);
-            Assert.Equal("R12", form.SelectedServiceRole);
+            Assert.Equal("승인자", form.SelectedServiceRole);
             Assert.Equal(new[] { 2001L, 2002L }, form.User.UserLoginCategories.Select(c => c.UserRegiSeq));
         }
 

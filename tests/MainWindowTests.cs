@@ -1,37 +1,50 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
 using App;
 using App.Alerts;
+using App.Controls;
 using App.Controls2;
+using App.Menus;
+using App.Popups;
 using DraraLio;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Infrastructure.Properties;
+using JALDETRO.UIFramework.Multiprocess;
 using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Tests
 {
-    [CollectionDefinition("MainWindow", DisableParallelization = true)]
-    public class MainWindowCollection
-    {
-    }
-
     /// <summary>
-    /// The Navigator's main window (001) as Main opens it after a login: its chrome and licence
-    /// check, the left pane, the favourites kept in the per-user settings, and the program tabs.
-    /// The per-user settings file goes to a folder of the test run (XDG_CONFIG_HOME).
+    /// The Navigator's main window (001) as Main opens it after a sign-in on the login screen,
+    /// against the server stand-in of the login tests: its chrome and licence check, the left pane,
+    /// the favourites kept in the per-user settings, the program tabs and their menu, the menu
+    /// popup, the authority switch and the lock view. The licence check refuses, so the header and
+    /// content take no input from a user; the tests raise the controls' own events behind it. The
+    /// per-user settings file goes to a folder of the test run (XDG_CONFIG_HOME).
     /// </summary>
-    [Collection("MainWindow")]
+    [Collection("Login")]
     public class MainWindowTests
     {
+        private readonly ServiceServerFixture fixture;
+
         static MainWindowTests()
         {
             string config = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+        }
+
+        public MainWindowTests(ServiceServerFixture fixture)
+        {
+            this.fixture = fixture;
         }
 
         private static void OnSta(Action body)
@@ -39,7 +52,7 @@ namespace Tests
             MenusTests.OnSta(body);
         }
 
-        /// <summary>Favourites as stored: one root folder with programs A, B, C.</summary>
+        /// <summary>Favourites as stored: one root folder with the given programs.</summary>
         private static void StoreFavorites(params string[] programs)
         {
             var root = new MenuT { Uuid = "FAV", Text = "즐겨찾기", MenuType = MenuTypeT.Folder };
@@ -50,50 +63,83 @@ namespace Tests
             PerUserSettings.Default.Save();
         }
 
-        /// <summary>Opens the window as Main does with the user LoginForm signed in.</summary>
-        private static MainWindow Open()
+        /// <summary>
+        /// As Main does: the login screen signs in (admin, or as <paramref name="signIn"/> works
+        /// it), and the main window opens with its user and service role.
+        /// </summary>
+        private static MainWindow Open(Action<LoginForm> signIn = null)
         {
-            var user = new UserT { LoginType = LoginType.Center, UserLoginCategories = new UserLoginAuthorityCollection { new UserLoginAuthority(1001, "1", "일반 사용자", "") } };
-            var window = new MainWindow(user, "상담");
+            var login = new LoginForm(false);
+            login.Shown += (s, e) => login.BeginInvoke(new Action(() =>
+            {
+                if (signIn != null)
+                    signIn(login);
+                else
+                    LoginTests.SignIn(login, "admin", "admin1234");
+                if (login.Visible && login.DialogResult == DialogResult.None)
+                    Find<Button>(login, "btnCancel").PerformClick();
+            }));
+            Assert.Equal(DialogResult.OK, login.ShowDialog());
+            var window = new MainWindow(login.User, login.SelectedServiceRole);
             window.Show();
             Application.DoEvents();
             return window;
         }
 
-        private static T Field<T>(object owner, string name)
+        private static T Find<T>(Control root, string name) where T : Control
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return (T)root.Controls.Find(name, true).Single();
         }
 
-        /// <summary>Sends a mouse message through the control's window procedure.</summary>
-        private static void Mouse(Control control, int message, System.Drawing.Point at)
+        private static void Mouse(Control control, string method, MouseButtons button, Point at)
         {
-            var m = Message.Create(control.Handle, message, IntPtr.Zero, (IntPtr)((at.Y << 16) | (at.X & 0xffff)));
-            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { m });
-            Application.DoEvents();
+            MenusTests.Call(control, method, new MouseEventArgs(button, 1, at.X, at.Y, 0));
         }
 
-        private static void LeftClick(Control control, System.Drawing.Point at)
+        private static void Click(Control control, MouseButtons button, Point at)
         {
-            Mouse(control, (int)WM_MESSAGE.WM_LBUTTONDOWN, at);
-            Mouse(control, (int)WM_MESSAGE.WM_LBUTTONUP, at);
+            Mouse(control, "OnMouseDown", button, at);
+            Mouse(control, "OnMouseUp", button, at);
         }
 
-        /// <summary>Runs a command of the favourites tree's context menu on a node.</summary>
+        private static Point On(RadTreeNode node)
+        {
+            return new Point(node.Bounds.X + 4, node.Bounds.Y + 4);
+        }
+
+        /// <summary>Runs a command of the favourites tree's context menu on a node (a right click opens it).</summary>
         private static void TreeCommand(MenuTreeView tree, RadTreeNode node, string item)
         {
-            var at = new System.Drawing.Point(node.Bounds.X + 4, node.Bounds.Y + 4);
-            Mouse(tree, (int)WM_MESSAGE.WM_RBUTTONDOWN, at);
-            Mouse(tree, (int)WM_MESSAGE.WM_RBUTTONUP, at);
-            RadContextMenu menu = Field<RadContextMenu>(tree, "ModuleSubmenu");
+            Click(tree, MouseButtons.Right, On(node));
+            RadContextMenu menu = MenusTests.Field<RadContextMenu>(tree, "ModuleSubmenu");
             menu.Items[item].PerformClick();
             menu.DropDown.Close();
             Application.DoEvents();
         }
 
+        /// <summary>Runs a command of the tab menu on a tab (a right click on it opens the menu).</summary>
+        private static void TabCommand(DocumentTabs tabs, RadPageViewPage page, string text)
+        {
+            Rectangle tab = tabs.GetTabRect(tabs.Pages.IndexOf(page));
+            Mouse(tabs, "OnMouseUp", MouseButtons.Right, new Point(tab.X + 4, tab.Y + 4));
+            tabs.TabContextMenu.Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
+            tabs.TabContextMenu.DropDown.Close();
+            Application.DoEvents();
+        }
+
+        private static DocumentPage Program(MainWindow window, string id, string name)
+        {
+            return window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = id, ProgramName = name });
+        }
+
         private static string[] Names(RadTreeNodeCollection nodes)
         {
             return nodes.Select(n => n.Text).ToArray();
+        }
+
+        private static string[] Titles(DocumentTabs tabs)
+        {
+            return tabs.Pages.Select(p => p.Text).ToArray();
         }
 
         [Fact]
@@ -104,26 +150,94 @@ namespace Tests
                 StoreFavorites("A", "B");
                 using (MainWindow window = Open())
                 {
-                    Assert.Equal("일반 사용자 / 상담", window.StatusLabel.Text);
-                    Assert.True(window.Dialog.RightPanel.Contains(window.StatusLabel));
-                    Assert.True(window.LeftPane.Contains(window.SearchBox) && window.LeftPane.Contains(window.FavoritesTree));
-                    Assert.Equal(new[] { "즐겨찾기" }, Names(window.FavoritesTree.Nodes));
-                    Assert.Equal(new[] { "A", "B" }, Names(window.FavoritesTree.Nodes[0].Nodes));
-                    Assert.Equal(GlobalConst.HomeTab, ((DocumentPage)window.Tabs.Pages.Single()).ProgramId);
+                    ThemedDialog dialog = Find<ThemedDialog>(window, "dialog");
+                    SplitterBar leftPane = Find<SplitterBar>(window, "leftPane");
+                    MenuTreeView tree = Find<MenuTreeView>(window, "favoritesTree");
+                    Assert.Equal("내부사용자", window.StatusLabel.Text);
+                    Assert.True(dialog.RightPanel.Contains(window.StatusLabel));
+                    Assert.True(leftPane.Contains(window.SearchBox) && leftPane.Contains(tree));
+                    Assert.Equal(new[] { "즐겨찾기" }, Names(tree.Nodes));
+                    Assert.Equal(new[] { "A", "B" }, Names(tree.Nodes[0].Nodes));
+                    Assert.Equal(GlobalConst.HomeTab, ((DocumentPage)Find<DocumentTabs>(window, "tabs").Pages.Single()).ProgramId);
 
                     // The licence check refuses: no licence, the sign-in strip says so; a sign-in is refused too.
-                    Assert.False(window.Dialog.IsLicensed);
-                    Label error = (Label)window.Dialog.Controls.Find("label_Error", true).Single();
+                    Label error = Find<Label>(dialog, "label_Error");
                     Assert.True(error.Parent.Parent.Visible);
-                    Assert.False(window.Dialog.ContentPanel.Enabled || window.Dialog.HeaderPanel.Enabled);
+                    Assert.False(dialog.ContentPanel.Enabled || dialog.HeaderPanel.Enabled);
                     Assert.Contains("라이선스가 확인되지 않았습니다", error.Text);
-                    window.Dialog.Controls.Find("textBox_Username", true).Single().Text = "someone";
-                    window.Dialog.Controls.Find("textBox_Password", true).Single().Text = "secret";
-                    ((Button)window.Dialog.Controls.Find("button_Login", true).Single()).PerformClick();
-                    Assert.False(window.Dialog.IsLicensed);
+                    Find<Control>(dialog, "textBox_Username").Text = "someone";
+                    Find<Control>(dialog, "textBox_Password").Text = "secret";
+                    Find<Button>(dialog, "button_Login").PerformClick();
                     Assert.True(error.Parent.Parent.Visible);
+                    Assert.False(dialog.ContentPanel.Enabled || dialog.HeaderPanel.Enabled);
                     Assert.Contains("라이선스를 확인할 수 없습니다", error.Text);
                     window.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The login mode becomes the user's login type; the header names the chosen role and the
+        /// user's ID; the authority switch hands the authority on and logs the switch; the lock
+        /// view signs in again only as the locked user.
+        /// </summary>
+        [Fact]
+        public void LoginModeRoleAuthorityAndLock_FollowTheSignedInUser()
+        {
+            string log = fixture.Server.AccessLogPath;
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open(f =>
+                {
+                    MenusTests.Call(Find<Label>(f, "lblLoginMaintenance"), "OnClick", EventArgs.Empty);
+                    LoginTests.SignInChoosingTheSecondRole(f);
+                }))
+                {
+                    Assert.Equal("외부사용자, 내부사용자 / 승인자", window.StatusLabel.Text);
+                    Assert.Equal("user01", Find<Label>(window, "b").Text);
+
+                    MenusTests.Call(Find<Button>(window, "btnAuthority"), "OnClick", EventArgs.Empty);
+                    AuthorityControl authority = Application.OpenForms.OfType<ReportRecord>().Where(r => r.Visible).Select(r => r.Content).OfType<AuthorityControl>().Single();
+                    Find<Button>(authority, "btnCounselling").PerformClick();
+                    Assert.Equal(ChangeAuthorityDiv.Counselling, CommunicationData.SwitchUserAccs);
+                    Assert.Equal(LoginType.Save, CommunicationData.UserLoginType);
+                    for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains("\tbtnCounselling\t")); i++)
+                        Thread.Sleep(50);
+                    Assert.Contains(File.ReadAllLines(log), l => l.Contains("\tuser01\tUC10000_Shell\tbtnCounselling\t"));
+
+                    MenusTests.Call(Find<Button>(window, "btnLock"), "OnClick", EventArgs.Empty);
+                    MainMenuView lockView = Find<MainMenuView>(window, "lockView");
+                    InputTextBox user = MenusTests.Field<InputTextBox>(lockView, "txtUserName");
+                    InputTextBox password = MenusTests.Field<InputTextBox>(lockView, "txtPassword");
+                    Assert.True(lockView.Visible);
+                    Assert.Equal("user01", user.Text);
+                    Assert.True(user.ReadOnly);
+                    password.Text = "admin1234";
+                    MenusTests.Call(password, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.True(lockView.Visible);
+                    Assert.Equal(GlobalConst.LoginIDFail1, MenusTests.Field<Label>(lockView, "lblMessage").Text);
+                    Assert.Equal(string.Empty, password.Text);
+                    password.Text = "pass1234";
+                    MenusTests.Call(password, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.False(lockView.Visible);
+                    window.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void LockViewExit_ClosesTheWindow()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    MenusTests.Call(Find<Button>(window, "btnLock"), "OnClick", EventArgs.Empty);
+                    Find<MainMenuView>(window, "lockView").ExitButton.RaiseClick();
+                    Application.DoEvents();
+                    Assert.True(window.IsDisposed || !window.Visible);
                 }
             });
         }
@@ -136,17 +250,20 @@ namespace Tests
                 StoreFavorites("A");
                 using (MainWindow window = Open())
                 {
-                    Panel arrow = Field<Panel>(window.Splitter, "pnlSplitterLeft");
-                    LeftClick(arrow, new System.Drawing.Point(2, 2));
-                    Assert.False(window.LeftPane.Visible);
-                    Assert.Equal(0, window.Splitter.Left);
-                    Assert.Equal(0, window.Dialog.LeftPanel.Width);
-                    Assert.Equal(8, window.Dialog.CenterPanel.Left);
+                    SplitterControl splitter = Find<SplitterControl>(window, "splitter");
+                    SplitterBar leftPane = Find<SplitterBar>(window, "leftPane");
+                    ThemedDialog dialog = Find<ThemedDialog>(window, "dialog");
+                    Panel arrow = Find<Panel>(splitter, "pnlSplitterLeft");
+                    Click(arrow, MouseButtons.Left, new Point(2, 2));
+                    Assert.False(leftPane.Visible);
+                    Assert.Equal(0, splitter.Left);
+                    Assert.Equal(0, dialog.LeftPanel.Width);
+                    Assert.Equal(8, dialog.CenterPanel.Left);
 
-                    LeftClick(arrow, new System.Drawing.Point(2, 2));
-                    Assert.True(window.LeftPane.Visible);
-                    Assert.Equal(270, window.Splitter.Left);
-                    Assert.Equal(270, window.Dialog.LeftPanel.Width);
+                    Click(arrow, MouseButtons.Left, new Point(2, 2));
+                    Assert.True(leftPane.Visible);
+                    Assert.Equal(270, splitter.Left);
+                    Assert.Equal(270, dialog.LeftPanel.Width);
                     window.Close();
                 }
             });
@@ -160,7 +277,7 @@ namespace Tests
                 StoreFavorites("A", "B", "C");
                 using (MainWindow window = Open())
                 {
-                    MenuTreeView tree = window.FavoritesTree;
+                    MenuTreeView tree = Find<MenuTreeView>(window, "favoritesTree");
                     RadTreeNode root = tree.Nodes[0];
                     TreeCommand(tree, root.Nodes[1], "FormUp");
                     Assert.Equal(new[] { "B", "A", "C" }, Names(root.Nodes));
@@ -188,7 +305,7 @@ namespace Tests
                 Assert.Equal(new[] { "PGM_B", "PGM_C" }, saved.SubMenu.Select(m => m.Uuid).ToArray());
                 using (MainWindow window = Open())
                 {
-                    Assert.Equal(new[] { "B", "C 조회" }, Names(window.FavoritesTree.Nodes[0].Nodes));
+                    Assert.Equal(new[] { "B", "C 조회" }, Names(Find<MenuTreeView>(window, "favoritesTree").Nodes[0].Nodes));
                     window.Close();
                 }
             });
@@ -202,8 +319,9 @@ namespace Tests
                 StoreFavorites("A", "B", "C");
                 using (MainWindow window = Open())
                 {
-                    RadTreeNode root = window.FavoritesTree.Nodes[0];
-                    TreeCommand(window.FavoritesTree, root, "FormChildDelete");
+                    MenuTreeView tree = Find<MenuTreeView>(window, "favoritesTree");
+                    RadTreeNode root = tree.Nodes[0];
+                    TreeCommand(tree, root, "FormChildDelete");
                     for (int i = 0; i < 100 && root.Nodes.Count > 0; i++)
                     {
                         Thread.Sleep(20);
@@ -217,7 +335,7 @@ namespace Tests
                 PerUserSettings.Default.Save();
                 using (MainWindow window = Open())
                 {
-                    Assert.Empty(window.FavoritesTree.Nodes);
+                    Assert.Empty(Find<MenuTreeView>(window, "favoritesTree").Nodes);
                     window.Close();
                 }
                 PerUserSettings.Default.Reload();
@@ -233,21 +351,80 @@ namespace Tests
                 StoreFavorites("A", "B");
                 using (MainWindow window = Open())
                 {
+                    MenuTreeView tree = Find<MenuTreeView>(window, "favoritesTree");
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
                     RadTreeViewEventArgs raised = null;
                     window.TreeViewEvent += (s, e) => raised = e;
-                    RadTreeNode node = window.FavoritesTree.Nodes[0].Nodes[1];
-                    LeftClick(window.FavoritesTree, new System.Drawing.Point(node.Bounds.X + 4, node.Bounds.Y + 4));
+                    RadTreeNode node = tree.Nodes[0].Nodes[1];
+                    Click(tree, MouseButtons.Left, On(node));
 
-                    DocumentPage page = (DocumentPage)window.Tabs.SelectedPage;
-                    Assert.Equal(2, window.Tabs.Pages.Count);
+                    DocumentPage page = (DocumentPage)tabs.SelectedPage;
+                    Assert.Equal(2, tabs.Pages.Count);
                     Assert.Equal("B", page.Text);
                     Assert.Equal("PGM_B", page.ProgramId);
                     Assert.Same(node, raised.Node);
 
-                    TreeCommand(window.FavoritesTree, window.FavoritesTree.Nodes[0].Nodes[0], "FormLoad");
-                    TreeCommand(window.FavoritesTree, node, "FormLoad");
-                    Assert.Equal(new[] { GlobalConst.HomeTab, "B", "A" }, window.Tabs.Pages.Select(p => p.Text).ToArray());
-                    Assert.Same(page, window.Tabs.SelectedPage);
+                    TreeCommand(tree, tree.Nodes[0].Nodes[0], "FormLoad");
+                    TreeCommand(tree, node, "FormLoad");
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "B", "A" }, Titles(tabs));
+                    Assert.Same(page, tabs.SelectedPage);
+                    window.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void MenuPopup_AFolderOfTheStripListsItsPrograms_AndOneOpensItsTab()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
+                    RadButton folder = Find<MenuScroller>(window, "scroller").k.Controls.OfType<RadButton>().Single(b => b.Text == "계좌");
+                    MenusTests.Call(folder, "OnClick", EventArgs.Empty);
+                    MenuPopup popup = Application.OpenForms.OfType<MenuPopup>().Single(p => p.Visible);
+                    RadListView list = ((MenuPopupList)popup.Content).menuList;
+                    Assert.Equal(1, list.Items.Count);
+                    // A press selects the row, the click runs it.
+                    list.SelectedItem = (ListViewDataItem)list.Items[0];
+                    Rectangle row = list.Items[0].Bounds;
+                    Mouse(list, "OnMouseClick", MouseButtons.Left, new Point(row.X + 5, row.Y + 3));
+
+                    Assert.False(popup.Visible);
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "계좌조회" }, Titles(tabs));
+                    Assert.Equal("SAFE0110", ((DocumentPage)tabs.SelectedPage).ProgramId);
+                    window.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void ShortcutNumber_OpensItsProgram_AnUnknownOneOpensNothing()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
+                    TextBox shortcut = Find<TextBox>(window, "txtShortcut");
+                    for (int i = 0; i < 100 && shortcut.ReadOnly; i++)
+                    {
+                        Thread.Sleep(20);
+                        Application.DoEvents();
+                    }
+                    Assert.False(shortcut.ReadOnly);
+
+                    shortcut.Text = "9999";
+                    MenusTests.Call(shortcut, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.Equal(new[] { GlobalConst.HomeTab }, Titles(tabs));
+
+                    shortcut.Text = "0110";
+                    MenusTests.Call(shortcut, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "계좌조회" }, Titles(tabs));
+                    Assert.Equal(string.Empty, shortcut.Text);
                     window.Close();
                 }
             });
@@ -261,16 +438,15 @@ namespace Tests
                 StoreFavorites("A");
                 using (MainWindow window = Open())
                 {
-                    DocumentTabs tabs = window.Tabs;
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
                     DocumentPage home = (DocumentPage)tabs.Pages[0];
-                    window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = "PGM_A", ProgramName = "A" });
+                    Program(window, "PGM_A", "A");
 
                     tabs.CloseLastPage();
                     tabs.CloseLastPage();
                     tabs.ClosePage(home);
-                    tabs.SelectedPage = home;
-                    Field<RadMenuItem>(tabs, "radMenuItem1").PerformClick();
-                    Field<RadMenuItem>(tabs, "radMenuItem2").PerformClick();
+                    TabCommand(tabs, home, "닫기");
+                    TabCommand(tabs, home, "다른 탭 닫기");
                     Assert.Same(home, tabs.Pages.Single());
                     window.Close();
                 }
@@ -285,27 +461,69 @@ namespace Tests
                 StoreFavorites("A");
                 using (MainWindow window = Open())
                 {
-                    DocumentTabs tabs = window.Tabs;
-                    DocumentPage a = window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = "PGM_A", ProgramName = "A" });
-                    DocumentPage b = window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = "PGM_B", ProgramName = "B" });
-                    RadMenuItem togglePin = Field<RadMenuItem>(tabs, "radMenuItem4");
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
+                    DocumentPage a = Program(window, "PGM_A", "A");
+                    Program(window, "PGM_B", "B");
 
-                    tabs.SelectedPage = a;
-                    togglePin.PerformClick();
+                    TabCommand(tabs, a, "고정");
                     Assert.True(a.IsPinned);
-                    Field<RadMenuItem>(tabs, "radMenuItem2").PerformClick();
-                    Assert.Equal(new[] { GlobalConst.HomeTab, "A" }, tabs.Pages.Select(p => p.Text).ToArray());
+                    TabCommand(tabs, a, "다른 탭 닫기");
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "A" }, Titles(tabs));
                     tabs.CloseLastPage();
                     Assert.Equal(2, tabs.Pages.Count);
 
-                    tabs.SelectedPage = a;
-                    togglePin.PerformClick();
+                    TabCommand(tabs, a, "고정 해제");
                     Assert.False(a.IsPinned);
                     tabs.CloseLastPage();
                     Assert.Equal(GlobalConst.HomeTab, tabs.Pages.Single().Text);
                     window.Close();
                 }
             });
+        }
+
+        [Fact]
+        public void TabMenu_RefreshCommandsThePagesWorker_PinAllPinsAllButHome()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
+                    DocumentPage a = Program(window, "PGM_A", "A");
+                    DocumentPage b = Program(window, "PGM_B", "B");
+                    var worker = new CommandRecorder();
+                    a.Tag = new WorkerProxy(new WorkerContext(), null, null) { Callback = (IMainToWorkerCommand)worker.GetTransparentProxy() };
+
+                    TabCommand(tabs, a, "새로 고침");
+                    Assert.Equal(new[] { "Refresh" }, worker.Commands);
+
+                    TabCommand(tabs, b, "모두 고정");
+                    Assert.True(a.IsPinned && b.IsPinned);
+                    tabs.CloseLastPage();
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "A", "B" }, Titles(tabs));
+                    a.Tag = null;
+                    window.Close();
+                }
+            });
+        }
+
+        /// <summary>A worker's command channel that records the commands it is given.</summary>
+        private class CommandRecorder : RealProxy
+        {
+            public readonly List<string> Commands = new List<string>();
+
+            public CommandRecorder()
+                : base(typeof(IMainToWorkerCommand))
+            {
+            }
+
+            public override IMessage Invoke(IMessage message)
+            {
+                var call = (IMethodCallMessage)message;
+                Commands.Add(call.MethodName);
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
         }
     }
 }

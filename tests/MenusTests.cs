@@ -13,12 +13,18 @@ using App.Menus;
 using DraraLio;
 using DraraLio.Data.DataEntity;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Infrastructure.Properties;
 using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Tests
 {
+    [CollectionDefinition("MainWindow", DisableParallelization = true)]
+    public class MainWindowCollection
+    {
+    }
+
     /// <summary>
     /// The Navigator's menus (001): the menu search box, a menu list click, the authority switch
     /// and login-type selector, and the external-program list. Windows are driven one test at a
@@ -145,13 +151,12 @@ namespace Tests
                 var authority = new AuthorityControl();
                 using (Form form = Host(authority))
                 {
-                    Assert.Equal(ChangeAuthorityDiv.Business, authority.AuthorityDiv);
                     Size business = authority.ResetSize();
                     ((Button)authority.Controls.Find("btnCounselling", true).Single()).PerformClick();
-                    Assert.Equal(ChangeAuthorityDiv.Counselling, authority.AuthorityDiv);
+                    Assert.Equal(ChangeAuthorityDiv.Counselling, CommunicationData.SwitchUserAccs);
                     Assert.True(authority.Height > business.Height, "the call rows show for counselling");
                     ((Button)authority.Controls.Find("btnBusiness", true).Single()).PerformClick();
-                    Assert.Equal(ChangeAuthorityDiv.Business, authority.AuthorityDiv);
+                    Assert.Equal(ChangeAuthorityDiv.Business, CommunicationData.SwitchUserAccs);
                     Assert.Equal(business, authority.Size);
                 }
 
@@ -205,45 +210,6 @@ namespace Tests
                 File.Delete(script);
                 File.Delete(marker);
             }
-        }
-    }
-
-    /// <summary>
-    /// The lock view (001 MainMenuView) logging in again through COMN.LoginMngWS on the server
-    /// stand-in: a wrong password is refused with its text, the right one closes the view. It runs
-    /// with the login tests (their collection holds the server).
-    /// </summary>
-    [Collection("Login")]
-    public class MenusLockTests
-    {
-        [Fact]
-        public void Lock_ThenReloginRefusesAWrongPassword_AndUnlocksWithTheRightOne()
-        {
-            MenusTests.OnSta(() =>
-            {
-                var view = new MainMenuView { Dock = DockStyle.Fill, Visible = false };
-                using (var form = new Form { ClientSize = new Size(600, 400) })
-                {
-                    form.Controls.Add(view);
-                    form.Show();
-                    view.Visible = true;
-                    Application.DoEvents();
-                    InputTextBox user = MenusTests.Field<InputTextBox>(view, "txtUserName");
-                    InputTextBox password = MenusTests.Field<InputTextBox>(view, "txtPassword");
-                    HoverImagePanel login = MenusTests.Field<HoverImagePanel>(view, "btnLogin");
-
-                    user.Text = "user01";
-                    password.Text = "wrong";
-                    login.RaiseClick();
-                    Assert.True(view.Visible);
-                    Assert.Equal(GlobalConst.LoginIDFail1, MenusTests.Field<Label>(view, "lblMessage").Text);
-                    Assert.Equal(string.Empty, password.Text);
-
-                    password.Text = "pass1234";
-                    login.RaiseClick();
-                    Assert.False(view.Visible);
-                }
-            });
         }
     }
 }

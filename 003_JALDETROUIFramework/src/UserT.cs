@@ -33,6 +33,9 @@ namespace JALDETRO.UIFramework
     {
         public LoginType LoginType { get; set; }
 
+        /// <summary>The ID the user signed in with.</summary>
+        public string UserId { get; set; }
+
         /// <summary>The login categories (user kinds) the user may log in as.</summary>
         public UserLoginAuthorityCollection UserLoginCategories { get; set; }
     }

@@ -1,7 +1,8 @@
 // Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
 // RadTreeView on System.Windows.Forms.TreeView and RadTreeNode on TreeNode, with the Rad events
 // raised from the TreeView ones, editing allowed only through AllowEdit/BeginEdit, and a row
-// element per node for callers that place things beside a row.
+// element per node for callers that place things beside a row; the row under the pointer gets its
+// MouseEnter and MouseLeave.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,6 +19,8 @@ namespace Telerik.WinControls.UI
     public delegate void RadTreeViewCancelEventHandler(object sender, RadTreeViewCancelEventArgs e);
 
     public delegate void TreeNodeEditedEventHandler(object sender, TreeNodeEditedEventArgs e);
+
+    public delegate void TreeNodeFormattingEventHandler(object sender, TreeNodeFormattingEventArgs e);
 
     public class RadTreeViewEventArgs : EventArgs
     {
@@ -69,6 +72,16 @@ namespace Telerik.WinControls.UI
         public bool Canceled { get; private set; }
     }
 
+    public class TreeNodeFormattingEventArgs : EventArgs
+    {
+        public TreeNodeFormattingEventArgs(TreeNodeElement nodeElement)
+        {
+            NodeElement = nodeElement;
+        }
+
+        public TreeNodeElement NodeElement { get; private set; }
+    }
+
     public class RadTreeView : TreeView, RadControl
     {
         public delegate void TreeViewEventHandler(object sender, RadTreeViewEventArgs e);
@@ -76,6 +89,7 @@ namespace Telerik.WinControls.UI
         private readonly ItemToolTip itemToolTip;
         private bool allowEdit;
         private RadTreeNode editRequested;
+        private RadTreeNode hoveredNode;
 
         public RadTreeView()
         {
@@ -97,6 +111,9 @@ namespace Telerik.WinControls.UI
         public event TreeNodeEditedEventHandler Edited;
 
         public event ToolTipTextNeededEventHandler ToolTipTextNeeded;
+
+        /// <summary>Raised once for each row element, when it is made.</summary>
+        public event TreeNodeFormattingEventHandler NodeFormatting;
 
         public new RadTreeNodeCollection Nodes
         {
@@ -217,9 +234,10 @@ namespace Telerik.WinControls.UI
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
+            RadTreeNode node = GetNodeAt(e.Location);
+            HoverRow(node);
             if (ShowItemToolTips)
             {
-                RadTreeNode node = GetNodeAt(e.Location);
                 itemToolTip.PointerOver(node, node == null ? null : node.Text, ToolTipTextNeeded);
             }
         }
@@ -227,7 +245,35 @@ namespace Telerik.WinControls.UI
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);
+            HoverRow(null);
             itemToolTip.Reset();
+        }
+
+        internal void OnNodeFormatting(TreeNodeElement element)
+        {
+            TreeNodeFormattingEventHandler handler = NodeFormatting;
+            if (handler != null)
+            {
+                handler(this, new TreeNodeFormattingEventArgs(element));
+            }
+        }
+
+        /// <summary>The row the pointer leaves gets MouseLeave, the one it enters MouseEnter.</summary>
+        private void HoverRow(RadTreeNode node)
+        {
+            if (node == hoveredNode)
+            {
+                return;
+            }
+            if (hoveredNode != null && hoveredNode.TreeView == this)
+            {
+                TreeViewElement.GetElement(hoveredNode).OnMouseLeave(EventArgs.Empty);
+            }
+            hoveredNode = node;
+            if (node != null)
+            {
+                TreeViewElement.GetElement(node).OnMouseEnter(EventArgs.Empty);
+            }
         }
 
         private static MouseEventArgs ToMouseEventArgs(TreeNodeMouseClickEventArgs e)
@@ -337,6 +383,7 @@ namespace Telerik.WinControls.UI
             {
                 element = new TreeNodeElement(this);
                 view.Children.Add(element);
+                TreeView.OnNodeFormatting(element);
             }
             return element;
         }

@@ -118,18 +118,5 @@ namespace App
             this.dialog.ResumeLayout(false);
             this.ResumeLayout(false);
         }
-
-        /// <summary>
-        /// The three parts take the work area's height; the tabs take the width right of the
-        /// splitter.
-        /// </summary>
-        private void workArea_Resize(object sender, System.EventArgs e)
-        {
-            int height = this.workArea.ClientSize.Height;
-            this.leftPane.Height = height;
-            this.splitter.Height = height;
-            this.tabs.Height = height;
-            this.tabs.Width = System.Math.Max(0, this.workArea.ClientSize.Width - this.tabs.Left);
-        }
     }
 }

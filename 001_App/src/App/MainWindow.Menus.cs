@@ -2,13 +2,14 @@ namespace App
 {
     using System;
     using System.Collections.Generic;
-    using System.Globalization;
     using System.Linq;
     using System.Windows.Forms;
+    using App.Alerts;
     using App.Controls;
     using App.Controls2;
     using App.Menus;
     using App.Menus.Access;
+    using App.Popups;
     using DraraLio;
     using Telerik.WinControls.UI;
     using MenuEntry = DraraLio.Data.DataEntity.MenuDataEntity;
@@ -55,7 +56,7 @@ namespace App
             this.menuPopup = new MenuPopupController();
             if (this.user != null && this.user.UserLoginCategories != null && this.user.UserLoginCategories.Count > 0)
             {
-                this.menuPopup.staffId = this.user.UserLoginCategories[0].UserRegiSeq.ToString(CultureInfo.InvariantCulture);
+                this.menuPopup.staffId = this.user.UserId;
                 this.menuPopup.Authority.SetLoginType(this.user.LoginType);
             }
             this.menuPopup.Attach();
@@ -63,7 +64,7 @@ namespace App
             this.menuPopup.MenuRun += this.Menu_Run;
             this.Shown += delegate { this.menuPopup.StartShowing(); };
 
-            this.lockView = new MainMenuView { Dock = DockStyle.Fill, Visible = false, Name = "lockView" };
+            this.lockView = new MainMenuView { Dock = DockStyle.Fill, Visible = false, Name = "lockView", UserId = this.user == null ? null : this.user.UserId };
             this.lockView.ExitButton.AddClickHandler(delegate { this.Close(); });
             this.Controls.Add(this.lockView);
             this.menuBar.btnLock.Click += delegate
@@ -74,7 +75,8 @@ namespace App
         }
 
         /// <summary>
-        /// The menus of the user's first login category; none where the server cannot give them.
+        /// The menus of the user's first login category; where the server cannot give them, the
+        /// error shows in a message box and there are none.
         /// </summary>
         private List<MenuEntry> LoadMenus()
         {
@@ -84,10 +86,12 @@ namespace App
             }
             try
             {
-                return new MenuAccessHost().LoadUserMenus(this.user.UserLoginCategories[0].UserRegiSeq);
+                long userRegiSeq = this.user.UserLoginCategories[0].UserRegiSeq;
+                return LoginForm.CallService(() => new MenuAccessHost().LoadUserMenus(userRegiSeq));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageDialog.ShowWithCaption(this, ex.Message, "메뉴");
                 return new List<MenuEntry>();
             }
         }

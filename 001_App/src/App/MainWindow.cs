@@ -90,29 +90,17 @@ namespace App
 
         public event PreviewKeyDownEventHandler PreviewKeyDownEvent;
 
-        public ThemedDialog Dialog
+        /// <summary>
+        /// The three parts take the work area's height; the tabs take the width right of the
+        /// splitter.
+        /// </summary>
+        private void workArea_Resize(object sender, System.EventArgs e)
         {
-            get { return this.dialog; }
-        }
-
-        public SplitterBar LeftPane
-        {
-            get { return this.leftPane; }
-        }
-
-        public SplitterControl Splitter
-        {
-            get { return this.splitter; }
-        }
-
-        public MenuTreeView FavoritesTree
-        {
-            get { return this.favoritesTree; }
-        }
-
-        public DocumentTabs Tabs
-        {
-            get { return this.tabs; }
+            int height = this.workArea.ClientSize.Height;
+            this.leftPane.Height = height;
+            this.splitter.Height = height;
+            this.tabs.Height = height;
+            this.tabs.Width = System.Math.Max(0, this.workArea.ClientSize.Width - this.tabs.Left);
         }
 
         /// <summary>

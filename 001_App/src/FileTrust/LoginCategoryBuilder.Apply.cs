@@ -13,8 +13,8 @@ namespace FileTrust
         public LoginCategoryBuilder(JALDETROLoginVO[] records)
         {
             signInRecords = records ?? new JALDETROLoginVO[0];
-            // A login type without rules of its own gives no categories.
-            loginRecords = new JALDETROLoginVO[0];
+            // A login type without rules of its own (the login screen's modes) keeps every record.
+            loginRecords = signInRecords;
         }
 
         /// <summary>A personal (ID and password) login may use every record of the sign-in.</summary>

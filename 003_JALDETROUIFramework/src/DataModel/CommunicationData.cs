@@ -33,5 +33,11 @@ namespace JALDETRO.UIFramework.DataModel
         public static double M11 { get; set; }
 
         public static double M22 { get; set; }
+
+        /// <summary>IApplication.SwitchUserAccs: the authority the user switched to.</summary>
+        public static ChangeAuthorityDiv SwitchUserAccs { get; set; }
+
+        /// <summary>IApplication.UserLoginType: the user's login type.</summary>
+        public static LoginType UserLoginType { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace App.Alerts
     {
         private App.Popups.WindowCloseButton closeButton;
         private Label messageLabel;
+        private PictureBox iconBox;
         private Telerik.WinControls.UI.RadButton okButton;
         private Telerik.WinControls.UI.RadButton cancelButton;
 
@@ -15,6 +16,7 @@ namespace App.Alerts
             this.bodyPanel = new System.Windows.Forms.Panel();
             this.contentPanel = new Telerik.WinControls.UI.RadPanel();
             this.messageLabel = new System.Windows.Forms.Label();
+            this.iconBox = new System.Windows.Forms.PictureBox();
             this.buttonPanel = new Telerik.WinControls.UI.RadPanel();
             this.okButton = new Telerik.WinControls.UI.RadButton();
             this.cancelButton = new Telerik.WinControls.UI.RadButton();
@@ -40,6 +42,7 @@ namespace App.Alerts
             // contentPanel
             //
             this.contentPanel.Controls.Add(this.messageLabel);
+            this.contentPanel.Controls.Add(this.iconBox);
             this.contentPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.contentPanel.Location = new System.Drawing.Point(0, 30);
             this.contentPanel.Name = "contentPanel";
@@ -55,6 +58,14 @@ namespace App.Alerts
             this.messageLabel.Size = new System.Drawing.Size(334, 92);
             this.messageLabel.TabIndex = 0;
             this.messageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // iconBox: the icon of the message, shown by ApplyViewKind
+            //
+            this.iconBox.Dock = System.Windows.Forms.DockStyle.Left;
+            this.iconBox.Name = "iconBox";
+            this.iconBox.Size = new System.Drawing.Size(40, 92);
+            this.iconBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.iconBox.Visible = false;
             //
             // buttonPanel
             //
@@ -109,6 +120,7 @@ namespace App.Alerts
             this.closeButton.Name = "closeButton";
             this.closeButton.Size = new System.Drawing.Size(20, 20);
             this.closeButton.TabIndex = 0;
+            this.closeButton.AddClickHandler(this.TileClicked);
             //
             // MessageDialog
             //

@@ -35,9 +35,15 @@ namespace App.Alerts
             instance.ApplyLayout();
         }
 
+        /// <summary>
+        /// Shows the icon of the kind beside the text (a blank placeholder picture: the program
+        /// ships no icon pictures).
+        /// </summary>
         private void ApplyViewKind(ViewKind icon)
         {
             viewKind = icon;
+            iconBox.Image = new Bitmap(32, 32);
+            iconBox.Visible = true;
         }
 
         /// <summary>

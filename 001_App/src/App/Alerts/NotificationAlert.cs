@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Media;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -11,6 +13,11 @@ namespace App.Alerts
     private RadLabelElement titleLabel;
     private RadLabelElement messageLabel;
     private RadLabelElement footerLabel;
+
+    public NotificationAlert()
+    {
+      this.InitializeComponent();
+    }
 
     /// <summary>
     /// Set the location of the alert sound file
@@ -30,6 +37,34 @@ namespace App.Alerts
       // Caption, title and message are all set before Show so the alert appears with its final
       // text.
       this.Show();
+    }
+
+    /// <summary>
+    /// Plays the sound set by PlaySound, if any, without waiting for it to end. A missing or
+    /// unplayable file, or a machine without a sound device, leaves the alert silent.
+    /// </summary>
+    private void b()
+    {
+      if (string.IsNullOrEmpty(this.soundPlayer.SoundLocation))
+      {
+        return;
+      }
+      try
+      {
+        this.soundPlayer.Play();
+      }
+      catch (Exception ex) when (ex is IOException || ex is InvalidOperationException || ex is TimeoutException)
+      {
+      }
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing)
+      {
+        this.soundPlayer.Dispose();
+      }
+      base.Dispose(disposing);
     }
   }
 }

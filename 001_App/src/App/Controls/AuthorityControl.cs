@@ -107,6 +107,8 @@ namespace App.Controls
 
         private void InitializeSetting()
         {
+            this.authorityDiv = JALDETRO.UIFramework.ChangeAuthorityDiv.Business;
+            this.ShowAuthority();
         }
 
         private void UC10000_Shell_Load(object sender, EventArgs e)

@@ -22,6 +22,23 @@ namespace App.Controls
         /// <summary>Refused passwords in a row; picks the (n/5) text of GlobalConst.</summary>
         private int passwordFailCount;
 
+        private string userId;
+
+        /// <summary>
+        /// The signed-in user the view locks: the ID box holds this ID and takes no input, so only
+        /// this user signs in again. Null leaves the ID to the box.
+        /// </summary>
+        public string UserId
+        {
+            get { return this.userId; }
+            set
+            {
+                this.userId = value;
+                this.txtUserName.ReadOnly = value != null;
+                this.txtUserName.Text = value ?? string.Empty;
+            }
+        }
+
         /// <summary>
         /// The lock view: a user-logon panel (ID, password, 로그인, 비밀번호 변경, 종료) and a
         /// new-password panel (new password twice, 적용, 취소), centred in ContentPanel.
@@ -234,10 +251,11 @@ namespace App.Controls
             try
             {
                 CommunicationData.IsWebServiceEnabled = true;
-                using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>(EndpointFactory.ServiceList.COMNLoginMngWS))
+                App.Popups.LoginForm.CallService(() =>
                 {
-                    proxy.loginIdPwd(new JALDETROLoginVO { USER_ID = userId, USER_PWD = password });
-                }
+                    using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>(EndpointFactory.ServiceList.COMNLoginMngWS))
+                        return proxy.loginIdPwd(new JALDETROLoginVO { USER_ID = userId, USER_PWD = password });
+                });
             }
             catch (FaultException)
             {

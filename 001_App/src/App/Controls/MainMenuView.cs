@@ -50,14 +50,14 @@ namespace App.Controls
         }
 
         /// <summary>
-        /// Each time the view is shown or hidden, the new-password fields, user name and password
-        /// are cleared.
+        /// Each time the view is shown or hidden, the new-password fields and password are
+        /// cleared, and the user name goes back to the locked user's ID (empty when none).
         /// </summary>
         private void OnVisibleChanged(object sender, EventArgs e)
         {
             this.ImeMode = ImeMode.Alpha;
             this.ResetNewUserPassword();
-            this.txtUserName.Text = string.Empty;
+            this.txtUserName.Text = this.UserId ?? string.Empty;
             this.txtPassword.Reset();
             // The user name gets focus first, and the password box takes it last, so the caret
             // ends up in the password box.

@@ -44,39 +44,5 @@ namespace App.Controls
             this.Size = new Size(200, 300);
             this.ResumeLayout(false);
         }
-
-        private void InitializeMenus()
-        {
-            this.radListView.DisplayMember = "ProgramName";
-            this.radListView.DataSource = this.menus;
-        }
-
-        /// <summary>
-        /// While tooltips are on, shows the program ID, name and description of the entry under
-        /// the pointer; over anything else the tip is hidden.
-        /// </summary>
-        private void RefreshToolTip()
-        {
-            if (!this.IsTooltipActive || this.Parent == null)
-            {
-                return;
-            }
-            Point point = this.radListView.PointToClient(Cursor.Position);
-            ListViewDataItem item = this.radListView.GetItemAt(point.X, point.Y) as ListViewDataItem;
-            MenuDataEntity menu = item == null ? null : item.DataBoundItem as MenuDataEntity;
-            if (menu == null || string.IsNullOrEmpty(menu.ProgramId))
-            {
-                this.statusText = null;
-                toolTip.Hide(this.Parent);
-                return;
-            }
-            string text = "[" + menu.ProgramId + "] " + menu.ProgramName;
-            if (!string.IsNullOrEmpty(menu.Description))
-            {
-                text += "\r\n" + menu.Description;
-            }
-            this.statusText = text;
-            this.ShowToolTip(text);
-        }
     }
 }

@@ -22,6 +22,14 @@ namespace App.Controls {
             // Repaints the whole control on resize so the header strip always spans the current
             // Width.
             ResizeRedraw = true;
+
+            // The program's white theme comes last, so its normal picture is the one left.
+            MouseEnter += BlackSplitterMouseEnter;
+            MouseLeave += BlackSplitterMouseLeave;
+            MouseEnter += NaturalSplitterMouseEnter;
+            MouseLeave += NaturalSplitterMouseLeave;
+            MouseEnter += WhiteSplitterMouseEnter;
+            MouseLeave += WhiteSplitterMouseLeave;
         }
 
         protected override void OnPaint(PaintEventArgs e) {

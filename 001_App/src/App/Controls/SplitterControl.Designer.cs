@@ -8,6 +8,7 @@ namespace App.Controls
         /// <summary>
         /// An 8-pixel strip between the left pane and the program tabs: a top part level with the
         /// header, a bottom part, and in the middle the arrow (pnlSplitterLeft) that takes the mouse.
+        /// The handlers' panel1 is the arrow, panel2 the middle part around it, panel3 the top part.
         /// </summary>
         private void InitializeComponent()
         {
@@ -24,6 +25,7 @@ namespace App.Controls
             this.pnlSplitterTop.Dock = DockStyle.Top;
             this.pnlSplitterTop.Name = "pnlSplitterTop";
             this.pnlSplitterTop.Size = new Size(8, 34);
+            this.pnlSplitterTop.MouseEnter += new System.EventHandler(this.panel3_MouseEnter);
             //
             // pnlSplitterLeft
             //
@@ -34,8 +36,9 @@ namespace App.Controls
             this.pnlSplitterLeft.Location = new Point(0, 103);
             this.pnlSplitterLeft.Name = "pnlSplitterLeft";
             this.pnlSplitterLeft.Size = new Size(8, 60);
+            this.pnlSplitterLeft.MouseEnter += new System.EventHandler(this.panel1_MouseEnter);
             this.pnlSplitterLeft.MouseEnter += new System.EventHandler(this.panel1_MouseEnter_1);
-            this.pnlSplitterLeft.MouseLeave += new System.EventHandler(this.panel2_MouseLeave);
+            this.pnlSplitterLeft.MouseLeave += new System.EventHandler(this.panel1_MouseLeave_1);
             //
             // pnlSplitterMiddle
             //
@@ -45,6 +48,8 @@ namespace App.Controls
             this.pnlSplitterMiddle.Name = "pnlSplitterMiddle";
             this.pnlSplitterMiddle.Size = new Size(8, 266);
             this.pnlSplitterMiddle.Resize += new System.EventHandler(this.pnlSplitterMiddle_Resize);
+            this.pnlSplitterMiddle.MouseEnter += new System.EventHandler(this.panel2_MouseEnter);
+            this.pnlSplitterMiddle.MouseLeave += new System.EventHandler(this.panel2_MouseLeave);
             //
             // pnlSplitterBottom
             //
@@ -62,12 +67,6 @@ namespace App.Controls
             this.Size = new Size(8, 334);
             this.pnlSplitterMiddle.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        /// <summary>Keeps the arrow in the middle of the strip.</summary>
-        private void pnlSplitterMiddle_Resize(object sender, System.EventArgs e)
-        {
-            this.pnlSplitterLeft.Top = System.Math.Max(0, (this.pnlSplitterMiddle.Height - this.pnlSplitterLeft.Height) / 2);
         }
     }
 }

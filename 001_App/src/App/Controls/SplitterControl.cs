@@ -304,5 +304,11 @@ namespace App.Controls
                 this.leftExpanded(sender, e);
             }
         }
+
+        /// <summary>Keeps the arrow in the middle of the strip.</summary>
+        private void pnlSplitterMiddle_Resize(object sender, EventArgs e)
+        {
+            this.pnlSplitterLeft.Top = System.Math.Max(0, (this.pnlSplitterMiddle.Height - this.pnlSplitterLeft.Height) / 2);
+        }
     }
 }

@@ -6,25 +6,6 @@ namespace App.Popups
 {
     partial class GridPopupForm
     {
-        public GridPopupForm()
-        {
-            this.InitializeComponent();
-        }
-
-        /// <summary>
-        /// A borderless, topmost popup window that is never activated by a click.
-        /// </summary>
-        protected override CreateParams CreateParams
-        {
-            get
-            {
-                CreateParams createParams = base.CreateParams;
-                createParams.Style |= WsPopup;
-                createParams.ExStyle |= WsExTopmost | WsExNoActivate;
-                return createParams;
-            }
-        }
-
         /// <summary>
         /// The grid inside a one pixel frame (outerPanel around innerPanel), with read-only rows of
         /// RowHeight pixels and no headers.

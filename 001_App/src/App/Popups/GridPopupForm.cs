@@ -58,6 +58,25 @@ namespace App.Popups
 
 		private IContainer components;
 
+		public GridPopupForm()
+		{
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// A borderless, topmost popup window that is never activated by a click.
+		/// </summary>
+		protected override CreateParams CreateParams
+		{
+			get
+			{
+				CreateParams createParams = base.CreateParams;
+				createParams.Style |= WsPopup;
+				createParams.ExStyle |= WsExTopmost | WsExNoActivate;
+				return createParams;
+			}
+		}
+
 		/// <summary>
 		/// Cancelling every change keeps the current row fixed, so clicks or keys in the grid never
 		/// move the selection.

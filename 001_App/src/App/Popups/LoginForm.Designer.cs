@@ -178,6 +178,7 @@ namespace App.Popups
             this.lbl_TimeSyncInfo.Name = "lbl_TimeSyncInfo";
             this.lbl_TimeSyncInfo.Size = new Size(434, 25);
             this.lbl_TimeSyncInfo.TextAlign = ContentAlignment.MiddleLeft;
+            this.lbl_TimeSyncInfo.Click += new EventHandler(this.RefreshTimeSync);
             //
             // pnlBottom
             //

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -34,8 +35,8 @@ namespace App.Popups
         public UserT User { get; private set; }
 
         /// <summary>
-        /// The service role chosen among roles that cannot be used together; empty when there was
-        /// nothing to choose.
+        /// The name of the service role chosen among roles that cannot be used together; empty
+        /// when there was nothing to choose.
         /// </summary>
         public string SelectedServiceRole { get; private set; }
 
@@ -157,7 +158,7 @@ namespace App.Popups
                 }
                 passwordFailCount = 0;
 
-                UserT user = new UserT { LoginType = LoginType.Personal };
+                UserT user = new UserT { LoginType = CurrentLoginType, UserId = txtUserId.Text.Trim() };
                 if (!new LoginCategoryBuilder(records).PopulateLoginCategories(user))
                 {
                     ShowError(GlobalConst.LoginFail, txtUserId);
@@ -188,7 +189,7 @@ namespace App.Popups
         /// and the call times out after a minute), so it runs on a pool thread. Its exception, if
         /// any, is thrown here as it is.
         /// </summary>
-        private static T CallService<T>(Func<T> call)
+        internal static T CallService<T>(Func<T> call)
         {
             return Task.Run(call).GetAwaiter().GetResult();
         }
@@ -213,8 +214,8 @@ namespace App.Popups
 
         /// <summary>
         /// Asks COMN.CustBrCmmInfoSchWS for the user's service roles that cannot be used at the
-        /// same time; when there are any, the user picks one in RoleSelectionForm. False when
-        /// that choice is cancelled.
+        /// same time; when there are any, the user picks one in RoleSelectionForm, whose name is
+        /// given back. False when that choice is cancelled.
         /// </summary>
         private bool SelectServiceRole(long userRegiSeq, out string role)
         {
@@ -232,7 +233,7 @@ namespace App.Popups
                     form.RoleGroups.Add(group);
                 if (form.ShowDialog(this) != DialogResult.OK)
                     return false;
-                role = form.FilterText;
+                role = form.RoleGroups.First(g => g.svcRoleCd == form.FilterText).svcRoleNm;
                 return true;
             }
         }
@@ -245,14 +246,18 @@ namespace App.Popups
         }
 
         /// <summary>
-        /// Compares the local clock with the server's (003 TimeSync over the server-time URL).
-        /// Where the server cannot be reached TimeSync answers the local time, so no warning shows.
+        /// Compares the local clock with the server's (003 TimeSync over the server-time URL); a
+        /// clock that agrees again takes the warning away (a click on the warning text checks
+        /// again). Where the server cannot be reached TimeSync answers the local time, so no
+        /// warning shows.
         /// </summary>
         private void CheckTimeSync()
         {
             syncState = SyncState.Running;
             DateTime serverTime = TimeSync.GetServerTime();
             isTimeSynced = (serverTime - DateTime.Now).Duration() <= TimeSyncTolerance;
+            if (isTimeSynced)
+                pl_loginfo.Visible = false;
             syncState = SyncState.Finished;
         }
 

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 
@@ -291,5 +292,39 @@ namespace App.Popups
         }
         #endregion
         #endregion
+
+        [DllImport("user32.dll")]
+        private static extern bool ReleaseCapture();
+
+        [DllImport("user32.dll")]
+        private static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+
+        /// <summary>
+        /// Puts the close button at the right end of the title bar, once the form has its final size.
+        /// </summary>
+        private void AdjustContorls()
+        {
+            this.winClose.Location = new Point(this.panel1.Width - this.winClose.Width - 8, (this.panel1.Height - this.winClose.Height) / 2);
+            this.winClose.BringToFront();
+        }
+
+        /// <summary>
+        /// A left press on the title bar (or on the tag panel) moves the window.
+        /// </summary>
+        private void OnMouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                try
+                {
+                    ReleaseCapture();
+                    SendMessage(this.Handle, DragMessage, DragHitCode, 0);
+                }
+                catch (EntryPointNotFoundException)
+                {
+                    // Mono's user32 has no ReleaseCapture: the window stays where it is.
+                }
+            }
+        }
     }
 }

@@ -1,18 +1,11 @@
 using System;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace App.Popups
 {
     partial class PopupHostForm
     {
-        [DllImport("user32.dll")]
-        private static extern bool ReleaseCapture();
-
-        [DllImport("user32.dll")]
-        private static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-
         private WindowCloseButton winClose;
 
         /// <summary>
@@ -86,34 +79,6 @@ namespace App.Popups
             this.panel1.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        /// <summary>
-        /// Puts the close button at the right end of the title bar, once the form has its final size.
-        /// </summary>
-        private void AdjustContorls()
-        {
-            this.winClose.Location = new Point(this.panel1.Width - this.winClose.Width - 8, (this.panel1.Height - this.winClose.Height) / 2);
-            this.winClose.BringToFront();
-        }
-
-        /// <summary>
-        /// A left press on the title bar (or on the tag panel) moves the window.
-        /// </summary>
-        private void OnMouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                try
-                {
-                    ReleaseCapture();
-                    SendMessage(this.Handle, DragMessage, DragHitCode, 0);
-                }
-                catch (EntryPointNotFoundException)
-                {
-                    // Mono's user32 has no ReleaseCapture: the window stays where it is.
-                }
-            }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 
 namespace App.Popups
 {
@@ -63,21 +62,6 @@ namespace App.Popups
             this.Text = "역할 선택";
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        /// <summary>Takes the chosen role's code as FilterText and closes with OK; with no choice it stays open.</summary>
-        private void btnApply_Click(object sender, EventArgs e)
-        {
-            if (listView1.SelectedItems.Count == 0)
-                return;
-            _roles = ((StimeUseImpossRoleGroupNoVO)listView1.SelectedItems[0].Tag).svcRoleCd;
-            OnPropertyChanged("FilterText");
-            DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
         }
     }
 }

@@ -155,6 +155,21 @@ namespace App.Popups
             }
         }
 
+        /// <summary>Takes the chosen role's code as FilterText and closes with OK; with no choice it stays open.</summary>
+        private void btnApply_Click(object sender, EventArgs e)
+        {
+            if (listView1.SelectedItems.Count == 0)
+                return;
+            _roles = ((StimeUseImpossRoleGroupNoVO)listView1.SelectedItems[0].Tag).svcRoleCd;
+            OnPropertyChanged("FilterText");
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -38,22 +38,5 @@ namespace App.Popups
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
             this.ResumeLayout(false);
         }
-
-        /// <summary>
-        /// The corners are cut again each time the popup is shown, after ShowRelativeTo has set its
-        /// size.
-        /// </summary>
-        private void HandleVisibleChanged(object sender, EventArgs e)
-        {
-            if (this.Visible)
-            {
-                this.ApplyRoundedRegion();
-            }
-        }
-
-        private void HandleLoad(object sender, EventArgs e)
-        {
-            this.ApplyRoundedRegion();
-        }
     }
 }

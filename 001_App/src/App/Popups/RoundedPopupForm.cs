@@ -77,6 +77,23 @@ namespace App.Popups
 		{
 		}
 
+		/// <summary>
+		/// The corners are cut again each time the popup is shown, after ShowRelativeTo has set its
+		/// size.
+		/// </summary>
+		private void HandleVisibleChanged(object sender, EventArgs e)
+		{
+			if (this.Visible)
+			{
+				this.ApplyRoundedRegion();
+			}
+		}
+
+		private void HandleLoad(object sender, EventArgs e)
+		{
+			this.ApplyRoundedRegion();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			bool flag;

@@ -1,18 +1,11 @@
 using System;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace App.Popups
 {
     partial class TextCopyForm
     {
-        [DllImport("user32.dll")]
-        private static extern bool ReleaseCapture();
-
-        [DllImport("user32.dll")]
-        private static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-
         private DragHandle dragHandle;
 
         /// <summary>
@@ -234,25 +227,6 @@ namespace App.Popups
             this.searchPanel.ResumeLayout(false);
             this.searchPanel.PerformLayout();
             this.ResumeLayout(false);
-        }
-
-        /// <summary>
-        /// A left press on the title bar moves the window (WM_NCLBUTTONDOWN on the caption).
-        /// </summary>
-        private void TitlePanelMouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                try
-                {
-                    ReleaseCapture();
-                    SendMessage(this.Handle, WmNclButtonDown, HtCaption, 0);
-                }
-                catch (EntryPointNotFoundException)
-                {
-                    // Mono's user32 has no ReleaseCapture: the window stays where it is.
-                }
-            }
         }
     }
 }

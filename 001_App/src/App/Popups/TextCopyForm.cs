@@ -3,6 +3,7 @@ using Telerik.WinControls.UI;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace App.Popups
@@ -67,7 +68,7 @@ namespace App.Popups
             this.DoubleBuffered = true;
             this.PrepareForm();
             this.titlePanel.MouseDown += new MouseEventHandler(this.TitlePanelMouseDown);
-            this.dragHandle.PointerDragged += new EventHandler(this.HideForm);
+            this.dragHandle.PointerDragged -= new EventHandler(this.HideForm);
             this.closeButton.Click += new EventHandler(this.CloseButtonClick);
             this.copyButton.Click += new EventHandler(this.CopyText);
             this.detailsButton.Click += new EventHandler(this.ToggleDetails);
@@ -156,6 +157,31 @@ namespace App.Popups
 				result = base.ProcessCmdKey(ref msg, keyData);
 			}
 			return result;
+		}
+
+		[DllImport("user32.dll")]
+		private static extern bool ReleaseCapture();
+
+		[DllImport("user32.dll")]
+		private static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+
+		/// <summary>
+		/// A left press on the title bar moves the window (WM_NCLBUTTONDOWN on the caption).
+		/// </summary>
+		private void TitlePanelMouseDown(object sender, MouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left)
+			{
+				try
+				{
+					ReleaseCapture();
+					SendMessage(this.Handle, WmNclButtonDown, HtCaption, 0);
+				}
+				catch (EntryPointNotFoundException)
+				{
+					// Mono's user32 has no ReleaseCapture: the window stays where it is.
+				}
+			}
 		}
 
 		private void HideForm(object A_0, EventArgs A_1)
