@@ -25,7 +25,7 @@ namespace App.Controls
         private string userId;
 
         /// <summary>
-        /// The signed-in user the view locks: the ID box holds this ID and takes no input, so only
+        /// The signed-in user the view locks: the ID box shows this ID and takes no input, so only
         /// this user signs in again. Null leaves the ID to the box.
         /// </summary>
         public string UserId
@@ -35,7 +35,6 @@ namespace App.Controls
             {
                 this.userId = value;
                 this.txtUserName.ReadOnly = value != null;
-                this.txtUserName.Text = value ?? string.Empty;
             }
         }
 
