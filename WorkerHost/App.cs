@@ -59,8 +59,6 @@ namespace JALDETRO.WorkerHost
 
         public object Tag { get; set; }
         public string DN { get; set; }
-        public ChangeAuthorityDiv SwitchUserAccs { get; set; }
-        public LoginType UserLoginType { get; set; }
 
         public string SharedCookie { get { return CommunicationData.SharedCookie; } set { CommunicationData.SharedCookie = value; } }
         public string ServerEnSessionKey { get { return CommunicationData.ServerEnSessionKey; } set { CommunicationData.ServerEnSessionKey = value; } }
@@ -72,5 +70,7 @@ namespace JALDETRO.WorkerHost
         public string AppBrowserGuid { get { return CommunicationData.AppBrowserGuid; } set { CommunicationData.AppBrowserGuid = value; } }
         public string UserEqNum { get { return CommunicationData.UserEqNum; } set { CommunicationData.UserEqNum = value; } }
         public DateTime AppDateTime { get { return CommunicationData.AppDateTime; } set { CommunicationData.AppDateTime = value; } }
+        public ChangeAuthorityDiv SwitchUserAccs { get { return CommunicationData.SwitchUserAccs; } set { CommunicationData.SwitchUserAccs = value; } }
+        public LoginType UserLoginType { get { return CommunicationData.UserLoginType; } set { CommunicationData.UserLoginType = value; } }
     }
 }

@@ -6,7 +6,7 @@ namespace JALDETRO.UIFramework.Multiprocess
 {
   /// <summary>
   /// The web-service session of the main process (CommunicationData), handed to a worker so that its
-  /// own service calls carry the same cookie and keys.
+  /// own service calls carry the same cookie and keys, and its views the user's authority and login type.
   /// </summary>
   [DataContract]
   public class CommunicationContext
@@ -41,6 +41,12 @@ namespace JALDETRO.UIFramework.Multiprocess
     [DataMember]
     public DateTime AppDateTime { get; set; }
 
+    [DataMember]
+    public ChangeAuthorityDiv SwitchUserAccs { get; set; }
+
+    [DataMember]
+    public LoginType UserLoginType { get; set; }
+
     /// <summary>Main: the current values of CommunicationData.</summary>
     public static CommunicationContext Capture()
     {
@@ -56,6 +62,8 @@ namespace JALDETRO.UIFramework.Multiprocess
         AppBrowserGuid = CommunicationData.AppBrowserGuid,
         UserEqNum = CommunicationData.UserEqNum,
         AppDateTime = CommunicationData.AppDateTime,
+        SwitchUserAccs = CommunicationData.SwitchUserAccs,
+        UserLoginType = CommunicationData.UserLoginType,
       };
     }
 
@@ -72,6 +80,8 @@ namespace JALDETRO.UIFramework.Multiprocess
       CommunicationData.AppBrowserGuid = this.AppBrowserGuid;
       CommunicationData.UserEqNum = this.UserEqNum;
       CommunicationData.AppDateTime = this.AppDateTime;
+      CommunicationData.SwitchUserAccs = this.SwitchUserAccs;
+      CommunicationData.UserLoginType = this.UserLoginType;
     }
   }
 }
