@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Interop;
 using CommonServiceLocator;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
 using Unity;
@@ -111,20 +112,22 @@ namespace JALDETRO.ApplicationBrowser
             get { return null; }
         }
 
-        public bool IsWebDebugMode { get; set; }
-        public bool IsWebServiceEnabled { get; set; }
-        public string SharedCookie { get; set; }
-        public string ServerEnSessionKey { get; set; }
-        public string ServerSSID { get; set; }
-        public DateTime AppDateTime { get; set; }
-        public string UserEqNum { get; set; }
-        public bool IsTransSplunk { get; set; }
         public object Tag { get; set; }
         public string DN { get; set; }
-        public string AppBrowserGuid { get; set; }
-        public string HostName { get; set; }
-        public ChangeAuthorityDiv SwitchUserAccs { get; set; }
-        public LoginType UserLoginType { get; set; }
+
+        // The session is kept where CommunicationContext.Capture reads it for the workers.
+        public string SharedCookie { get { return CommunicationData.SharedCookie; } set { CommunicationData.SharedCookie = value; } }
+        public string ServerEnSessionKey { get { return CommunicationData.ServerEnSessionKey; } set { CommunicationData.ServerEnSessionKey = value; } }
+        public string ServerSSID { get { return CommunicationData.ServerSSID; } set { CommunicationData.ServerSSID = value; } }
+        public bool IsWebServiceEnabled { get { return CommunicationData.IsWebServiceEnabled; } set { CommunicationData.IsWebServiceEnabled = value; } }
+        public bool IsWebDebugMode { get { return CommunicationData.IsWebDebugMode; } set { CommunicationData.IsWebDebugMode = value; } }
+        public bool IsTransSplunk { get { return CommunicationData.IsTransSplunk; } set { CommunicationData.IsTransSplunk = value; } }
+        public string HostName { get { return CommunicationData.HostName; } set { CommunicationData.HostName = value; } }
+        public string AppBrowserGuid { get { return CommunicationData.AppBrowserGuid; } set { CommunicationData.AppBrowserGuid = value; } }
+        public string UserEqNum { get { return CommunicationData.UserEqNum; } set { CommunicationData.UserEqNum = value; } }
+        public DateTime AppDateTime { get { return CommunicationData.AppDateTime; } set { CommunicationData.AppDateTime = value; } }
+        public ChangeAuthorityDiv SwitchUserAccs { get { return CommunicationData.SwitchUserAccs; } set { CommunicationData.SwitchUserAccs = value; } }
+        public LoginType UserLoginType { get { return CommunicationData.UserLoginType; } set { CommunicationData.UserLoginType = value; } }
 
         /// <summary>
         /// View hosts are created in the worker processes, not in the shell.

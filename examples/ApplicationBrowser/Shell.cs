@@ -7,6 +7,7 @@ using Infragistics.Windows.Controls;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Multiprocess;
 using JALDETRO.UIFramework.UI;
+using JALDETRO.UIFramework.UI.Controls;
 using Unity;
 
 namespace JALDETRO.ApplicationBrowser
@@ -60,8 +61,25 @@ namespace JALDETRO.ApplicationBrowser
                 if (sub.MenuType == MenuTypeT.Folder)
                     AddMenuItems(item.Items, sub);
                 else
-                    item.Click += delegate { ViewManager.AddTaskView(sub.Uuid, sub.Text); };
+                    item.Click += delegate { OpenTaskView(sub); };
                 items.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// A view that cannot be opened (no module, no worker) ends no more than the opening: the
+        /// wait box is closed and the reason shown.
+        /// </summary>
+        private void OpenTaskView(MenuT menu)
+        {
+            try
+            {
+                ViewManager.AddTaskView(menu.Uuid, menu.Text);
+            }
+            catch (Exception ex)
+            {
+                WaitMessageBoxInner.CloseOfModeless();
+                JaldetroMessageBox.ShowTitle(this, Options.OK, menu.Text, ex.Message);
             }
         }
 
