@@ -112,7 +112,7 @@ namespace Tests
             Assert.Equal(DialogResult.OK, ShowLogin(f => SignIn(f, "admin", "admin1234"), out form));
             var category = Assert.Single(form.User.UserLoginCategories);
             Assert.Equal("1001/1/내부사용자", category.UserRegiSeq + "/" + category.UserTpcd + "/" + category.UserTpnm);
-            Assert.Equal(string.Empty, form.SelectedServiceRole);
+            Assert.Null(form.SelectedServiceRole);
         }
 
         [Fact]
@@ -152,7 +152,7 @@ namespace Tests
             LoginForm form;
             Assert.Equal(DialogResult.OK, ShowLogin(f => offered = SignInChoosingTheSecondRole(f), out form));
             Assert.Equal(new[] { "입력자", "승인자" }, offered);
-            Assert.Equal("승인자", form.SelectedServiceRole);
+            Assert.Equal("R12", form.SelectedServiceRole.svcRoleCd);
             Assert.Equal(new[] { 2001L, 2002L }, form.User.UserLoginCategories.Select(c => c.UserRegiSeq));
         }
 

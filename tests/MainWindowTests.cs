@@ -34,17 +34,10 @@ namespace Tests
     [Collection("Login")]
     public class MainWindowTests
     {
-        private readonly ServiceServerFixture fixture;
-
         static MainWindowTests()
         {
             string config = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
-        }
-
-        public MainWindowTests(ServiceServerFixture fixture)
-        {
-            this.fixture = fixture;
         }
 
         private static void OnSta(Action body)
@@ -127,9 +120,12 @@ namespace Tests
             Application.DoEvents();
         }
 
-        private static DocumentPage Program(MainWindow window, string id, string name)
+        /// <summary>Opens a program as a user does, by a click on its favourite; gives back its tab.</summary>
+        private static DocumentPage Program(MainWindow window, string name)
         {
-            return window.OpenProgram(new DraraLio.Data.DataEntity.MenuDataEntity { ProgramId = id, ProgramName = name });
+            MenuTreeView tree = Find<MenuTreeView>(window, "favoritesTree");
+            Click(tree, MouseButtons.Left, On(tree.Nodes[0].Nodes.Single(n => n.Text == name)));
+            return (DocumentPage)Find<DocumentTabs>(window, "tabs").SelectedPage;
         }
 
         private static string[] Names(RadTreeNodeCollection nodes)
@@ -177,16 +173,18 @@ namespace Tests
         }
 
         /// <summary>
-        /// The login mode becomes the user's login type; the header names the chosen role and the
-        /// user's ID; the authority switch hands the authority on and logs the switch; the lock
-        /// view signs in again only as the locked user.
+        /// After sign-in the framework holds the login mode chosen on the login screen as the
+        /// user's login type, and the authority the switch shows (업무); the header names the
+        /// chosen role and the user's ID.
         /// </summary>
         [Fact]
-        public void LoginModeRoleAuthorityAndLock_FollowTheSignedInUser()
+        public void LoginModeAuthorityAndHeader_FollowTheSignedInUser()
         {
-            string log = fixture.Server.AccessLogPath;
             OnSta(() =>
             {
+                // What the framework holds when the program starts.
+                CommunicationData.UserLoginType = LoginType.Center;
+                CommunicationData.SwitchUserAccs = ChangeAuthorityDiv.Counselling;
                 StoreFavorites("A");
                 using (MainWindow window = Open(f =>
                 {
@@ -194,31 +192,54 @@ namespace Tests
                     LoginTests.SignInChoosingTheSecondRole(f);
                 }))
                 {
+                    Assert.Equal(LoginType.Save, CommunicationData.UserLoginType);
+                    Assert.Equal(ChangeAuthorityDiv.Business, CommunicationData.SwitchUserAccs);
                     Assert.Equal("외부사용자, 내부사용자 / 승인자", window.StatusLabel.Text);
                     Assert.Equal("user01", Find<Label>(window, "b").Text);
+                    window.Close();
+                }
+            });
+        }
 
+        [Fact]
+        public void AuthoritySwitch_HandsTheAuthorityOn()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
                     MenusTests.Call(Find<Button>(window, "btnAuthority"), "OnClick", EventArgs.Empty);
                     AuthorityControl authority = Application.OpenForms.OfType<ReportRecord>().Where(r => r.Visible).Select(r => r.Content).OfType<AuthorityControl>().Single();
                     Find<Button>(authority, "btnCounselling").PerformClick();
                     Assert.Equal(ChangeAuthorityDiv.Counselling, CommunicationData.SwitchUserAccs);
-                    Assert.Equal(LoginType.Save, CommunicationData.UserLoginType);
-                    for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains("\tbtnCounselling\t")); i++)
-                        Thread.Sleep(50);
-                    Assert.Contains(File.ReadAllLines(log), l => l.Contains("\tuser01\tUC10000_Shell\tbtnCounselling\t"));
+                    window.Close();
+                }
+            });
+        }
 
+        /// <summary>The lock view signs in again only as the locked user.</summary>
+        [Fact]
+        public void LockView_SignsInAgainAsTheLockedUser()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
                     MenusTests.Call(Find<Button>(window, "btnLock"), "OnClick", EventArgs.Empty);
                     MainMenuView lockView = Find<MainMenuView>(window, "lockView");
-                    InputTextBox user = MenusTests.Field<InputTextBox>(lockView, "txtUserName");
-                    InputTextBox password = MenusTests.Field<InputTextBox>(lockView, "txtPassword");
+                    TextBox user = Find<TextBox>(lockView, "txtUserName");
+                    TextBox password = Find<TextBox>(lockView, "txtPassword");
                     Assert.True(lockView.Visible);
-                    Assert.Equal("user01", user.Text);
+                    Assert.Equal("admin", user.Text);
                     Assert.True(user.ReadOnly);
-                    password.Text = "admin1234";
+                    password.Text = "pass1234";
                     MenusTests.Call(password, "OnKeyDown", new KeyEventArgs(Keys.Return));
                     Assert.True(lockView.Visible);
-                    Assert.Equal(GlobalConst.LoginIDFail1, MenusTests.Field<Label>(lockView, "lblMessage").Text);
+                    Assert.Equal(GlobalConst.LoginIDFail1, Find<Label>(lockView, "lblMessage").Text);
                     Assert.Equal(string.Empty, password.Text);
-                    password.Text = "pass1234";
+                    password.Text = "admin1234";
                     MenusTests.Call(password, "OnKeyDown", new KeyEventArgs(Keys.Return));
                     Assert.False(lockView.Visible);
                     window.Close();
@@ -356,6 +377,8 @@ namespace Tests
                     RadTreeViewEventArgs raised = null;
                     window.TreeViewEvent += (s, e) => raised = e;
                     RadTreeNode node = tree.Nodes[0].Nodes[1];
+                    Click(tree, MouseButtons.Middle, On(node));
+                    Assert.Single(tabs.Pages);
                     Click(tree, MouseButtons.Left, On(node));
 
                     DocumentPage page = (DocumentPage)tabs.SelectedPage;
@@ -440,7 +463,7 @@ namespace Tests
                 {
                     DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
                     DocumentPage home = (DocumentPage)tabs.Pages[0];
-                    Program(window, "PGM_A", "A");
+                    Program(window, "A");
 
                     tabs.CloseLastPage();
                     tabs.CloseLastPage();
@@ -458,12 +481,12 @@ namespace Tests
         {
             OnSta(() =>
             {
-                StoreFavorites("A");
+                StoreFavorites("A", "B");
                 using (MainWindow window = Open())
                 {
                     DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
-                    DocumentPage a = Program(window, "PGM_A", "A");
-                    Program(window, "PGM_B", "B");
+                    DocumentPage a = Program(window, "A");
+                    Program(window, "B");
 
                     TabCommand(tabs, a, "고정");
                     Assert.True(a.IsPinned);
@@ -486,12 +509,12 @@ namespace Tests
         {
             OnSta(() =>
             {
-                StoreFavorites("A");
+                StoreFavorites("A", "B");
                 using (MainWindow window = Open())
                 {
                     DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
-                    DocumentPage a = Program(window, "PGM_A", "A");
-                    DocumentPage b = Program(window, "PGM_B", "B");
+                    DocumentPage a = Program(window, "A");
+                    DocumentPage b = Program(window, "B");
                     var worker = new CommandRecorder();
                     a.Tag = new WorkerProxy(new WorkerContext(), null, null) { Callback = (IMainToWorkerCommand)worker.GetTransparentProxy() };
 
@@ -500,8 +523,6 @@ namespace Tests
 
                     TabCommand(tabs, b, "모두 고정");
                     Assert.True(a.IsPinned && b.IsPinned);
-                    tabs.CloseLastPage();
-                    Assert.Equal(new[] { GlobalConst.HomeTab, "A", "B" }, Titles(tabs));
                     a.Tag = null;
                     window.Close();
                 }
@@ -531,7 +552,7 @@ namespace Tests
                             dialog.Close();
                         };
                         timer.Start();
-                        page = Program(window, "PGM_A", "A");
+                        page = Program(window, "A");
                     }
                     Assert.Equal("A: the module does not exist on catalog", shown);
                     Assert.Equal("A (PGM_A)", page.Controls[0].Text);

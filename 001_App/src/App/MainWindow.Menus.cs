@@ -58,6 +58,7 @@ namespace App
             {
                 this.menuPopup.staffId = this.user.UserId;
                 this.menuPopup.Authority.SetLoginType(this.user.LoginType);
+                this.menuPopup.Authority.HandOnAuthority();
             }
             this.menuPopup.Attach();
             this.menuPopup.SetMenus(menus);

@@ -27,7 +27,7 @@ namespace App
                 USER_REGI_SEQ = category.UserRegiSeq,
                 USER_TPCD = category.UserTpcd,
                 USER_ROLE_TPCD = category.UserRoleTpcd,
-                SERVICE_ROLE = this.serviceRole,
+                SERVICE_ROLE = this.serviceRole == null ? null : this.serviceRole.svcRoleCd,
                 UserServiceRoles = menus.ServiceRoles,
                 UserDtailBizdivs = menus.DtailBizdivs
             };

@@ -14,6 +14,7 @@ namespace App
     using App.Popups;
     using DraraLio;
     using JALDETRO.UIFramework;
+    using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
     using JALDETRO.UIFramework.Multiprocess;
     using Telerik.WinControls.UI;
     using MenuEntry = DraraLio.Data.DataEntity.MenuDataEntity;
@@ -25,10 +26,10 @@ namespace App
     public partial class MainWindow : ResizableForm, IMenuView
     {
         private readonly UserT user;
-        private readonly string serviceRole;
+        private readonly StimeUseImpossRoleGroupNoVO serviceRole;
         private readonly MenuTreeManager favoriteManager;
 
-        public MainWindow(UserT user, string serviceRole)
+        public MainWindow(UserT user, StimeUseImpossRoleGroupNoVO serviceRole)
         {
             this.user = user;
             this.serviceRole = serviceRole;
@@ -114,13 +115,13 @@ namespace App
         /// Opens the program of a menu entry in a tab titled by the menu, or selects its tab when it
         /// is open already.
         /// </summary>
-        public DocumentPage OpenProgram(MenuEntry menu)
+        private void OpenProgram(MenuEntry menu)
         {
             DocumentPage open = this.tabs.Pages.OfType<DocumentPage>().FirstOrDefault(p => p.ProgramId == menu.ProgramId);
             if (open != null)
             {
                 this.tabs.SelectedPage = open;
-                return open;
+                return;
             }
 
             DocumentPage page = new DocumentPage { ProgramId = menu.ProgramId };
@@ -143,7 +144,6 @@ namespace App
                     MessageDialog.ShowWithCaption(this, ex.Message, menu.ProgramName);
                 }
             }
-            return page;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -176,12 +176,13 @@ namespace App
 
         private string GetUserText()
         {
+            string role = this.serviceRole == null ? string.Empty : this.serviceRole.svcRoleNm;
             if (this.user == null || this.user.UserLoginCategories == null)
             {
-                return this.serviceRole ?? string.Empty;
+                return role;
             }
             string text = string.Join(", ", this.user.UserLoginCategories.Select(c => c.UserTpnm));
-            return string.IsNullOrEmpty(this.serviceRole) ? text : text + " / " + this.serviceRole;
+            return string.IsNullOrEmpty(role) ? text : text + " / " + role;
         }
 
         /// <summary>

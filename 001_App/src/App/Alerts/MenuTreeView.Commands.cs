@@ -2,6 +2,7 @@ using JALDETRO.UIFramework;
 using DraraLio;
 using DraraLio.Data.DataEntity;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls;
@@ -21,6 +22,9 @@ namespace App.Alerts
         /// </summary>
         public event RadTreeView.TreeViewEventHandler MenuExecuted;
 
+        /// <summary>The row elements that have their element (NodeFormatting).</summary>
+        private readonly HashSet<TreeNodeElement> formattedElements = new HashSet<TreeNodeElement>();
+
         public MenuTreeView()
         {
             InitializeComponent();
@@ -28,17 +32,20 @@ namespace App.Alerts
 
         /// <summary>
         /// Keeps the mouse message of the press or release being handled in LastMessage, so the
-        /// mouse handlers can tell a button release from a press.
+        /// mouse handlers can tell a button release from a press; a button other than the left or
+        /// the right one leaves none of their messages.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            this.LastMessage = e.Button == MouseButtons.Right ? WM_MESSAGE.WM_RBUTTONDOWN : WM_MESSAGE.WM_LBUTTONDOWN;
+            this.LastMessage = e.Button == MouseButtons.Left ? WM_MESSAGE.WM_LBUTTONDOWN
+                : e.Button == MouseButtons.Right ? WM_MESSAGE.WM_RBUTTONDOWN : default(WM_MESSAGE);
             base.OnMouseDown(e);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            this.LastMessage = e.Button == MouseButtons.Right ? WM_MESSAGE.WM_RBUTTONUP : WM_MESSAGE.WM_LBUTTONUP;
+            this.LastMessage = e.Button == MouseButtons.Left ? WM_MESSAGE.WM_LBUTTONUP
+                : e.Button == MouseButtons.Right ? WM_MESSAGE.WM_RBUTTONUP : default(WM_MESSAGE);
             base.OnMouseUp(e);
         }
 
@@ -136,10 +143,15 @@ namespace App.Alerts
 
         /// <summary>
         /// Each row gets an element that shows while the pointer is over the row of a program and
-        /// is hidden when it leaves (NodeVisibilityHelper).
+        /// is hidden when it leaves (NodeVisibilityHelper); a row that is formatted again keeps
+        /// the one it has.
         /// </summary>
         private void MenuTreeView_NodeFormatting(object sender, TreeNodeFormattingEventArgs e)
         {
+            if (!this.formattedElements.Add(e.NodeElement))
+            {
+                return;
+            }
             NodeVisibilityHelper helper = new NodeVisibilityHelper();
             helper.Element = new RadElement { Visibility = ElementVisibility.Hidden };
             e.NodeElement.Children.Add(helper.Element);

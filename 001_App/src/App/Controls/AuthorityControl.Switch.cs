@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using System.Threading.Tasks;
 using System.Windows.Forms;
-using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.COMN.ConvAuthWS;
 using JALDETRO.UIFramework.DataModel;
-using Telerik.WinControls.UI;
 
 namespace App.Controls
 {
@@ -52,7 +48,7 @@ namespace App.Controls
                 this.callControlOn = false;
             }
             this.ShowAuthority();
-            this.HandOnAuthority(div == JALDETRO.UIFramework.ChangeAuthorityDiv.Counselling ? this.btnCounselling : this.btnBusiness);
+            this.HandOnAuthority();
             Size size = this.ResetSize();
             App.Alerts.ReportRecord dropDown = this.Parent as App.Alerts.ReportRecord;
             if (dropDown != null)
@@ -64,34 +60,12 @@ namespace App.Controls
         /// <summary>
         /// Hands the authority and the login type on where the framework reads them
         /// (IApplication.SwitchUserAccs and UserLoginType; this program is no WPF application, so
-        /// CommunicationData), and records the switch in the access log of COMN.ConvAuthWS, as the
-        /// framework's buttons record their clicks. The record is sent on a pool thread; one that
-        /// cannot be sent is dropped, as SwitchUserLog drops it.
+        /// CommunicationData): on each switch, and when the main window takes the signed-in user.
         /// </summary>
-        private void HandOnAuthority(RadButton button)
+        internal void HandOnAuthority()
         {
             CommunicationData.SwitchUserAccs = this.authorityDiv;
             CommunicationData.UserLoginType = this.GetLoginType();
-            ConvAuthAccessLogReqVO record = new ConvAuthAccessLogReqVO
-            {
-                prgmId = this.Name,
-                btnNm = button.Name,
-                btnTypeCd = button.GetType().ToString(),
-                btnContent = button.Text
-            };
-            Task.Run(() =>
-            {
-                try
-                {
-                    using (COMNConvAuthWSPortTypeClient client = EndpointFactory.GetProxy<COMNConvAuthWSPortTypeClient>("COMN.ConvAuthWS"))
-                    {
-                        client.saveConvAuthAccessLog(record);
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            });
         }
 
         private void ShowAuthority()

@@ -83,6 +83,8 @@ namespace App.Controls
             this.orderRecord2.Location = new Point(20, 34);
             this.txtUserName = this.orderRecord1.Input;
             this.txtPassword = this.orderRecord2.Input;
+            this.txtUserName.Name = "txtUserName";
+            this.txtPassword.Name = "txtPassword";
             this.pnlUserFields.Controls.Add(this.orderRecord1);
             this.pnlUserFields.Controls.Add(this.orderRecord2);
             this.pnlUserFields.Dock = DockStyle.Top;

@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DraraLio.Data.DataEntity;
 using Telerik.WinControls.UI;
 
 namespace App.Controls
@@ -9,22 +7,6 @@ namespace App.Controls
     partial class MenuListControl
     {
         private RadListView radListView;
-
-        private readonly BindingList<MenuDataEntity> menus = new BindingList<MenuDataEntity>();
-
-        /// <summary>
-        /// Raised when an entry that runs a program is clicked; the item's DataBoundItem is its
-        /// MenuDataEntity.
-        /// </summary>
-        public event ListViewItemEventHandler ListViewItemMouseClick;
-
-        /// <summary>
-        /// The menu entries the list shows, by program name. Changes show at once.
-        /// </summary>
-        public BindingList<MenuDataEntity> Menus
-        {
-            get { return this.menus; }
-        }
 
         private void InitializeComponent()
         {

@@ -99,6 +99,34 @@ namespace App.Controls
             // calls must use the same window.
             toolTip.Show(text, this.Parent, offset);
         }
+
+        /// <summary>
+        /// While tooltips are on, shows the program ID, name and description of the entry under
+        /// the pointer; over anything else the tip is hidden.
+        /// </summary>
+        private void RefreshToolTip()
+        {
+            if (!this.IsTooltipActive || this.Parent == null)
+            {
+                return;
+            }
+            Point point = this.radListView.PointToClient(Cursor.Position);
+            ListViewDataItem item = this.radListView.GetItemAt(point.X, point.Y) as ListViewDataItem;
+            MenuDataEntity menu = item == null ? null : item.DataBoundItem as MenuDataEntity;
+            if (menu == null || string.IsNullOrEmpty(menu.ProgramId))
+            {
+                this.statusText = null;
+                toolTip.Hide(this.Parent);
+                return;
+            }
+            string text = "[" + menu.ProgramId + "] " + menu.ProgramName;
+            if (!string.IsNullOrEmpty(menu.Description))
+            {
+                text += "\r\n" + menu.Description;
+            }
+            this.statusText = text;
+            this.ShowToolTip(text);
+        }
         #endregion
 
         #region 更新滚动条的显示
@@ -138,6 +166,12 @@ namespace App.Controls
         #endregion
 
         #region 菜单项单击时触发对应程序
+        /// <summary>
+        /// Raised when an entry that runs a program is clicked; the item's DataBoundItem is its
+        /// MenuDataEntity.
+        /// </summary>
+        public event ListViewItemEventHandler ListViewItemMouseClick;
+
         /// <summary>
         /// ListViewItemMouseClick is raised only when the entry is bound to a MenuDataEntity whose
         /// ProgramId is neither null nor empty. Any other entry, or having no subscriber, does
@@ -235,38 +269,22 @@ namespace App.Controls
         }
         #endregion
 
+        #region 菜单项列表
+        private readonly BindingList<MenuDataEntity> menus = new BindingList<MenuDataEntity>();
+
+        /// <summary>
+        /// The menu entries the list shows, by program name. Changes show at once.
+        /// </summary>
+        public BindingList<MenuDataEntity> Menus
+        {
+            get { return this.menus; }
+        }
+
         private void InitializeMenus()
         {
             this.radListView.DisplayMember = "ProgramName";
             this.radListView.DataSource = this.menus;
         }
-
-        /// <summary>
-        /// While tooltips are on, shows the program ID, name and description of the entry under
-        /// the pointer; over anything else the tip is hidden.
-        /// </summary>
-        private void RefreshToolTip()
-        {
-            if (!this.IsTooltipActive || this.Parent == null)
-            {
-                return;
-            }
-            Point point = this.radListView.PointToClient(Cursor.Position);
-            ListViewDataItem item = this.radListView.GetItemAt(point.X, point.Y) as ListViewDataItem;
-            MenuDataEntity menu = item == null ? null : item.DataBoundItem as MenuDataEntity;
-            if (menu == null || string.IsNullOrEmpty(menu.ProgramId))
-            {
-                this.statusText = null;
-                toolTip.Hide(this.Parent);
-                return;
-            }
-            string text = "[" + menu.ProgramId + "] " + menu.ProgramName;
-            if (!string.IsNullOrEmpty(menu.Description))
-            {
-                text += "\r\n" + menu.Description;
-            }
-            this.statusText = text;
-            this.ShowToolTip(text);
-        }
+        #endregion
     }
 }

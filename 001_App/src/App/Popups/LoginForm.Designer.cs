@@ -238,28 +238,5 @@ namespace App.Popups
             button.Name = name;
             button.TabIndex = tabIndex;
         }
-
-        /// <summary>A text box whose key presses go to the handlers given to AddKeyDownHandler.</summary>
-        private class InputTextBox : TextBox
-        {
-            public void AddKeyDownHandler(KeyEventHandler value)
-            {
-                KeyDown += value;
-            }
-        }
-
-        /// <summary>A label that works as a link or a title-bar button: AddClickHandler takes its click handlers.</summary>
-        private class ClickLabel : Label
-        {
-            public ClickLabel()
-            {
-                Cursor = Cursors.Hand;
-            }
-
-            public void AddClickHandler(EventHandler value)
-            {
-                Click += value;
-            }
-        }
     }
 }

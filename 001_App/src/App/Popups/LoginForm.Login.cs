@@ -35,10 +35,10 @@ namespace App.Popups
         public UserT User { get; private set; }
 
         /// <summary>
-        /// The name of the service role chosen among roles that cannot be used together; empty
-        /// when there was nothing to choose.
+        /// The service role chosen among roles that cannot be used together (its code and name);
+        /// null when there was nothing to choose.
         /// </summary>
-        public string SelectedServiceRole { get; private set; }
+        public StimeUseImpossRoleGroupNoVO SelectedServiceRole { get; private set; }
 
         private void InitializeLanguage()
         {
@@ -164,7 +164,7 @@ namespace App.Popups
                     ShowError(GlobalConst.LoginFail, txtUserId);
                     return;
                 }
-                string role;
+                StimeUseImpossRoleGroupNoVO role;
                 if (!SelectServiceRole(user.UserLoginCategories[0].UserRegiSeq, out role))
                     return;
 
@@ -214,12 +214,12 @@ namespace App.Popups
 
         /// <summary>
         /// Asks COMN.CustBrCmmInfoSchWS for the user's service roles that cannot be used at the
-        /// same time; when there are any, the user picks one in RoleSelectionForm, whose name is
-        /// given back. False when that choice is cancelled.
+        /// same time; when there are any, the user picks one in RoleSelectionForm, which is given
+        /// back. False when that choice is cancelled.
         /// </summary>
-        private bool SelectServiceRole(long userRegiSeq, out string role)
+        private bool SelectServiceRole(long userRegiSeq, out StimeUseImpossRoleGroupNoVO role)
         {
-            role = string.Empty;
+            role = null;
             StimeUseImpossRoleGroupNoVO[] groups = CallService(() =>
             {
                 using (var proxy = EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>(EndpointFactory.ServiceList.COMNCustBrCmmInfoSchWS))
@@ -233,7 +233,7 @@ namespace App.Popups
                     form.RoleGroups.Add(group);
                 if (form.ShowDialog(this) != DialogResult.OK)
                     return false;
-                role = form.RoleGroups.First(g => g.svcRoleCd == form.FilterText).svcRoleNm;
+                role = form.RoleGroups.First(g => g.svcRoleCd == form.FilterText);
                 return true;
             }
         }

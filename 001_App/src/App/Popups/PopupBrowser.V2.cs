@@ -290,8 +290,6 @@ namespace App.Popups
             // collection.
             GC.Collect(0, GCCollectionMode.Optimized);
         }
-        #endregion
-        #endregion
 
         [DllImport("user32.dll")]
         private static extern bool ReleaseCapture();
@@ -326,5 +324,7 @@ namespace App.Popups
                 }
             }
         }
+        #endregion
+        #endregion
     }
 }
