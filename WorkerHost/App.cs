@@ -10,8 +10,9 @@ namespace JALDETRO.WorkerHost
 {
     /// <summary>
     /// The worker's application, started by WorkerProxyPool with main's process id as its only
-    /// argument. Its view host window joins main through WorkerStartup.Run; the session values are
-    /// those main hands over (CommunicationData, filled by CommunicationContext.Apply).
+    /// argument. At start it merges the theme and builds its container (WorkerBootstrapper); its view
+    /// host window joins main through WorkerStartup.Run; the session values are those main hands over
+    /// (CommunicationData, filled by CommunicationContext.Apply).
     /// </summary>
     public class App : Application, IApplication
     {
@@ -24,7 +25,10 @@ namespace JALDETRO.WorkerHost
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
-            CreateViewHost();
+            ThemeDictionary.SetWorkerTheme(Resources, ThemeKindT.Brown);
+            var viewHost = new ViewHost();
+            new WorkerBootstrapper(viewHost).Run();
+            WorkerStartup.Run(this, viewHost);
         }
 
         /// <summary>A view host window, joined to main (a second one on main's CreateWorkerProxy).</summary>
@@ -45,10 +49,15 @@ namespace JALDETRO.WorkerHost
             get { return CommonServiceLocator.ServiceLocator.Current; }
         }
 
-        /// <summary>None in a worker: main finds the modules and keeps the history.</summary>
-        public IProfileCatalogManager ProfileCatalog { get; private set; }
+        public IProfileCatalogManager ProfileCatalog
+        {
+            get { return ServiceLocator.GetInstance<IProfileCatalogManager>(); }
+        }
 
-        public IWorkHistoryService WorkHistory { get; private set; }
+        public IWorkHistoryService WorkHistory
+        {
+            get { return ServiceLocator.GetInstance<IWorkHistoryService>(); }
+        }
 
         public Stopwatch ExecutionAppTick { get; } = Stopwatch.StartNew();
 

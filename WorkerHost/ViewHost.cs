@@ -1,23 +1,33 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
+using CommonServiceLocator;
+using Infragistics.Windows.Controls;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Multiprocess;
+using JALDETRO.UIFramework.UI;
 using JALDETRO.UIFramework.UI.Controls;
 
 namespace JALDETRO.WorkerHost
 {
     /// <summary>
     /// The worker's window for one view. It stays hidden until main's CreateView places it; main
-    /// embeds it into a tab by its Handle.
+    /// embeds it into a tab by its Handle. It is the views' shell (IShell) and opens their dialogs
+    /// (IPopupHost) through the view manager, whose site it holds unseen: the tabs are main's.
     /// </summary>
-    public class ViewHost : Window, IViewHost
+    public class ViewHost : Window, IViewHost, IShell, IPopupHost
     {
         private const int ZoomStep = 10;
+
+        private readonly XamTabControl viewSite = new XamTabControl();
+
+        private ViewContext viewContext;
 
         public ViewHost()
         {
@@ -33,7 +43,19 @@ namespace JALDETRO.WorkerHost
             get { return Dispatcher; }
         }
 
-        public ViewContext ViewContext { get; set; }
+        /// <summary>The view's context from main; its session is the one the views read.</summary>
+        public ViewContext ViewContext
+        {
+            get
+            {
+                return viewContext;
+            }
+            set
+            {
+                viewContext = value;
+                ServiceLocator.Current.GetInstance<ISecurityService>().UserSession = value.UserSession;
+            }
+        }
 
         public IView View { get; private set; }
 
@@ -123,9 +145,55 @@ namespace JALDETRO.WorkerHost
             }
         }
 
-        /// <summary>The framework has one theme, so there is nothing to switch.</summary>
         public void SetWorkerTheme(ThemeKindT themeType)
         {
+            ThemeDictionary.SetWorkerTheme(Application.Current.Resources, themeType);
         }
+
+        #region IShell, IPopupHost
+
+        public string BinaryPath
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
+        }
+
+        public IProfileCatalogManager ProfileCatalog
+        {
+            get { return ServiceLocator.Current.GetInstance<IProfileCatalogManager>(); }
+        }
+
+        public XamTabControl ApplicationViewSite
+        {
+            get { return viewSite; }
+        }
+
+        public IViewManager ViewManager
+        {
+            get { return ServiceLocator.Current.GetInstance<IViewManager>(); }
+        }
+
+        public string ServiceRoleDisplayName { get; set; }
+
+        public void QueueLongTermWorkItem(ThreadStart work, ThreadStart uiUpdate, string message, FrameworkElement element)
+        {
+            WaitProgress.DoAsync(element, work, uiUpdate);
+        }
+
+        /// <summary>Closes the active framework popup.</summary>
+        public void ClosePopup()
+        {
+            PopUpWindow popup = Application.Current.Windows.OfType<PopUpWindow>().FirstOrDefault(w => w.IsActive);
+            if (popup != null)
+            {
+                popup.Close();
+            }
+        }
+
+        public bool? ShowDialog(string viewKey, DialogParameter parameter)
+        {
+            return ViewManager.ShowDialog(viewKey, parameter);
+        }
+
+        #endregion
     }
 }

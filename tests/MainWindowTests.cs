@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Threading;
@@ -540,20 +542,8 @@ namespace Tests
                     window.ProfileCatalog = DraraLio.Navigator.Program.StartWorkers();
                     Assert.NotNull(WorkerProxyPool.Instance.InitializeContext);
 
-                    string shown = null;
-                    DocumentPage page;
-                    using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
-                    {
-                        timer.Tick += (s, e) =>
-                        {
-                            MessageDialog dialog = Application.OpenForms.OfType<MessageDialog>().FirstOrDefault(f => f.Visible);
-                            if (dialog == null) return;
-                            shown = Find<Label>(dialog, "titleLabel").Text + ": " + Find<Label>(dialog, "messageLabel").Text;
-                            dialog.Close();
-                        };
-                        timer.Start();
-                        page = Program(window, "A");
-                    }
+                    DocumentPage page = null;
+                    string shown = MessageWhile(() => page = Program(window, "A"));
                     Assert.Equal("A: the module does not exist on catalog", shown);
                     Assert.Equal("A (PGM_A)", page.Controls[0].Text);
                     Assert.Null(page.Tag);
@@ -562,10 +552,85 @@ namespace Tests
             });
         }
 
-        /// <summary>A worker's command channel that records the commands it is given.</summary>
+        /// <summary>What a message box shows while the action runs (the box is closed at once); null when none shows.</summary>
+        private static string MessageWhile(Action action)
+        {
+            string shown = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    MessageDialog dialog = Application.OpenForms.OfType<MessageDialog>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null) return;
+                    shown = Find<Label>(dialog, "titleLabel").Text + ": " + Find<Label>(dialog, "messageLabel").Text;
+                    dialog.Close();
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// A program of the catalog opens in a pooled worker that has its module: the signed-in
+        /// user's view context, whose session has detail business divisions from the menus, goes
+        /// through the data contract of the worker channel, and the page takes the worker.
+        /// </summary>
+        [Fact]
+        public void OpeningAProgram_SendsTheSignedInUsersViewContextThroughTheWorkerChannel()
+        {
+            string module = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Modules", "Sample.dll");
+            string catalogFile = Path.GetTempFileName();
+            Directory.CreateDirectory(Path.GetDirectoryName(module));
+            File.WriteAllText(module, string.Empty);
+            File.WriteAllText(catalogFile, "<Modules><ModuleT ModuleFileName=\"Sample.dll\" ModuleName=\"Sample\" OnDemand=\"true\" CodeGroupName=\"Sample\">"
+                + "<ViewModel Key=\"PGM_A\" ViewTypeFullName=\"Sample.View\" /></ModuleT></Modules>");
+            var process = Process.Start(new ProcessStartInfo("sleep", "60") { UseShellExecute = false });
+            var channel = new CommandRecorder();
+            var worker = new WorkerProxy(new WorkerContext { ProcessId = process.Id, ModuleFullPath = module }, process, null) { Callback = (IMainToWorkerCommand)channel.GetTransparentProxy() };
+            channel.ViewCreated = () => worker.CallbackEventNotifier.Set();
+            worker.InitializedNotifier.Set();
+            WorkerProxyPool.Instance.Add(worker);
+            try
+            {
+                OnSta(() =>
+                {
+                    StoreFavorites("A");
+                    using (MainWindow window = Open(f => LoginTests.SignInChoosingTheSecondRole(f)))
+                    {
+                        DraraLio.Navigator.Program.StartWorkers();
+                        var catalog = new ProfileCatalogManager();
+                        catalog.Load(catalogFile);
+                        window.ProfileCatalog = catalog;
+
+                        // Under Mono the page then cannot take in the worker's window (user32's SetParent): that message is closed.
+                        DocumentPage page = null;
+                        MessageWhile(() => page = Program(window, "A"));
+                        Assert.Same(worker, page.Tag);
+                        Assert.Contains("<USER_REGI_SEQ>2001</USER_REGI_SEQ>", channel.SentView);
+                        window.Close();
+                    }
+                });
+            }
+            finally
+            {
+                worker.Dispose(true);
+                File.Delete(module);
+                File.Delete(catalogFile);
+            }
+        }
+
+        /// <summary>
+        /// A worker's command channel that records the commands it is given; the view context of
+        /// CreateView is written with the data contract serializer, as the channel sends it.
+        /// </summary>
         private class CommandRecorder : RealProxy
         {
             public readonly List<string> Commands = new List<string>();
+
+            public Action ViewCreated;
+
+            public string SentView;
 
             public CommandRecorder()
                 : base(typeof(IMainToWorkerCommand))
@@ -576,6 +641,18 @@ namespace Tests
             {
                 var call = (IMethodCallMessage)message;
                 Commands.Add(call.MethodName);
+                if (call.MethodName == "CreateView")
+                {
+                    using (var writer = new StringWriter())
+                    {
+                        using (var xml = System.Xml.XmlWriter.Create(writer))
+                        {
+                            new DataContractSerializer(typeof(ViewContext)).WriteObject(xml, call.Args[0]);
+                        }
+                        SentView = writer.ToString();
+                    }
+                    ViewCreated();
+                }
                 return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
             }
         }

@@ -200,25 +200,15 @@ namespace App
                 {
                     ModuleT module = this.ProfileCatalog.GetModule(menu.ProgramId);
                     worker = WorkerProxyPool.Instance.GetModuleLoaded(module.ModuleFilePath, false);
-                    if (!worker.WorkerContext.IsModuleLoaded)
+                    try
                     {
-                        worker.LoadAssembly(module.ModuleFilePath);
+                        this.CreateView(worker, module, page, menu);
                     }
-                    ViewContext context = ViewContext.Create(menu.ProgramId, null, this.user, this.session, null, false);
-                    context.FullTypeName = module.GetView(menu.ProgramId).ViewTypeFullName;
-                    context.ViewTitle = page.Text;
-                    context.MenuSeq = menu.MenuId;
-                    context.IsValidView = true;
-                    worker.CreateView(context);
-                    int seconds;
-                    if (!int.TryParse(ConfigurationManager.AppSettings["CreateViewTimeout"], out seconds))
+                    catch
                     {
-                        seconds = 30;
-                    }
-                    if (!worker.CallbackEventNotifier.WaitOne(seconds * 1000))
-                    {
+                        // A worker that failed to build the view is given back: it ends and leaves the pool.
                         worker.Dispose(true);
-                        throw new InvalidOperationException("Create View failed by timeout.");
+                        throw;
                     }
                 }
                 worker.CloseRequested += delegate { this.tabs.ClosePage(page); };
@@ -227,6 +217,43 @@ namespace App
             finally
             {
                 page.IsBusy = false;
+            }
+        }
+
+        /// <summary>
+        /// Has the worker load the program's module and build its view with the user's session,
+        /// and waits until the view is built or the worker has ended.
+        /// </summary>
+        private void CreateView(WorkerProxy worker, ModuleT module, DocumentPage page, MenuEntry menu)
+        {
+            if (!worker.WorkerContext.IsModuleLoaded)
+            {
+                worker.LoadAssembly(module.ModuleFilePath);
+            }
+            ViewContext context = ViewContext.Create(menu.ProgramId, null, this.user, this.session, null, false);
+            context.FullTypeName = module.GetView(menu.ProgramId).ViewTypeFullName;
+            context.ViewTitle = page.Text;
+            context.MenuSeq = menu.MenuId;
+            context.IsValidView = true;
+            // As ViewManager.CreateWorker does, the detail business divisions are not sent: their
+            // VOs' change handlers do not serialize.
+            if (context.UserSession != null)
+            {
+                context.UserSession.UserDtailBizdivs = null;
+            }
+            worker.CreateView(context);
+            int seconds;
+            if (!int.TryParse(ConfigurationManager.AppSettings["CreateViewTimeout"], out seconds))
+            {
+                seconds = 30;
+            }
+            if (!worker.CallbackEventNotifier.WaitOne(seconds * 1000))
+            {
+                throw new InvalidOperationException("Create View failed by timeout.");
+            }
+            if (worker.IsDisposed || !worker.WorkerContext.IsAlive())
+            {
+                throw new InvalidOperationException(worker + " ended before it created the view.");
             }
         }
     }

@@ -51,7 +51,8 @@ namespace JALDETRO.UIFramework.Multiprocess
     }
 
     /// <summary>
-    /// Set when the worker reports that CreateView has built the view (OnCreateViewFinished).
+    /// Set when the worker reports that CreateView has built the view (OnCreateViewFinished), or
+    /// when the worker ends (IsDisposed, or its process has exited).
     /// </summary>
     public AutoResetEvent CallbackEventNotifier { get; private set; }
 
@@ -65,7 +66,8 @@ namespace JALDETRO.UIFramework.Multiprocess
     /// <summary>Handed out to a tab (or a window) and not yet given back.</summary>
     internal bool IsInUse { get; set; }
 
-    internal bool IsDisposed { get; private set; }
+    /// <summary>Disposed with its process (Dispose(true)), also when the worker asked to close.</summary>
+    public bool IsDisposed { get; private set; }
 
     public void LoadAssembly(string assemblyFullPath)
     {

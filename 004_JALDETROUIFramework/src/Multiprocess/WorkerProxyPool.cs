@@ -247,6 +247,7 @@ namespace JALDETRO.UIFramework.Multiprocess
     {
       this.Remove(worker);
       worker.InitializedNotifier.Set();
+      worker.CallbackEventNotifier.Set();
 
       // A worker that ends by itself while it shows a view takes its tab with it.
       if (worker.IsInUse && !worker.IsDisposed)

@@ -44,13 +44,20 @@ namespace JALDETRO.UIFramework.Multiprocess
       return true;
     }
 
-    /// <summary>The worker asks to close its view: the tab goes, then the worker.</summary>
+    /// <summary>
+    /// The worker asks to close its view: the tab goes, then the worker; a main that waits for the
+    /// view is woken.
+    /// </summary>
     public void Close()
     {
       var worker = this.Worker;
       worker.RaiseCloseRequested();
       // Disposing calls back into the worker, which is still waiting for this call to return.
-      System.Threading.ThreadPool.QueueUserWorkItem(s => worker.Dispose(true));
+      System.Threading.ThreadPool.QueueUserWorkItem(s =>
+      {
+        worker.Dispose(true);
+        worker.CallbackEventNotifier.Set();
+      });
     }
 
     public void OnCreateViewFinished()

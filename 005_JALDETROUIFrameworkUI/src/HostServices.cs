@@ -5,10 +5,11 @@ using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.Multiprocess;
 
-namespace JALDETRO.ApplicationBrowser
+namespace JALDETRO.UIFramework
 {
     /// <summary>
     /// The menu tree the host loads after its login (RootMenu); menus are found by their code (Uuid).
+    /// A worker process loads none: it finds no menu.
     /// </summary>
     public class MenuService : IMenuService
     {
@@ -86,8 +87,9 @@ namespace JALDETRO.ApplicationBrowser
     }
 
     /// <summary>
-    /// The signed-in user. The host's login sets Thread.CurrentPrincipal to an IKSDUserPrincipal
-    /// whose JALDETROUserIdentity carries the session; the framework reads it from there.
+    /// The signed-in user. The example host's login sets Thread.CurrentPrincipal to an IKSDUserPrincipal
+    /// whose JALDETROUserIdentity carries the session, where the framework reads it; a worker process
+    /// is given the session of its view by main.
     /// </summary>
     public class SecurityService : ISecurityService
     {
@@ -100,7 +102,7 @@ namespace JALDETRO.ApplicationBrowser
         public MenuDtailBizdivVOCollection AllUserDtailBizdiv { get; set; }
 
         /// <summary>
-        /// This host has no sign-in screen to return to, so a locked session ends the program.
+        /// The hosts have no sign-in screen to return to, so a locked session ends the program.
         /// </summary>
         public void Lock()
         {
