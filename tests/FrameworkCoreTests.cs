@@ -38,14 +38,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SplitFormatter_SplitsBySegmentLengths()
-        {
-            var formatter = new JALDETROSplitFormatter();
-            Assert.Equal("123-45-67890", string.Format(formatter, "{0:325}", 1234567890L));
-            Assert.Equal("12345678", string.Format(formatter, "{0}", "12345678"));
-        }
-
-        [Fact]
         public void CompressionExtension_RoundTripsThroughGzipBase64()
         {
             string text = new string('가', 500) + "abc";

@@ -173,6 +173,8 @@ namespace Tests
                     shownWarning = warning.Visible;
                     if (shownWarning)
                     {
+                        // The server's clock moves on after the check on load: only the link's sync takes it.
+                        fixture.Server.ClockOffset = TimeSpan.FromMinutes(offsetMinutes + 60);
                         // A label has no PerformClick: raise its Click as a mouse click would.
                         Label link = Find<Label>(f, "lnkTimeSync");
                         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty });
@@ -183,7 +185,7 @@ namespace Tests
                 if (warned)
                 {
                     Assert.False(afterLink);
-                    Assert.InRange((CommunicationData.AppDateTime - DateTime.Now.AddMinutes(offsetMinutes)).Duration().TotalSeconds, 0, 10);
+                    Assert.InRange((CommunicationData.AppDateTime - DateTime.Now.AddMinutes(offsetMinutes + 60)).Duration().TotalSeconds, 0, 10);
                 }
             }
             finally

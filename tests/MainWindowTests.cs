@@ -558,5 +558,73 @@ namespace Tests
                 return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
             }
         }
+
+        /// <summary>The search box searches the signed-in user's menus; Enter opens the first match's tab.</summary>
+        [Fact]
+        public void MenuSearch_FindsTheUsersMenus_EnterOpensTheFirstMatch()
+        {
+            OnSta(() =>
+            {
+                StoreFavorites("A");
+                using (MainWindow window = Open())
+                {
+                    DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
+                    // 결제내역조회 is a menu of another user.
+                    window.SearchBox.Text = "결제";
+                    MenusTests.Call(window.SearchBox, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.Equal(new[] { GlobalConst.HomeTab }, Titles(tabs));
+
+                    window.SearchBox.Text = "조회";
+                    MenusTests.Call(window.SearchBox, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    Assert.Equal(new[] { GlobalConst.HomeTab, "계좌조회" }, Titles(tabs));
+                    Assert.Equal("SAFE0110", ((DocumentPage)tabs.SelectedPage).ProgramId);
+                    window.Close();
+                }
+            });
+        }
+
+        /// <summary>The strip's 외부 프로그램 lists the programs of the user's settings file; a click starts one.</summary>
+        [Fact]
+        public void ExternalPrograms_TheStripListsTheUsersPrograms_AndAClickStartsOne()
+        {
+            string marker = Path.Combine(Path.GetTempPath(), "MainWindowTests-" + Guid.NewGuid().ToString("N"));
+            string script = marker + ".sh";
+            File.WriteAllText(script, "#!/bin/sh\ntouch '" + marker + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
+            try
+            {
+                OnSta(() =>
+                {
+                    PerUserSettings.Default.ExternalPrograms = new ExternalProgramTCollection
+                    {
+                        new ExternalProgramT { DisplayName = "마커", ProgramPath = script },
+                        new ExternalProgramT { DisplayName = "True", ProgramPath = "/bin/true" },
+                    };
+                    StoreFavorites("A");
+                    PerUserSettings.Default.Reload();
+                    using (MainWindow window = Open())
+                    {
+                        MenusTests.Call(Find<Button>(window, "btnPrograms"), "OnClick", EventArgs.Empty);
+                        ProgramListView list = Application.OpenForms.OfType<ReportRecord>().Where(r => r.Visible).Select(r => r.Content).OfType<ProgramListView>().Single();
+                        Assert.Equal(new[] { "마커", "True" }, list.Items.Cast<ListViewItem>().Select(i => i.ToString()).ToArray());
+
+                        Rectangle first = list.Items[0].Bounds;
+                        Cursor.Position = list.PointToScreen(new Point(first.X + 10, first.Y + 10));
+                        MenusTests.Call(list, "OnClick", EventArgs.Empty);
+                        window.Close();
+                    }
+                });
+                for (int i = 0; i < 50 && !File.Exists(marker); i++)
+                    Thread.Sleep(100);
+                Assert.True(File.Exists(marker), "the program did not start");
+            }
+            finally
+            {
+                PerUserSettings.Default.ExternalPrograms = null;
+                PerUserSettings.Default.Save();
+                File.Delete(script);
+                File.Delete(marker);
+            }
+        }
     }
 }

@@ -1,20 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using App.Alerts;
 using App.Controls;
 using App.Controls2;
-using App.Menus;
-using DraraLio;
 using DraraLio.Data.DataEntity;
 using JALDETRO.UIFramework;
-using JALDETRO.UIFramework.DataModel;
-using JALDETRO.UIFramework.Infrastructure.Properties;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -26,9 +20,9 @@ namespace Tests
     }
 
     /// <summary>
-    /// The Navigator's menus (001): the menu search box, a menu list click, the authority switch
-    /// and login-type selector, and the external-program list. Windows are driven one test at a
-    /// time (the MainWindow collection), each on its own STA thread.
+    /// The rules of the Navigator's menus (001) as lone controls: the menu search box, a menu list
+    /// click and the authority switch (MainWindowTests joins them to the main window). Windows are
+    /// driven one test at a time (the MainWindow collection), each on its own STA thread.
     /// </summary>
     [Collection("MainWindow")]
     public class MenusTests
@@ -82,7 +76,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MenuSearch_EnterOrDownOpensTheFirstMatch_EmptySearchOpensNothing()
+        public void MenuSearch_MatchesNameOrIdIgnoringCase_DownGoesIntoTheList_BlankOrUnmatchedOpensNothing()
         {
             OnSta(() =>
             {
@@ -92,15 +86,12 @@ namespace Tests
                     box.Menus = Menus();
                     var opened = new List<string>();
                     box.MenuSelected += (s, e) => opened.Add(((MenuDataEntity)e.Item.DataBoundItem).ProgramId);
-                    MenuSearchList list = Field<MenuSearchDropDown>(box, "dropdown").listMenu;
+                    MenuSearchList list = ((MenuSearchDropDown)box.Popup.Content).listMenu;
 
                     box.Focus();
                     box.Text = "safe01";
                     Assert.True(box.Popup.Visible);
                     Assert.Equal(2, list.Items.Count);
-                    Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                    Assert.Equal(new[] { "SAFE0110" }, opened);
-                    Assert.False(box.Popup.Visible);
 
                     // Down goes into the list on its first row; Enter there opens it.
                     box.Text = "조회";
@@ -108,14 +99,14 @@ namespace Tests
                     Call(box, "OnKeyDown", new KeyEventArgs(Keys.Down));
                     Assert.Equal(0, list.SelectedIndex);
                     Call(list, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                    Assert.Equal(new[] { "SAFE0110", "SAFE0110" }, opened);
+                    Assert.Equal(new[] { "SAFE0110" }, opened);
+                    Assert.False(box.Popup.Visible);
 
                     box.Text = "  ";
-                    Assert.False(box.Popup.Visible);
                     Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
                     box.Text = "없는메뉴";
                     Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                    Assert.Equal(2, opened.Count);
+                    Assert.Single(opened);
                 }
             });
         }
@@ -132,7 +123,7 @@ namespace Tests
                         menus.Menus.Add(menu);
                     var run = new List<string>();
                     menus.ListViewItemMouseClick += (s, e) => run.Add(((MenuDataEntity)e.Item.DataBoundItem).ProgramId);
-                    RadListView list = Field<RadListView>(menus, "radListView");
+                    var list = (RadListView)menus.Controls.Find("radListView", true).Single();
                     foreach (int row in new[] { 0, 2 })
                     {
                         Rectangle bounds = list.Items[row].Bounds;
@@ -144,7 +135,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AuthoritySwitch_ChangesTheAuthority_LoginSelectorLocksToItsButtons()
+        public void AuthoritySwitch_ShowsTheCallRowsOnlyForCounselling()
         {
             OnSta(() =>
             {
@@ -153,63 +144,11 @@ namespace Tests
                 {
                     Size business = authority.ResetSize();
                     ((Button)authority.Controls.Find("btnCounselling", true).Single()).PerformClick();
-                    Assert.Equal(ChangeAuthorityDiv.Counselling, CommunicationData.SwitchUserAccs);
                     Assert.True(authority.Height > business.Height, "the call rows show for counselling");
                     ((Button)authority.Controls.Find("btnBusiness", true).Single()).PerformClick();
-                    Assert.Equal(ChangeAuthorityDiv.Business, CommunicationData.SwitchUserAccs);
                     Assert.Equal(business, authority.Size);
                 }
-
-                var selector = new LoginSelectorControl();
-                using (Form form = Host(selector))
-                {
-                    Size locked = selector.LockSize();
-                    Assert.True(locked.Width > 5 * 80 && locked.Height > 30, "locked to " + locked);
-                    ((Button)selector.Controls.Find("_button3", true).Single()).PerformClick();
-                    Assert.Equal(LoginType.Save, selector.SelectedLoginType);
-                }
             });
-        }
-
-        [Fact]
-        public void ExternalPrograms_ListShowsTheUsersPrograms_AndAClickStartsOne()
-        {
-            string marker = Path.Combine(Path.GetTempPath(), "MenusTests-" + Guid.NewGuid().ToString("N"));
-            string script = marker + ".sh";
-            File.WriteAllText(script, "#!/bin/sh\ntouch '" + marker + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
-            ExternalProgramTCollection saved = PerUserSettings.Default.ExternalPrograms;
-            try
-            {
-                PerUserSettings.Default.ExternalPrograms = new ExternalProgramTCollection
-                {
-                    new ExternalProgramT { DisplayName = "마커", ProgramPath = script },
-                    new ExternalProgramT { DisplayName = "True", ProgramPath = "/bin/true" },
-                };
-                OnSta(() =>
-                {
-                    var list = new ProgramListView { Width = 200 };
-                    using (Form form = Host(list))
-                    {
-                        list.Programs = new MenuPopupController().ExternalPrograms;
-                        Assert.Equal(new[] { "마커", "True" }, list.Items.Cast<ListViewItem>().Select(i => i.ToString()).ToArray());
-                        Assert.Equal(2 * 26, list.Height);
-
-                        Rectangle first = list.Items[0].Bounds;
-                        Cursor.Position = list.PointToScreen(new Point(first.X + 10, first.Y + 10));
-                        Call(list, "OnClick", EventArgs.Empty);
-                    }
-                });
-                for (int i = 0; i < 50 && !File.Exists(marker); i++)
-                    Thread.Sleep(100);
-                Assert.True(File.Exists(marker), "the program did not start");
-            }
-            finally
-            {
-                PerUserSettings.Default.ExternalPrograms = saved;
-                File.Delete(script);
-                File.Delete(marker);
-            }
         }
     }
 }

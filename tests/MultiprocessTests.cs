@@ -5,8 +5,10 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.Serialization;
 using System.Text;
 using JALDETRO.UIFramework;
+using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.Multiprocess;
 using Xunit;
 
@@ -176,6 +178,48 @@ namespace Tests
                     if (!p.HasExited) p.Kill();
                 }
             }
+        }
+
+        /// <summary>Main answers a worker's GetCommunicationContext; the channel carries the reply as its data contract.</summary>
+        private static void AnswerAsMain()
+        {
+            CommunicationData.SharedCookie = "JSESSIONID=main";
+            CommunicationData.SwitchUserAccs = ChangeAuthorityDiv.Business;
+            CommunicationData.UserLoginType = LoginType.Save;
+            var reply = new MemoryStream();
+            new DataContractSerializer(typeof(CommunicationContext)).WriteObject(reply, new WorkerToMainCommand().GetCommunicationContext());
+            AppDomain.CurrentDomain.SetData("result", reply.ToArray());
+        }
+
+        /// <summary>The worker takes main's reply into its own CommunicationData.</summary>
+        private static void TakeAsWorker()
+        {
+            var reply = new MemoryStream((byte[])AppDomain.CurrentDomain.GetData("reply"));
+            ((CommunicationContext)new DataContractSerializer(typeof(CommunicationContext)).ReadObject(reply)).Apply();
+            AppDomain.CurrentDomain.SetData("result", CommunicationData.SharedCookie + "/" + CommunicationData.SwitchUserAccs + "/" + CommunicationData.UserLoginType);
+        }
+
+        /// <summary>Runs action in an AppDomain of its own (a process apart) given the reply, and returns what it left.</summary>
+        private static object InOwnDomain(CrossAppDomainDelegate action, object reply)
+        {
+            var domain = AppDomain.CreateDomain("Process", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                domain.SetData("reply", reply);
+                domain.DoCallBack(action);
+                return domain.GetData("result");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void Worker_TakesMainsSessionAuthorityAndLoginType()
+        {
+            object reply = InOwnDomain(AnswerAsMain, null);
+            Assert.Equal("JSESSIONID=main/Business/Save", InOwnDomain(TakeAsWorker, reply));
         }
     }
 }

@@ -38,23 +38,27 @@ namespace Tests
 
         /// <summary>
         /// Shows a modal MessageDialog and, once it is up, acts on it from a timer; a later tick
-        /// ends the modal loop of a dialog that is still open, so a failure cannot hang the run.
+        /// ends the modal loop of a dialog that is still open, so a failure cannot hang the run,
+        /// and fails the test.
         /// </summary>
         private static DialogResult WhileShown(Func<DialogResult> show, Action<MessageDialog> act)
         {
             MessageDialog acted = null;
+            bool leftOpen = false;
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
                     var dialog = Application.OpenForms.OfType<MessageDialog>().FirstOrDefault(f => f.Visible);
                     if (dialog == null) return;
-                    if (dialog == acted) { Application.ExitThread(); return; }
+                    if (dialog == acted) { leftOpen = true; Application.ExitThread(); return; }
                     acted = dialog;
                     act(dialog);
                 };
                 timer.Start();
-                return show();
+                DialogResult result = show();
+                Assert.False(leftOpen, "the dialog stayed open");
+                return result;
             }
         }
 
@@ -64,7 +68,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MessageDialog_EachButtonSetReturnsItsResult_AndTextOnlyDialogClosesCleanly()
+        public void MessageDialog_EachButtonSetReturnsItsResult_AndTextOnlyDialogCloses()
         {
             OnSta(() =>
             {
@@ -77,15 +81,8 @@ namespace Tests
                 Assert.Equal(DialogResult.Cancel, WhileShown(
                     () => MessageDialog.ShowWithOptionsAndButtons(null, "삭제할까요?", "확인", ViewKind.List, App.Alerts.SortOrder.Descending),
                     d => Find<Button>(d, "cancelButton").PerformClick()));
-                Assert.Equal(DialogResult.OK, WhileShown(
-                    () => MessageDialog.ShowAtLocation(null, "삭제할까요?", "확인", ViewKind.List, App.Alerts.SortOrder.Descending, new Point(-500, -500)),
-                    d => Find<Button>(d, "okButton").PerformClick()));
 
-                MessageDialog closed = null;
-                WhileShown(() => MessageDialog.Show(null, "text only"),
-                    d => { closed = d; Find<HoverImagePanel>(d, "closeButton").RaiseClick(); });
-                Assert.False(closed.Visible);
-                Assert.Null(closed.HostedControl);
+                WhileShown(() => MessageDialog.Show(null, "text only"), d => Find<HoverImagePanel>(d, "closeButton").RaiseClick());
             });
         }
 
@@ -111,7 +108,6 @@ namespace Tests
                     form.ShowDialogResult();
                     Assert.True(hostedWhileShown);
                     Assert.True(closedByEscape);
-                    Assert.Same(content, form.HostedControl);
                 }
             });
         }

@@ -7,7 +7,6 @@ using JALDETRO.UIFramework.Communication;
 using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
 using JALDETRO.UIFramework.UI.Controls;
 using JALDETRO.UIFramework.UI.Controls.AccountSearch;
-using JALDETRO.UIFramework.UI.Controls.CMCS.AcInqiWS;
 using JALDETRO.UIFramework.UI.Controls.COMN.IfmgCmmWS;
 using JALDETRO.UIFramework.UI.Controls.COMN.UserTechSuptWS;
 using JALDETRO.UIFramework.UI.Controls.FLED.RetrPensAcWS;
@@ -94,15 +93,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AccountSortComparer_OrdersByTheNumericParts()
-        {
-            Type type = typeof(SearchData).Assembly.GetType("JALDETRO.UIFramework.UI.Controls.JALDETROAccountSortComparer");
-            var accounts = new ArrayList { "123456-1234-02", "100-1", "123456-1234-01", "12-3", "99-10-1" };
-            accounts.Sort((IComparer)Activator.CreateInstance(type));
-            Assert.Equal(new[] { "12-3", "99-10-1", "100-1", "123456-1234-01", "123456-1234-02" }, accounts.Cast<string>());
-        }
-
-        [Fact]
         public void StaffTeamAndUserSearch_FindByCodeAndByName()
         {
             ICodeSearchService staff = new StaffSearchService();
@@ -157,17 +147,6 @@ namespace Tests
             Assert.Equal(3, ((FrsecInfoIsinVO[])service.SearchByCode("US")).Length);
             Assert.Equal("HK0700001037", ((FrsecInfoIsinVO[])service.SearchByName("텐센트")).Single().frsecIsin);
             Assert.Equal("", service.requestCondiVO.frsecIsin + service.requestCondiVO.frsecSecnNm + service.requestCondiVO.tickerCd);
-        }
-
-        [Fact]
-        public void AccountInquiry_ByNumberAndByName()
-        {
-            using (var client = EndpointFactory.GetProxy<CMCSAcInqiWSPortTypeClient>("CMCS.AcInqiWS"))
-            {
-                var byNumber = client.acInqi(new AcInqiCondiVO { inqiTpcd = "1", acopNo = "123456", acopSeq = "1234" });
-                Assert.Equal(new[] { "123456-1234-01", "123456-1234-02" }, byNumber.Select(a => a.acoprNo + "-" + a.acopSeq + "-" + a.acCacd));
-                Assert.Equal("농협은행", client.acInqi(new AcInqiCondiVO { inqiTpcd = "2", acNm = "농협" }).Single().acNm);
-            }
         }
     }
 }

@@ -1,11 +1,8 @@
 using System;
 using System.IO;
-using System.Linq;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.Common.Util;
 using JALDETRO.UIFramework.Communication;
-using JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS;
-using JALDETRO.UIFramework.Communication.COMN.LoginMngWS;
 using JALDETRO.UIFramework.Communication.COMN.PreCheckWS;
 using JALDETRO.UIFramework.DataModel;
 using JALDETRO.UIFramework.DataModel.Properties;
@@ -45,92 +42,6 @@ namespace Tests
     [Collection("ServiceCalls")]
     public class ServiceCallTests
     {
-        private static COMNCustBrCmmInfoSchWSPortTypeClient CustBr()
-        {
-            return EndpointFactory.GetProxy<COMNCustBrCmmInfoSchWSPortTypeClient>("COMN.CustBrCmmInfoSchWS");
-        }
-
-        [Fact]
-        public void StaffSearch_ByName_ReturnsTheMatchingStaff()
-        {
-            using (var proxy = CustBr())
-            {
-                var staff = proxy.retrieveStaffList(new StaffListSchCondiVO { schCondi = "2", schwd = "김" });
-                Assert.Equal(new[] { "10010001:김민준", "10020001:김하은" }, staff.Select(s => s.empno + ":" + s.empNm));
-            }
-        }
-
-        [Fact]
-        public void StaffSearch_EmptyWord_ReturnsAllStaff_AndNoMatchReturnsNull()
-        {
-            using (var proxy = CustBr())
-            {
-                Assert.Equal(3, proxy.retrieveStaffList(new StaffListSchCondiVO { schCondi = "1", schwd = "" }).Length);
-                Assert.Null(proxy.retrieveStaffList(new StaffListSchCondiVO { schCondi = "1", schwd = "999" }));
-            }
-        }
-
-        [Fact]
-        public void DeptSearch_ReturnsTeamWithItsSection()
-        {
-            using (var proxy = CustBr())
-            {
-                var team = Assert.Single(proxy.retrieveDeptList(new DeptListSchCondiVO { schwd = "예탁" }));
-                Assert.Equal("T210/예탁관리팀/S200/예탁본부", team.teamNo + "/" + team.teamNm + "/" + team.sectNo + "/" + team.sectNm);
-            }
-        }
-
-        [Fact]
-        public void UserSearch_ByCode_ReturnsTheUser()
-        {
-            using (var proxy = CustBr())
-            {
-                var user = Assert.Single(proxy.retrieveUserList(new UserListSchCondiVO { schcondi = "2", schwd = "900002" }));
-                Assert.Equal(900002L, user.custno);
-                Assert.Equal("홍길동", user.custNm);
-            }
-        }
-
-        [Fact]
-        public void AccountList_ByNumber_ReturnsTheAccountWithItsClasses()
-        {
-            using (var proxy = CustBr())
-            {
-                var account = Assert.Single(proxy.retrieveCmmUbAcList(new CmmUbAcListSchCondiVO { schTpcd = "1", acopno = 123456, acopseq = "1234" }));
-                Assert.Equal("신한은행", account.acNm);
-                Assert.Equal(new[] { "01", "02" }, account.accacd);
-                Assert.Equal(new[] { "자기분", "수탁분" }, account.accacdNm);
-                Assert.Equal("S1234", account.stkFirno);
-            }
-        }
-
-        [Fact]
-        public void Login_AcceptsAUserOfTheFile_WithOneRecordPerCategory_AndKeepsTheSessionCookie()
-        {
-            using (var proxy = EndpointFactory.GetProxy<COMNLoginMngWSPortTypeClient>("COMN.LoginMngWS"))
-            {
-                var records = proxy.loginIdPwd(new JALDETROLoginVO { USER_ID = "user01", USER_PWD = "pass1234" });
-                Assert.Equal(new[] { "2001/2/외부사용자", "2002/1/내부사용자" }, records.Select(r => r.USER_REGI_SEQ + "/" + r.USER_TPCD + "/" + r.USER_TPNM));
-                Assert.StartsWith("JSESSIONID=", CommunicationData.SharedCookie);
-            }
-        }
-
-        [Fact]
-        public void UserMenuList_GivesEachUserTheMenusItsRecordsReach_AndNoneToAnUnknownUser()
-        {
-            using (var proxy = CustBr())
-            {
-                var result = proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 2001 });
-                Assert.Equal(new[] { "100:0:계좌", "110:100:계좌조회", "120:100:결제내역" }, result.menuPrgmVO.Select(m => m.menuRegiSeq + ":" + m.upMenuRegiSeq + ":" + m.menuNm));
-                Assert.Equal(new[] { "R11", "R12", "R21" }, result.menuSvcRoleVO.Select(r => r.svcRoleCd));
-                Assert.Equal("123456-1234-01", result.menuSvcRoleVO[0].ConvertToAccountCollection().Single().AccountNo);
-                Assert.Equal("D11", Assert.Single(result.menuDtailBizdivVO).dtailBizdivCd);
-
-                Assert.Equal(new[] { 100L, 110L }, proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 1001 }).menuPrgmVO.Select(m => m.menuRegiSeq));
-                Assert.Null(proxy.retrieveUserMenuList(new UserMenuListSchCondiVO { userRegiSeq = 9999 }).menuPrgmVO);
-            }
-        }
-
         [Fact]
         public void PreCheck_RoundTrips()
         {

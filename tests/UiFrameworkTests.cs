@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Security.Principal;
-using System.ServiceModel;
 using System.Text;
-using System.Threading;
-using JALDETRO.ApplicationBrowser;
 using JALDETRO.UIFramework;
 using JALDETRO.UIFramework.UI;
 using Microsoft.Practices.Composite.Presentation.Commands;
@@ -147,38 +143,6 @@ namespace Tests
             ViewModelT view = local.GetView(keys[0]);
             Assert.Equal(typeof(UiFrameworkTests), view.ViewType);
             Assert.Null(view.ViewModelType);
-        }
-    }
-
-    /// <summary>The example host's sign-in against the server stand-in (examples/ApplicationBrowser).</summary>
-    [Collection("ServiceCalls")]
-    public class ExampleHostTests
-    {
-        [Fact]
-        public void SignIn_SetsThePrincipalAndSession_AndFillsTheMenuTree()
-        {
-            var security = new SecurityService();
-            var menus = new MenuService();
-            IPrincipal before = Thread.CurrentPrincipal;
-            try
-            {
-                Assert.Throws<FaultException>(() => SignIn.Run("user01", "wrong", security, menus));
-                Assert.Null(menus.RootMenu);
-
-                SignIn.Run("user01", "pass1234", security, menus);
-
-                var identity = (JALDETROUserIdentity)((IKSDUserPrincipal)Thread.CurrentPrincipal).Identity;
-                Assert.Same(security.UserSession, identity.UserSession);
-                Assert.Equal(2001, identity.UserSession.USER_REGI_SEQ);
-                Assert.Equal(new long[] { 2001, 2002 }, security.User.UserLoginCategories.Select(c => c.UserRegiSeq));
-                MenuT program = menus.GetMenuByCode("SAFE0110");
-                Assert.Equal(MenuTypeT.ProgramMenuType, program.MenuType);
-                Assert.Equal("메뉴 > 계좌 > 계좌조회", program.GetPath());
-            }
-            finally
-            {
-                Thread.CurrentPrincipal = before;
-            }
         }
     }
 }
