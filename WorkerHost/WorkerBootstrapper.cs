@@ -11,8 +11,9 @@ namespace JALDETRO.WorkerHost
     /// <summary>
     /// The worker's container, built as the main host's bootstrapper builds its own: Unity behind the
     /// service locator, the profile catalog beside the program, the view manager on a view site of the
-    /// view host, and the view host as the views' shell. The menus and the history stay in main; the
-    /// security service holds the session of the view (ViewHost.ViewContext).
+    /// view host, and the view host as the views' shell. The menu and history services stay empty (main
+    /// keeps the menus and the history); the security service holds the session of the view
+    /// (ViewHost.ViewContext).
     /// </summary>
     internal class WorkerBootstrapper : UnityBootstrapper
     {

@@ -3,8 +3,9 @@ using System;
 namespace JALDETRO.UIFramework.DataModel
 {
     /// <summary>
-    /// The session values of the communication layer for hosts without an IApplication (e.g. a
-    /// worker process or a program that is not a WPF application).
+    /// The session values of the communication layer: read by a program that is not a WPF
+    /// application, and where the WPF hosts' IApplication keeps them, so that CommunicationContext
+    /// hands them to the worker processes.
     /// </summary>
     public static class CommunicationData
     {
