@@ -77,11 +77,12 @@ namespace App.Controls
 					bool hasProgram = program != null;
 					if (hasProgram)
 					{
-						Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath);
+						using (Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath))
+						using (Bitmap source = icon.ToBitmap())
 						// Scales the icon to 18 pixels. Drawn at a 4-pixel offset, it sits inside
 						// the 22-pixel box that starts 2 pixels in.
-						Bitmap bitmap = new Bitmap((Image)icon.ToBitmap(), new Size(18, 18));
-						e.Graphics.DrawImage((Image)bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
+						using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
+							e.Graphics.DrawImage((Image)bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
 					}
 				}
 			}
@@ -126,19 +127,23 @@ namespace App.Controls
 							bool isHovered = item == this.hoveredItem;
 							if (isHovered)
 							{
-								graphics.FillRectangle((Brush)new SolidBrush(this.borderColor), box);
+								using (SolidBrush borderBrush = new SolidBrush(this.borderColor))
+									graphics.FillRectangle((Brush)borderBrush, box);
 								// Shrinks the box by one pixel on each side, so the border colour
 								// shows as a one-pixel frame around the hover fill.
 								box.Inflate(-1, -1);
-								graphics.FillRectangle((Brush)new SolidBrush(this.hoverColor), box);
+								using (SolidBrush hoverBrush = new SolidBrush(this.hoverColor))
+									graphics.FillRectangle((Brush)hoverBrush, box);
 							}
 							else
 							{
-								graphics.FillRectangle((Brush)new SolidBrush(this.normalColor), box);
+								using (SolidBrush normalBrush = new SolidBrush(this.normalColor))
+									graphics.FillRectangle((Brush)normalBrush, box);
 							}
-							Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath);
-							Bitmap bitmap = new Bitmap((Image)icon.ToBitmap(), new Size(18, 18));
-							graphics.DrawImage((Image)bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
+							using (Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath))
+							using (Bitmap source = icon.ToBitmap())
+							using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
+								graphics.DrawImage((Image)bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
 						}
 					}
 					finally
