@@ -65,12 +65,18 @@ namespace App.Popups
 		}
 
 		/// <summary>
-		/// Close is always cancelled, so the form only hides and the same instance can be shown
+		/// A user close is cancelled, so the form only hides and the same instance can be shown
 		/// again; Dispose must be called directly to free it.
 		/// </summary>
 		protected override void OnClosing(CancelEventArgs e)
 		{
+			FormClosingEventArgs closingArgs = e as FormClosingEventArgs;
+			if (closingArgs != null && closingArgs.CloseReason != CloseReason.UserClosing)
+			{
+				return;
+			}
 			e.Cancel = true;
+			this.Hide();
 		}
 
 		private void PrepareForm()
