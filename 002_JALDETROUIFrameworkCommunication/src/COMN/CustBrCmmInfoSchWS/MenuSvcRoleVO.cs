@@ -37,7 +37,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.CustBrCmmInfoSchWS {
         
         public AccountTCollection ConvertToAccountCollection() {
             AccountTCollection accounts = new AccountTCollection();
-            foreach (MenuSvcRoleAcVO account in this.menuSvcRoleAcVO) {
+            foreach (MenuSvcRoleAcVO account in this.menuSvcRoleAcVO ?? new MenuSvcRoleAcVO[0]) {
                 accounts.Add(new AccountT() {
                     Acopno = account.acopno.ToString(),
                     Acopseq = account.acopseq,
