@@ -79,6 +79,13 @@ namespace Tests
             Assert.Equal(
                 "<r><plain>1</plain><vo><name>홍길동</name><acs><no>1</no><nm>a</nm></acs><acs><no>2</no><nm>b</nm></acs></vo><vo><name>김영희</name></vo></r>",
                 body.ToString(System.Xml.Linq.SaveOptions.DisableFormatting));
+
+            // A nested entry whose own header nests again.
+            body = MessageConverter.ToNormalSoapBody(
+                "<r><vo jsonHeader=\"[['name',{'acs':[['no',{'txs':[['amt']]}]]}]]\" jsonData=\"[['홍길동',[['1',[['10'],['20']]]]]]\" /></r>");
+            Assert.Equal(
+                "<r><vo><name>홍길동</name><acs><no>1</no><txs><amt>10</amt></txs><txs><amt>20</amt></txs></acs></vo></r>",
+                body.ToString(System.Xml.Linq.SaveOptions.DisableFormatting));
         }
 
         [Fact]

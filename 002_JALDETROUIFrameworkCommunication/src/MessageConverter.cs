@@ -265,9 +265,9 @@ namespace JALDETRO.UIFramework.Communication
             //complex type
             nomalizedProperty = nomalizedProperty.Substring(1, nomalizedProperty.Length - 2);
 
-            // Only the first colon separates name from header; any further colon leaves the
-            // remainder out of extracted[1].
-            var extracted = nomalizedProperty.Split(new char[] { ':' });
+            // Only the first colon separates name from header; any further colon stays in
+            // extracted[1].
+            var extracted = nomalizedProperty.Split(new char[] { ':' }, 2);
             string name = extracted[0].Trim(new char[] { ' ', '\'' });
             name = name.Replace(singleQuoteReplacer, "\'");
             string complexHeader = extracted[1].Trim();
