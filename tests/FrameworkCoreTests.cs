@@ -139,6 +139,34 @@ namespace Tests
             }
         }
 
+        /// <summary>An archive that does not unpack fails the call and leaves no tag, so the next call fetches the module again.</summary>
+        [Fact]
+        public void ETagCache_ArchiveThatDoesNotUnpackIsFetchedAgain()
+        {
+            byte[] module = Encoding.UTF8.GetBytes("MZ sample module");
+            int requests = 0;
+            using (var server = Serve(context =>
+            {
+                context.Response.AddHeader("ETag", "\"v1\"");
+                // The first reply carries the module unpacked.
+                if (++requests == 1)
+                {
+                    context.Response.OutputStream.Write(module, 0, module.Length);
+                    return;
+                }
+                using (var gzip = new GZipStream(context.Response.OutputStream, CompressionMode.Compress))
+                    gzip.Write(module, 0, module.Length);
+            }))
+            {
+                string dir = NewTempDir();
+                string url = server.Url + "/Sample.dll.gz";
+
+                Assert.Throws<IOException>(() => ETagCacheMgr.Get(url, dir, "Sample.dll.gz"));
+                Assert.Equal(module, File.ReadAllBytes(ETagCacheMgr.Get(url, dir, "Sample.dll.gz")));
+                Assert.Equal(2, requests);
+            }
+        }
+
         [Fact]
         public void ETagCache_FailedDownloadThrows()
         {

@@ -29,6 +29,7 @@ namespace JALDETRO.UIFramework
             string targetFile = string.Empty;
             string contentLength = string.Empty;
             Exception unpziperr = null;
+            bool completed = false;
             string eTagPath = Path.Combine(localpath, "eTag");
             string modulesPath = Path.Combine(localpath, "modules");
 
@@ -144,7 +145,14 @@ namespace JALDETRO.UIFramework
 
                     //update
                     targetFile = UnZipFile(targetFile, out unpziperr);
+                    if (unpziperr != null)
+                    {
+                        if (info.ETagFile != null)
+                            info.ETagFile.Delete();
+                        throw new IOException("eTag unzip failed : " + filename, unpziperr);
+                    }
                 }
+                completed = true;
             }
             catch (WebException e)
             {
@@ -154,6 +162,7 @@ namespace JALDETRO.UIFramework
                 if (resp != null && resp.StatusCode == HttpStatusCode.NotModified)
                 {
                     targetFile = targetFile.Replace(".gz", "");
+                    completed = true;
                 }
                 else
                 {
@@ -162,9 +171,9 @@ namespace JALDETRO.UIFramework
             }
             finally
             {
-                // This block also runs when the exception is rethrown. The tag is then rewritten
-                // from the current eTag and lastMod values.
-                if (unpziperr == null)
+                // This block also runs when the exception is rethrown. The tag is only rewritten
+                // from the current eTag and lastMod values after a completed download or a 304.
+                if (unpziperr == null && completed)
                 {
                     //delete old tag
                     if (info.ETagFile != null)
@@ -266,7 +275,7 @@ namespace JALDETRO.UIFramework
                 // and the tag file's field ends up empty.
                 if (oEncoding == null) oEncoding = System.Text.Encoding.UTF8;
                 byte[] oBase64 = oEncoding.GetBytes(EncodingText);
-                ReturnTemp = Convert.ToBase64String(oBase64);
+                ReturnTemp = Convert.ToBase64String(oBase64).Replace('/', '_');
             }
             catch
             {
@@ -289,7 +298,7 @@ namespace JALDETRO.UIFramework
             {
                 if (oEncoding == null) oEncoding = System.Text.Encoding.UTF8;
 
-                byte[] oBase64 = Convert.FromBase64String(DecodingText);
+                byte[] oBase64 = Convert.FromBase64String(DecodingText.Replace('_', '/'));
                 ReturnTemp = oEncoding.GetString(oBase64);
             }
             catch
