@@ -43,9 +43,9 @@ namespace JALDETRO.UIFramework
         public void InvokeMethod(string instancetype, string method, Type[] methodtype, object[] Invokeparam)
         {
             Type t = _assembly.GetType(instancetype);
-            // クラスオブジェクトの作成
-            Object obj = Activator.CreateInstance(t);
-            MethodInfo minfo = t.GetMethod(method, BindingFlags.Public | BindingFlags.Static);
+            MethodInfo minfo = methodtype == null
+                ? t.GetMethod(method, BindingFlags.Public | BindingFlags.Static)
+                : t.GetMethod(method, BindingFlags.Public | BindingFlags.Static, null, methodtype, null);
             // メソッドの実行
             minfo.Invoke(null, Invokeparam);
         }
@@ -53,11 +53,9 @@ namespace JALDETRO.UIFramework
         public object InvokeMethodResult(string instancetype, string method, object[] Invokeparam)
         {
             Type t = _assembly.GetType(instancetype);
-            // クラスオブジェクトの作成
-            Object obj = Activator.CreateInstance(t);
             MethodInfo minfo = t.GetMethod(method, BindingFlags.Public | BindingFlags.Static);
             // メソッドの実行
-            return minfo.Invoke(obj, Invokeparam);
+            return minfo.Invoke(null, Invokeparam);
         }
     }
 }
