@@ -316,117 +316,117 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool ImportP12_New(string pPasswd);
 
 		/// <summary>
-		/// Each wrapper below follows the same pattern. Marshal.PtrToStringAuto reads up to the
-		/// first null terminator, using the platform's default character width. A null (zero)
-		/// pointer gives null, not an empty string, so callers must check the result for null.
+		/// Each wrapper below follows the same pattern. Marshal.PtrToStringAnsi reads the library's
+		/// ANSI text up to the first null terminator. A null (zero) pointer gives null, not an
+		/// empty string, so callers must check the result for null.
 		/// </summary>
 		public static string GetLastErrorMsg() {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_GetLastErrorMsg());
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_GetLastErrorMsg());
 		}
 		/// <summary>
 		/// The pointer is read once and never freed here. Calling a wrapper twice copies whatever
 		/// the native buffer holds at that moment.
 		/// </summary>
 		public static string GetToken(string pString, string pToken) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_GetToken(pString, pToken));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_GetToken(pString, pToken));
 		}
 		/// <summary>
 		/// The signed text is returned as a managed string. The null check described above for a
 		/// zero pointer applies here as well.
 		/// </summary>
 		public static string SignDataB64(string pPasswd, string pPlainText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SignDataB64(pPasswd, pPlainText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignDataB64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Same signature as SignDataB64. It calls a different native entry point,
 		/// Internal_SignDataNextB64.
 		/// </summary>
 		public static string SignDataNextB64(string pPasswd, string pPlainText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SignDataNextB64(pPasswd, pPlainText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignDataNextB64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Only the signature is passed in, with no separate plain text. Compare VerifyData_ne_B64,
 		/// which takes plain text, signature and certificate or key as separate arguments.
 		/// </summary>
 		public static string VerifyDataB64(string pB64Signature, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_VerifyDataB64(pB64Signature, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyDataB64(pB64Signature, mode));
 		}
 		public static string SignData_ne_B64(string pPasswd, string pPlainText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SignData_ne_B64(pPasswd, pPlainText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignData_ne_B64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Takes the password and the key material as separate arguments. DecryptB64 takes neither
 		/// and relies on state already set inside the library.
 		/// </summary>
 		public static string DecryptDataB64(string pB64Key, string pPasswd, string pB64CipherText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_DecryptDataB64(pB64Key, pPasswd, pB64CipherText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DecryptDataB64(pB64Key, pPasswd, pB64CipherText, mode));
 		}
 		public static string EncryptDataB64(string pB64Cert, string pPlainText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_EncryptDataB64(pB64Cert, pPlainText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_EncryptDataB64(pB64Cert, pPlainText, mode));
 		}
 		public static string DecryptB64(string pB64CipherText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_DecryptB64(pB64CipherText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DecryptB64(pB64CipherText, mode));
 		}
 		public static string EncryptB64(string pPlainText, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_EncryptB64(pPlainText, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_EncryptB64(pPlainText, mode));
 		}
 		/// <summary>
 		/// The returned text comes from the native call that sets the matched context. The context
 		/// stays set until UnsetMatchedContext runs.
 		/// </summary>
 		public static string SetMatchedContext(string pszUserID, string pszSuffix) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SetMatchedContext(pszUserID, pszSuffix));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SetMatchedContext(pszUserID, pszSuffix));
 		}
 		public static string SetMatchedContextExt(string pszUserID, string pszSuffix, string pszPasswd, long Type) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SetMatchedContextExt(pszUserID, pszSuffix, pszPasswd, Type));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SetMatchedContextExt(pszUserID, pszSuffix, pszPasswd, Type));
 		}
 		public static string DownloadCertificateExt(string pszUserID, long CertType) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_DownloadCertificateExt(pszUserID, CertType));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DownloadCertificateExt(pszUserID, CertType));
 		}
 		/// <summary>
 		/// includeContentToFile is passed straight through to the native call as a 4-byte BOOL.
 		/// </summary>
 		public static string SignFileB64(string pPasswd, string pFilePath, bool includeContentToFile, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_SignFileB64(pPasswd, pFilePath, includeContentToFile, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignFileB64(pPasswd, pFilePath, includeContentToFile, mode));
 		}
 		public static string RemoveLF(string pSrc) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_RemoveLF(pSrc));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_RemoveLF(pSrc));
 		}
 		public static string X2P(string pXtr) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_X2P(pXtr));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_X2P(pXtr));
 		}
 		public static string P2X(string pPtr) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_P2X(pPtr));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_P2X(pPtr));
 		}
 		/// <summary>
 		/// Both arguments are file paths, passed as ANSI strings. Paths containing characters
 		/// outside the active code page cannot be represented in that form.
 		/// </summary>
 		public static string VerifyFile(string pSignFilePath, string pOriginFilePath) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_VerifyFile(pSignFilePath, pOriginFilePath));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyFile(pSignFilePath, pOriginFilePath));
 		}
 		/// <summary>
 		/// The first argument is the signature message itself, not a path. The second is the path
 		/// of the original file.
 		/// </summary>
 		public static string VerifyFileWithSignature(string pSignFileMsg, string pOriginFilePath) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_VerifyFileWithSignature(pSignFileMsg, pOriginFilePath));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyFileWithSignature(pSignFileMsg, pOriginFilePath));
 		}
 		public static string VerifyCardPin(string pin, long flag) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_VerifyCardPin(pin, flag));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyCardPin(pin, flag));
 		}
 		public static string DataHash(string pSrc, long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_DataHash(pSrc, mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DataHash(pSrc, mode));
 		}
 		public static string GetMacAddress(long mode) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_GetMacAddress(mode));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_GetMacAddress(mode));
 		}
 		/// <summary>
 		/// The password crosses the boundary as an unmanaged ANSI copy made by the marshaller. The
 		/// result is again a managed string copied from native memory.
 		/// </summary>
 		public static string GetEncryptedPassword(string pPasswd) {
-			return System.Runtime.InteropServices.Marshal.PtrToStringAuto(Internal_GetEncryptedPassword(pPasswd));
+			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_GetEncryptedPassword(pPasswd));
 		}
 	}
 }
