@@ -410,8 +410,8 @@ namespace JALDETRO.UIFramework
 
         /// <summary>
         /// The new connection belongs to the returned command and is not opened here. Closing and
-        /// disposing it falls to whoever runs the command; ExecuteNonQuery(IDbCommand) and
-        /// ExecuteDataset(SQLiteCommand) close the connection and dispose the command.
+        /// disposing it falls to whoever runs the command; ExecuteNonQuery(IDbCommand) closes the
+        /// connection and disposes the command.
         /// </summary>
         public SQLiteCommand CreateCommand(string constr, string cmdText, params SQLiteParameter[] cmdParam)
         {
@@ -467,10 +467,13 @@ namespace JALDETRO.UIFramework
                     con = new SQLiteConnection(connStr);
                     cmd = con.CreateCommand();
                     cmd.CommandText = cmdText;
-                    sqlParamCol = ParamParser(cmdText, paramList);
-                    foreach (SQLiteParameter sqlParam in sqlParamCol)
+                    if (paramList != null)
                     {
-                        cmd.Parameters.Add(sqlParam);
+                        sqlParamCol = ParamParser(cmdText, paramList);
+                        foreach (SQLiteParameter sqlParam in sqlParamCol)
+                        {
+                            cmd.Parameters.Add(sqlParam);
+                        }
                     }
                     if (con.State == ConnectionState.Closed) con.Open();
                     result = cmd.ExecuteNonQuery();
@@ -605,35 +608,6 @@ namespace JALDETRO.UIFramework
                 }
             }
         }
-
-        private DataSet ExecuteDataset(SQLiteCommand cmd)
-        {
-            // Monitor locks are reentrant, so TransactionExecuteDataset can call this while it
-            // already holds _syncObject without deadlocking. The command's connection is closed
-            // and the command disposed before returning.
-            lock (_syncObject)
-            {
-                DataSet ds;
-                try
-                {
-                    if (cmd.Connection.State == ConnectionState.Closed) cmd.Connection.Open();
-                    ds = new DataSet();
-
-                    using (SQLiteDataAdapter da = new SQLiteDataAdapter(cmd))
-                    {
-                        da.Fill(ds);
-                    }
-
-                    cmd.Connection.Close();
-                    cmd.Dispose();
-                    return ds;
-                }
-                catch
-                {
-                    throw;
-                }
-            }
-        }
         #endregion
 
         #region Transaction
@@ -721,6 +695,7 @@ namespace JALDETRO.UIFramework
                 if (transaction != null && transaction.Connection == null) throw new ArgumentException("not connection", "connection");
 
                 ds = new DataSet();
+                SQLiteConnection con = transaction.Connection;
                 try
                 {
                     cmd = transaction.Connection.CreateCommand();
@@ -732,7 +707,11 @@ namespace JALDETRO.UIFramework
                     }
 
                     if (transaction.Connection.State == ConnectionState.Closed) transaction.Connection.Open();
-                    ds = ExecuteDataset((SQLiteCommand)cmd);
+                    using (SQLiteDataAdapter da = new SQLiteDataAdapter((SQLiteCommand)cmd))
+                    {
+                        da.Fill(ds);
+                    }
+                    transaction.Commit();
                 }
                 catch
                 {
@@ -740,8 +719,7 @@ namespace JALDETRO.UIFramework
                 }
                 finally
                 {
-                    transaction.Commit();
-                    transaction.Connection.Close();
+                    con.Close();
                 }
                 return ds;
             }
@@ -759,19 +737,27 @@ namespace JALDETRO.UIFramework
                 if (transaction != null && transaction.Connection == null) throw new ArgumentException("not connection", "connection");
 
                 ds = new DataSet();
+                SQLiteConnection con = transaction.Connection;
                 try
                 {
                     cmd = transaction.Connection.CreateCommand();
                     cmd.CommandText = cmdText;
-                    sqlParamCol = ParamParser(cmd.CommandText, cmdParam);
-
-                    foreach (SQLiteParameter sqlParam in sqlParamCol)
+                    if (cmdParam != null)
                     {
-                        cmd.Parameters.Add(sqlParam);
+                        sqlParamCol = ParamParser(cmd.CommandText, cmdParam);
+
+                        foreach (SQLiteParameter sqlParam in sqlParamCol)
+                        {
+                            cmd.Parameters.Add(sqlParam);
+                        }
                     }
 
                     if (transaction.Connection.State == ConnectionState.Closed) transaction.Connection.Open();
-                    ds = ExecuteDataset((SQLiteCommand)cmd);
+                    using (SQLiteDataAdapter da = new SQLiteDataAdapter((SQLiteCommand)cmd))
+                    {
+                        da.Fill(ds);
+                    }
+                    transaction.Commit();
                 }
                 catch
                 {
@@ -779,8 +765,7 @@ namespace JALDETRO.UIFramework
                 }
                 finally
                 {
-                    transaction.Commit();
-                    transaction.Connection.Close();
+                    con.Close();
                 }
                 return ds;
             }
@@ -800,18 +785,23 @@ namespace JALDETRO.UIFramework
                 result = 0;
 
                 ds = new DataSet();
+                SQLiteConnection con = transaction.Connection;
                 cmd = transaction.Connection.CreateCommand();
                 try
                 {
                     cmd.CommandText = cmdText;
-                    sqlParamCol = ParamParser(cmd.CommandText, paramList);
-                    foreach (SQLiteParameter sqlParam in sqlParamCol)
+                    if (paramList != null)
                     {
-                        cmd.Parameters.Add(sqlParam);
+                        sqlParamCol = ParamParser(cmd.CommandText, paramList);
+                        foreach (SQLiteParameter sqlParam in sqlParamCol)
+                        {
+                            cmd.Parameters.Add(sqlParam);
+                        }
                     }
                     if (transaction.Connection.State == ConnectionState.Closed) transaction.Connection.Open();
                     result = cmd.ExecuteNonQuery();
                     cmd.Dispose();
+                    transaction.Commit();
                 }
                 catch
                 {
@@ -819,8 +809,7 @@ namespace JALDETRO.UIFramework
                 }
                 finally
                 {
-                    transaction.Commit();
-                    transaction.Connection.Close();
+                    con.Close();
                     cmd.Dispose();
                 }
 
@@ -868,10 +857,13 @@ namespace JALDETRO.UIFramework
                 IDataReader result;
                 if (cmd.Connection == null) throw new ArgumentException("command connection", "connection");
                 cmd.CommandText = cmdText;
-                sqlParamCol = ParamParser(cmdText, paramList);
-                foreach (SQLiteParameter sqlParam in sqlParamCol)
+                if (paramList != null)
                 {
-                    cmd.Parameters.Add(sqlParam);
+                    sqlParamCol = ParamParser(cmdText, paramList);
+                    foreach (SQLiteParameter sqlParam in sqlParamCol)
+                    {
+                        cmd.Parameters.Add(sqlParam);
+                    }
                 }
                 if (cmd.Connection.State == ConnectionState.Closed) cmd.Connection.Open();
 
@@ -933,10 +925,13 @@ namespace JALDETRO.UIFramework
                     con = new SQLiteConnection(connStr);
                     cmd = con.CreateCommand();
                     cmd.CommandText = cmdText;
-                    sqlParamCol = ParamParser(cmdText, paramList);
-                    foreach (SQLiteParameter sqlParam in sqlParamCol)
+                    if (paramList != null)
                     {
-                        cmd.Parameters.Add(sqlParam);
+                        sqlParamCol = ParamParser(cmdText, paramList);
+                        foreach (SQLiteParameter sqlParam in sqlParamCol)
+                        {
+                            cmd.Parameters.Add(sqlParam);
+                        }
                     }
                     if (con.State == ConnectionState.Closed) con.Open();
                     result = cmd.ExecuteScalar();
