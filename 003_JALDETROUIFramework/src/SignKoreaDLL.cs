@@ -71,8 +71,10 @@ namespace JALDETRO.UIFramework
 
             // 이 메서드는 서명할 인증서가 공인인증서인 경우 반드시 호출해야 합니다.
             // 인증서 선택창을 여시려면, setMatchedContextExt 호출 인수의 3번째 파라미터를 ""(공백)으로 설정하십시오.  
-            while (CertManager.SetMatchedContextExt("", "", "", 0x100) == null)
+            if (CertManager.SetMatchedContextExt("", "", "", 0x100) == null)
             {
+                // A cancelled or failed choice stops the call, so no request goes out unsigned.
+                throw new System.OperationCanceledException(CertManager.GetLastErrorMsg());
             }
 
             // The caller's text is signed here. The "Dummy" signing below is used only to obtain
