@@ -114,7 +114,11 @@ namespace JALDETRO.UIFramework
 
     public void Dispose()
     {
-      if (Stream != null) Stream.Close();
+      if (Stream != null)
+      {
+        Stream.Close();
+        if (Reader != null && Reader.BaseStream == Stream) Reader = null;
+      }
     }
   }
 }
