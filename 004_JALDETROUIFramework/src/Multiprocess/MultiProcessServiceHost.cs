@@ -38,7 +38,7 @@ namespace JALDETRO.UIFramework.Multiprocess
       Debug.WriteLine("MultiProcess: net.pipe://localhost/" + processId.ToString());
 
       var binding = new NetNamedPipeBinding();
-      this.HostCore.AddServiceEndpoint(typeof(IWorkerToMainCommand), binding, "PipeReverse");
+      var endpoint = this.HostCore.AddServiceEndpoint(typeof(IWorkerToMainCommand), binding, "PipeReverse");
 
       // ワーカープロセス間通信の設定（アイドル状態・送受信のタイムアウト）
       var sendIdleTimeout = (System.Configuration.ConfigurationManager.AppSettings["IdleTimeout"] == "infinite" ?
@@ -51,12 +51,15 @@ namespace JALDETRO.UIFramework.Multiprocess
 
       var receiveTimeout = (System.Configuration.ConfigurationManager.AppSettings["ReceiveTimeout"] == "infinite" ?
         TimeSpan.MaxValue : TimeSpan.FromSeconds(Double.Parse(System.Configuration.ConfigurationManager.AppSettings["ReceiveTimeout"])));
-      binding.ReceiveTimeout = TimeSpan.MaxValue;
+      binding.ReceiveTimeout = receiveTimeout;
       // These quotas are set before Open, which is when the listener is built from the binding.
       // 104857600 bytes is 100 × 1024 × 1024.
       binding.ReaderQuotas.MaxArrayLength = 1024000000;
       binding.ReaderQuotas.MaxStringContentLength = Int32.MaxValue;
       binding.MaxReceivedMessageSize = 104857600; // これが大事！ 100 MB.
+      var pipeBinding = new CustomBinding(binding.CreateBindingElements()) { ReceiveTimeout = binding.ReceiveTimeout };
+      pipeBinding.Elements.Find<NamedPipeTransportBindingElement>().ConnectionPoolSettings.IdleTimeout = sendIdleTimeout;
+      endpoint.Binding = pipeBinding;
       this.HostCore.Open();
 
       // Mainアプリの準備をする
