@@ -114,10 +114,9 @@ namespace Tests
             handler(sender, e);
 
             Assert.Same(invoker, capturedInvoker);
-            Assert.Equal(3, capturedArgs.Length);
-            Assert.Null(capturedArgs[0]);
-            Assert.Same(sender, capturedArgs[1]);
-            Assert.Same(e, capturedArgs[2]);
+            Assert.Equal(2, capturedArgs.Length);
+            Assert.Same(sender, capturedArgs[0]);
+            Assert.Same(e, capturedArgs[1]);
 
             // Only void handlers can be generated.
             Assert.Throws<ApplicationException>(() => EventHandlerGenerator.CreateDelegate(

@@ -46,10 +46,9 @@ namespace JALDETRO.UIFramework.UI
 
             // Create an array to store the parameters of the EventHandler
             var argumentsArray = generator.DeclareLocal(typeof(object[]));
-            // The array is one longer than the event's parameters and index 0 is never written, so
-            // it stays null. Two parameters give a three-element array with elements 1 and 2
-            // filled.
-            generator.Emit(OpCodes.Ldc_I4, eventHandlerParameters.Length + 1);
+            // The array has one element per event parameter. Two parameters give a two-element
+            // array with elements 0 and 1 filled.
+            generator.Emit(OpCodes.Ldc_I4, eventHandlerParameters.Length);
             generator.Emit(OpCodes.Newarr, typeof(object));
             generator.Emit(OpCodes.Stloc, argumentsArray);
 
@@ -57,7 +56,7 @@ namespace JALDETRO.UIFramework.UI
             for (int i = 1; i < eventHandlerParameters.Length + 1; i++)
             {
                 generator.Emit(OpCodes.Ldloc, argumentsArray);
-                generator.Emit(OpCodes.Ldc_I4, i);
+                generator.Emit(OpCodes.Ldc_I4, i - 1);
                 generator.Emit(OpCodes.Ldarg, i);
                 generator.Emit(OpCodes.Stelem_Ref);
             }
