@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace JALDETRO.UIFramework.FxExtension
@@ -55,9 +56,9 @@ namespace JALDETRO.UIFramework.FxExtension
 
         public static object ItemFromContainer(this TreeView treeView, TreeViewItem container)
         {
-            TreeViewItem item = treeView.ItemContainerGenerator.ItemFromContainer(container) as TreeViewItem;
+            object item = treeView.ItemContainerGenerator.ItemFromContainer(container);
 
-            if (item != null)
+            if (item != null && item != DependencyProperty.UnsetValue)
             {
                 return item;
             }
@@ -79,14 +80,14 @@ namespace JALDETRO.UIFramework.FxExtension
                     return null;
                 }
 
-                TreeViewItem item = parentContainer.ItemContainerGenerator.ItemFromContainer(container) as TreeViewItem;
+                object item = parentContainer.ItemContainerGenerator.ItemFromContainer(container);
 
-                if (item != null)
+                if (item != null && item != DependencyProperty.UnsetValue)
                 {
                     return item;
                 }
 
-                TreeViewItem childItemResult = ItemFromContainer(parentContainer.ItemContainerGenerator, parentContainer.Items, container) as TreeViewItem;
+                object childItemResult = ItemFromContainer(parentContainer.ItemContainerGenerator, parentContainer.Items, container);
 
                 if (childItemResult != null)
                 {
