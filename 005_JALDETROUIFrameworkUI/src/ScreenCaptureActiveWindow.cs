@@ -82,8 +82,8 @@ namespace JALDETRO.UIFramework.UI
                 //Opacity 동적
                 this.Opacity = 1;
                 //위치 동적            
-                Canvas.SetLeft(this, destination.RectLeft);
-                Canvas.SetTop(this, destination.RectTop);
+                this.Left = destination.RectLeft;
+                this.Top = destination.RectTop;
             }
             catch (Exception ex)
             {
