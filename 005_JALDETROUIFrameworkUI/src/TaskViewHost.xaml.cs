@@ -92,6 +92,7 @@ namespace JALDETRO.UIFramework.UI
             IApplication app = Application.Current as IApplication;
             viewHost = app.Tag as IViewHost;
             viewHost.TabSelected += new EventHandler<EventArgs>(viewHost_TabSelected);
+            this.Unloaded += new RoutedEventHandler(TaskViewHost_Unloaded);
 
             
 
@@ -180,6 +181,12 @@ namespace JALDETRO.UIFramework.UI
         /// </summary>
         private void TaskViewHost_Loaded(object sender, RoutedEventArgs e)
         {
+            if (viewHost != null)
+            {
+                viewHost.TabSelected -= new EventHandler<EventArgs>(viewHost_TabSelected);
+                viewHost.TabSelected += new EventHandler<EventArgs>(viewHost_TabSelected);
+            }
+
             if (Settings.DisplayScale != 0)
             {
                 // The ScaleFactor setter only stores the value and raises notifications. It does
@@ -231,6 +238,17 @@ namespace JALDETRO.UIFramework.UI
                 System.Windows.Threading.DispatcherPriority.ApplicationIdle);
         }
 
+
+        /// <summary>
+        /// Detaches from the application-wide view host while this control is not in the tree.
+        /// </summary>
+        private void TaskViewHost_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (viewHost != null)
+            {
+                viewHost.TabSelected -= new EventHandler<EventArgs>(viewHost_TabSelected);
+            }
+        }
 
         /// <summary>
         /// Sizes the scroller, not the host, so the outer grid and the warning borders are not
