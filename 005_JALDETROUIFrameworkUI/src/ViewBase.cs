@@ -126,6 +126,11 @@ namespace JALDETRO.UIFramework.UI
 
             BindingExpression bindingExpression = errorEvent.Error.BindingInError as BindingExpression;
 
+            if (bindingExpression == null)
+            {
+                return;
+            }
+
             // The DataItem's ToString result and the binding path together identify the error
             // reported to the view model.
             string bindingBasePath = bindingExpression.DataItem.ToString();
