@@ -176,9 +176,8 @@ namespace JALDETRO.UIFramework.UI
         public static bool IsDesignMode(FrameworkElement element)
         {
             bool ret = false;
-            // Invoke is synchronous, so ret is set before it is returned. The finalizer calls this
-            // off the UI thread, and this marshals the check onto it. Application.Current must
-            // exist.
+            // Invoke is synchronous, so ret is set before it is returned. A call made off the UI
+            // thread has the check marshalled onto it. Application.Current must exist.
             Application.Current.Dispatcher.Invoke(new Action(() =>
                     {
                         ret = DesignerProperties.GetIsInDesignMode(element);
@@ -628,11 +627,12 @@ namespace JALDETRO.UIFramework.UI
                 {
                     return;
                 }
-                // The design check runs only when Application.Current exists, because IsDesignMode
-                // dispatches through it. Any failure in these checks skips the cleanup.
+                // The design check runs only when Application.Current exists. It reads the
+                // property's default metadata so the finalizer thread never waits on the UI
+                // thread. Any failure in these checks skips the cleanup.
                 if (Application.Current != null)
                 {
-                    if (IsDesignMode(this) || IsRunningInBlend())
+                    if ((bool)DesignerProperties.IsInDesignModeProperty.GetMetadata(typeof(FrameworkElement)).DefaultValue || IsRunningInBlend())
                     {
                         return;
                     }
