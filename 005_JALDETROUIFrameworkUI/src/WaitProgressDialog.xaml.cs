@@ -21,6 +21,7 @@ namespace JALDETRO.UIFramework.UI
             this.timer.Interval = new TimeSpan(days: 0, hours: 0, minutes: 0, seconds: 0, milliseconds: 10);
             this.timer.IsEnabled = true;
             this.timer.Tick += new EventHandler(timer_Tick);
+            this.Closed += (s, e) => this.timer.Stop();
         }
         void timer_Tick(object sender, EventArgs e)
         {
