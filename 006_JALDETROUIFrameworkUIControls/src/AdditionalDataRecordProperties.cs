@@ -28,6 +28,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             set 
             { 
                 isChecked = value;
+                OnPropertyChanged("IsChecked");
             }
         }
         
