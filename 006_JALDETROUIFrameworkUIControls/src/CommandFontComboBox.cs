@@ -26,7 +26,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         public static readonly DependencyProperty CommandParameterProperty =
             DependencyProperty.Register("CommandParameter", typeof(object),
             typeof(CommandFontComboBox), new PropertyMetadata(null));
-        private static EventHandler canExecuteChangedHandler;
+        private EventHandler canExecuteChangedHandler;
 
         //註冊列表
         List<string> FontFamilyCollection = new List<string>();
