@@ -24,7 +24,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         public static readonly DependencyProperty CommandParameterProperty =
             DependencyProperty.Register("CommandParameter", typeof(object),
             typeof(CommandSlider), new PropertyMetadata(null));
-        private static EventHandler canExecuteChangedHandler;
+        private EventHandler canExecuteChangedHandler;
 
         public CommandSlider()
             : base()
