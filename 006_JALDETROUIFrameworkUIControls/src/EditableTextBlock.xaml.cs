@@ -89,7 +89,7 @@ namespace JALDETRO.UIFramework.UI.Controls {
                     else {
                         // Leaving edit mode with blank text restores the text saved on entry. For
                         // example, "  " becomes the previous value.
-                        if (String.IsNullOrEmpty(Text.Trim())) {
+                        if (Text == null || String.IsNullOrEmpty(Text.Trim())) {
                             Text = oldText;
                         }
                     }
