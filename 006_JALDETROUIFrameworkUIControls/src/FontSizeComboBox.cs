@@ -25,7 +25,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         public static readonly DependencyProperty CommandParameterProperty =
             DependencyProperty.Register("CommandParameter", typeof(object),
             typeof(FontSizeComboBox), new PropertyMetadata(null));
-        private static EventHandler canExecuteChangedHandler;
+        private EventHandler canExecuteChangedHandler;
 
         //註冊列表
         string[] FontCollection = { "8", "9", "10", "11", "12", "14", "16", "18", "20", "22", "24", "26", "28", "30", "36", "48", "72" };
