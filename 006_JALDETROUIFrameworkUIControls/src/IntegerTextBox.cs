@@ -55,6 +55,11 @@ namespace JALDETRO.UIFramework.UI.Controls {
             string str = this.Text + e.Text;
             int value;
 
+            if (str == "-" && minValue < 0) {
+                base.OnTextInput(e);
+                return;
+            }
+
             try {
                 value = int.Parse(str);
             } catch (FormatException) {
