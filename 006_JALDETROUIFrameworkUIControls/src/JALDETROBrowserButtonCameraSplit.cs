@@ -46,7 +46,13 @@ namespace JALDETRO.UIFramework.UI.Controls
         {
             base.OnSelectionChanged(e);
 
-            displayIconImage.Source = new BitmapImage(new Uri((this.SelectedItem as ErrorReportProgramT).ErorrIconPath));
+            var report = this.SelectedItem as ErrorReportProgramT;
+            if (report == null)
+            {
+                return;
+            }
+
+            displayIconImage.Source = new BitmapImage(new Uri(report.ErorrIconPath));
         }
 
         /// <summary>
