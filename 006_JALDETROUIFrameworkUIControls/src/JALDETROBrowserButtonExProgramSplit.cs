@@ -95,9 +95,26 @@ namespace JALDETRO.UIFramework.UI.Controls
                         FileName = externalProgram.ProgramPath
                     }
                 };
-                process.Start();
-
-                process.Dispose();
+                try
+                {
+                    process.Start();
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // 드랍다운에 선택되어 있던 것들을 비우기.
+                    this.SelectedItem = null;
+                    return;
+                }
+                catch (System.InvalidOperationException)
+                {
+                    // 드랍다운에 선택되어 있던 것들을 비우기.
+                    this.SelectedItem = null;
+                    return;
+                }
+                finally
+                {
+                    process.Dispose();
+                }
 
                 // The icon is taken from the program file itself through the converter.
                 this.displayIconImage.Source = FileToImageSourceConverter.Instance.Convert(externalProgram.ProgramPath, null, null, null) as ImageSource;
