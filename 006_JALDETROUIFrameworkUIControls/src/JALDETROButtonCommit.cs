@@ -225,8 +225,14 @@ namespace JALDETRO.UIFramework.UI.Controls
                             // DoClick runs on this same thread, so the thread is blocked for 50 ms
                             // with the indicator already open.
                             Thread.Sleep(50);
-                            DoClick();
-                            WaitMessageBoxInner.CloseOfModeless();
+                            try
+                            {
+                                DoClick();
+                            }
+                            finally
+                            {
+                                WaitMessageBoxInner.CloseOfModeless();
+                            }
                         }
                         else
                         {
