@@ -118,7 +118,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     bool isPrivacyProgram = false;
                     // The privacy flag is checked only for this role code. Any other role never
                     // writes privacy-access logs.
-                    if (setting.ViewContext.UserSession.USER_ROLE_TPCD == "1")
+                    if (setting != null && setting.ViewContext.UserSession.USER_ROLE_TPCD == "1")
                     {
                         isPrivacyProgram = CheckPrivacy();
                     }
@@ -144,8 +144,14 @@ namespace JALDETRO.UIFramework.UI.Controls
                         // DoClick runs on this same thread, so the thread is blocked for 50 ms
                         // with the indicator already open.
                         Thread.Sleep(50);
-                        DoClick();
-                        WaitMessageBoxInner.CloseOfModeless();
+                        try
+                        {
+                            DoClick();
+                        }
+                        finally
+                        {
+                            WaitMessageBoxInner.CloseOfModeless();
+                        }
                     }
                     else
                     {
@@ -216,7 +222,8 @@ namespace JALDETRO.UIFramework.UI.Controls
                     IsHitTestVisible = true;
                     UpdateLayout();
                     #endregion
-                    MainProxy.Instance.EndTabIndicator(setting.ViewContext.MenuSeq, "search");
+                    if (setting != null)
+                        MainProxy.Instance.EndTabIndicator(setting.ViewContext.MenuSeq, "search");
 
                 }
             }), DispatcherPriority.Background); // killer_rule3-1 : Priority enum에서 할당할 Proirity 선정 이유 : 포탈 emulator.exe에서 조회 버튼 클릭시 팝업이 metro 화면에 표시되는 이슈 대응. 사용자가 버튼 클릭 동작과 팝업을 오픈하는 코드 실행 사이에 텀을 두게 하여 해결
