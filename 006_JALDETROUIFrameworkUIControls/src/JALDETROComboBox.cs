@@ -28,10 +28,8 @@ namespace JALDETRO.UIFramework.UI.Controls
 
                     if (editTextBox != null)
                     {
-                        editTextBox.TextChanged += (s, e2) =>
-                        {
-                            OnTextChanged(editTextBox);
-                        };
+                        editTextBox.TextChanged -= EditTextBox_TextChanged;
+                        editTextBox.TextChanged += EditTextBox_TextChanged;
                     }
             };
 
@@ -48,6 +46,11 @@ namespace JALDETRO.UIFramework.UI.Controls
         #region TextChanged
 
         public event System.EventHandler TextChanged;
+
+        private void EditTextBox_TextChanged(object s, TextChangedEventArgs e2)
+        {
+            OnTextChanged(s);
+        }
 
         /// <summary>
         /// This is called on every edit-text change. It raises this control's TextChanged with null
