@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Markup;
 using System.Windows.Media;
 
@@ -78,11 +79,11 @@ namespace JALDETRO.UIFramework.UI.Controls
             border.Content = mainStackPanel;
             Content = border;
 
-            // The constructor runs before XAML values arrive, so this copies the default padding
-            // of 0,0,0,0.
-            mainStackPanel.CellPadding = CellPadding;
-            // For the same reason this reads the default orientation, Vertical.
-            mainStackPanel.Orientation = Orientation;
+            // The constructor runs before XAML values arrive, so the padding is bound and follows
+            // later changes.
+            mainStackPanel.SetBinding(PaddingStackPanel.CellPaddingProperty, new Binding("CellPadding") { Source = this });
+            // For the same reason the orientation is bound as well.
+            mainStackPanel.SetBinding(StackPanel.OrientationProperty, new Binding("Orientation") { Source = this });
             Loaded += new RoutedEventHandler(JALDETROCommonSearchGroupPanel_Loaded);
         }
 
