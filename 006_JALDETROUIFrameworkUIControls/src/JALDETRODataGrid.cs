@@ -620,7 +620,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                 iList.Insert(0, vo);
             }
 
-            Record dataRecord = recordCollection.FirstOrDefault(s => { return (s as DataRecord).DataItem.Equals(vo); });
+            Record dataRecord = recordCollection.FirstOrDefault(s => { return s is DataRecord && (s as DataRecord).DataItem != null && (s as DataRecord).DataItem.Equals(vo); });
             if (dataRecord != null)
             {
                 // RecordAdded handlers run before the Added state is stored, so they still see the
@@ -1784,10 +1784,10 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         public void ForcedRestoreDataGrid() //검색클릭시 그리드의 정보를 원래 상태로 복원시키기.
         {
-            // Only records of the root collection are visited, so child rows under expandable
-            // fields are not restored here. Snapshots stay in the table afterwards, so restoring
-            // can be repeated.
-            foreach (DataRecord r in this.Records)
+            // Only data records of the root collection and its groups are visited, so child rows
+            // under expandable fields are not restored here. Snapshots stay in the table
+            // afterwards, so restoring can be repeated.
+            foreach (DataRecord r in GetRootDataRecords(this.Records))
             {
                 if (r != null && ((r.DataPresenter as JALDETRODataGrid).AllowRecordStateTraking) && (JALDETROFieldLayout.GetHasCheckBox(r.FieldLayout) != HasCheckBoxOption.None) && hashRestoreData != null)
                 {
@@ -1805,6 +1805,22 @@ namespace JALDETRO.UIFramework.UI.Controls
                             }
                         }
                     }
+                }
+            }
+        }
+
+        private IEnumerable<DataRecord> GetRootDataRecords(RecordCollectionBase records)
+        {
+            foreach (Record record in records)
+            {
+                if (record is DataRecord)
+                {
+                    yield return record as DataRecord;
+                }
+                else if (record is GroupByRecord)
+                {
+                    foreach (DataRecord child in GetRootDataRecords((record as GroupByRecord).ChildRecords))
+                        yield return child;
                 }
             }
         }
