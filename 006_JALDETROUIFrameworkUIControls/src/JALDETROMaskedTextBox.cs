@@ -187,7 +187,8 @@ namespace JALDETRO.UIFramework.UI.Controls {
                         if (presenter != null) {
                             if (presenter.Editor.Equals(this)) {
                                 CellValuePresenter dicp = FindAncestorOrSelf<CellValuePresenter>(presenter);
-                                dicp.Value = 0;
+                                if (dicp != null)
+                                    dicp.Value = 0;
                                 base.Value = 0;
                                 return;
                             }
