@@ -106,9 +106,7 @@ namespace JALDETRO.UIFramework.UI.Controls
 
 		private void btnSubscript_Click(object sender, RoutedEventArgs e)
 		{
-			EditingCommands.ToggleSuperscript.Execute(richTextBox.Selection, richTextBox);
-			// Applies small caps along with the superscript toggle.
-			richTextBox.Selection.ApplyPropertyValue(Typography.CapitalsProperty, FontCapitals.SmallCaps);
+			EditingCommands.ToggleSubscript.Execute(richTextBox.Selection, richTextBox);
 		}
 
 		private void MaxLengthPropertyChanged(DependencyPropertyChangedEventArgs e)
@@ -1310,9 +1308,9 @@ namespace JALDETRO.UIFramework.UI.Controls
 			int TableRow_Count = row_count;
 			int TableColumn_Count = col_count;
 
-			// The loop bounds are crossed on purpose. Columns are created per "row" count, and
-			// rows per "column" count, so each row holds row_count cells.
-			for (int i = 0; i < TableRow_Count; i++)
+			// Columns are created per column count, and rows per row count, so each row holds
+			// col_count cells.
+			for (int i = 0; i < TableColumn_Count; i++)
 			{
 				TableColumn tableColumn = new TableColumn();
 				if (width > 0)
@@ -1345,7 +1343,7 @@ namespace JALDETRO.UIFramework.UI.Controls
 			double leftvalue = 0.0;
 			double rightvalue = 0.0;
 			// Add rows and cells with content to the table.
-			for (int rowCount = 0; rowCount < TableColumn_Count; rowCount++)
+			for (int rowCount = 0; rowCount < TableRow_Count; rowCount++)
 			{
 				TableRow tableRow = new TableRow();
 				tableRow.FontSize = tableFontSize;
@@ -1353,15 +1351,15 @@ namespace JALDETRO.UIFramework.UI.Controls
 				// Only the last row gets a bottom border, and only the last cell of each row gets
 				// a right border. Every cell has a top and a left border, so shared edges are
 				// drawn once.
-				if (rowCount + 1 == TableColumn_Count)
+				if (rowCount + 1 == TableRow_Count)
 					rightvalue = 1.0;
 				else
 					rightvalue = 0.0;
 
-				for (int cellCount = 0; cellCount < TableRow_Count; cellCount++)
+				for (int cellCount = 0; cellCount < TableColumn_Count; cellCount++)
 				{
 
-					if (cellCount + 1 == TableRow_Count)
+					if (cellCount + 1 == TableColumn_Count)
 						leftvalue = 1.0;
 					else
 						leftvalue = 0.0;
@@ -1569,8 +1567,11 @@ namespace JALDETRO.UIFramework.UI.Controls
 		{
 			try
 			{
-				// Opens the link with the shell's default handler, and any failure is ignored.
-				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo((sender as Hyperlink).NavigateUri.AbsoluteUri));
+				// Opens http and https links with the shell's default handler, and any failure is ignored.
+				Uri navUri = (sender as Hyperlink).NavigateUri;
+				if (navUri.Scheme != Uri.UriSchemeHttp && navUri.Scheme != Uri.UriSchemeHttps)
+					return;
+				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(navUri.AbsoluteUri));
 			}
 			catch
 			{ }
@@ -1613,15 +1614,18 @@ namespace JALDETRO.UIFramework.UI.Controls
 				try
 				{
 					// This flag blocks the character recount in richTextBox_TextChanged. It is
-					// cleared after the try block, but the early return on an empty paragraph list
-					// skips the reset, and the flag stays set.
+					// cleared after the try block, and also before the early return on an empty
+					// paragraph list.
 					IsMargineChanged = true;
 					double leftvalue;
 					double topvalue;
 					double bottomvalue;
 					List<Paragraph> pList = GetParagraphs();
 					if (pList.Count == 0)
+					{
+						IsMargineChanged = false;
 						return;
+					}
 					// With one paragraph, the slider value is taken as an absolute left margin.
 					// With several, only the change since the last value is added to each margin,
 					// which keeps their relative indents. Dragging from 20 to 30 adds 10 to every
