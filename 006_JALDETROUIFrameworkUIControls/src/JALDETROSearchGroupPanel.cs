@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using System.Windows.Markup;
 using System.Windows.Media;
 
@@ -79,10 +80,11 @@ namespace JALDETRO.UIFramework.UI.Controls
             border.Content = mainStackPanel;
             Content = border;
 
-            // The constructor runs before any XAML values are applied, so this copies the default
-            // padding of 0,0,0,0.
-            mainStackPanel.CellPadding = CellPadding;
-            mainStackPanel.Orientation = Orientation.Horizontal;
+            // The constructor runs before any XAML values are applied, so the inner panel is bound
+            // to this control's values.
+            Orientation = Orientation.Horizontal;
+            mainStackPanel.SetBinding(PaddingStackPanel.CellPaddingProperty, new Binding("CellPadding") { Source = this });
+            mainStackPanel.SetBinding(StackPanel.OrientationProperty, new Binding("Orientation") { Source = this });
             Loaded += new RoutedEventHandler(JALDETROSearchGroupPanel_Loaded);
         }
 
