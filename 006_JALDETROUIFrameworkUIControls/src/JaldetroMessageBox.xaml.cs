@@ -673,6 +673,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                 });
 
                 timerForAutoHide.Interval = TimeSpan.FromSeconds(autoHideTimeInSecond);
+                this.Closed += (s, args) => timerForAutoHide.Stop();
                 timerForAutoHide.Start();
             }
         }
