@@ -61,6 +61,10 @@ namespace JALDETRO.UIFramework.UI.Controls
             {
                 pageCount++;
             }
+            if (startIndex >= pageCount)
+            {
+                startIndex = 0;
+            }
             // PageCount has no public setter, and this is the only place in the class that writes
             // it.
             SetValue(PageCountProperty, pageCount);
@@ -124,6 +128,12 @@ namespace JALDETRO.UIFramework.UI.Controls
 
         private static void OnCurrentPageIndexChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
+            NumericPagingPanel panel = d as NumericPagingPanel;
+
+            if (panel != null)
+            {
+                panel.InvalidateMeasure();
+            }
         }
 
         public static readonly RoutedEvent CurrentPageIndexChangedEvent =
@@ -192,7 +202,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             }
 
             // 清除激活的按钮的激活状态
-            if (CurrentPageIndex >= 0)
+            if (CurrentPageIndex >= startIndex && CurrentPageIndex - startIndex + startSeat < buttonList.Count)
             {
                 buttonList[CurrentPageIndex - startIndex + startSeat].IsSelected = false;
             }
