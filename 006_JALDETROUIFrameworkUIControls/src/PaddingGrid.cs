@@ -408,8 +408,6 @@ namespace JALDETRO.UIFramework.UI.Controls
             if (this.CellBorderWidth == 0)
                 return;
 
-            Pen borderPen = new Pen(CellBorderColor, CellBorderWidth);
-
             var totalWidth = 0.0;
             var totalHeight = 0.0;
             var currentHeight = 0.0;
@@ -422,10 +420,10 @@ namespace JALDETRO.UIFramework.UI.Controls
                     currentHeight = this.RowDefinitions.Count == 0 ? this.ActualHeight : this.RowDefinitions[rowIndex].ActualHeight;
                     if (columnBorderBrushs[columnIndex, rowIndex] != null)
                     {
-                        // The pen is CellBorderColor for every line; per-side brushes only decide
-                        // whether a segment is drawn, not its colour. The +0.5 offset centres a
+                        // Each segment is drawn with the brush resolved for its edge, which is
+                        // CellBorderColor unless a per-side brush was set. The +0.5 offset centres a
                         // 1px line on a pixel.
-                        dc.DrawLine(borderPen,
+                        dc.DrawLine(new Pen(columnBorderBrushs[columnIndex, rowIndex], CellBorderWidth),
                             new Point(totalWidth + 0.5, totalHeight),
                             new Point(totalWidth + 0.5, totalHeight + currentHeight));
                     }
@@ -451,7 +449,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     currentWidth = this.ColumnDefinitions.Count == 0 ? this.ActualWidth : this.ColumnDefinitions[columnIndex].ActualWidth;
                     if (rowBorderBrushs[rowIndex, columnIndex] != null)
                     {
-                        dc.DrawLine(borderPen,
+                        dc.DrawLine(new Pen(rowBorderBrushs[rowIndex, columnIndex], CellBorderWidth),
                             new Point(totalWidth, totalHeight + 0.5),
                             new Point(totalWidth + currentWidth, totalHeight + 0.5));
                     }
