@@ -57,7 +57,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             scrollViewer.PreviewMouseLeftButtonUp -= ScrollViewer_PreviewMouseLeftButtonUp;
             scrollViewer.MouseLeave -= ScrollViewer_MouseLeave;
             mouseButtonDown = false;
-            scrollViewer.Cursor = Cursors.None;
+            scrollViewer.Cursor = null;
             IsRegistered = false;
         }
 
