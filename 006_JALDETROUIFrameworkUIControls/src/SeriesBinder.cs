@@ -19,7 +19,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     // TargetChart is left untouched.
                     if (o is XamChart)
                     {
-                        SeriesBindingInfo oldInfo = GetBindingInfo(o);
+                        SeriesBindingInfo oldInfo = e.OldValue as SeriesBindingInfo;
                         if (oldInfo != null)
                         {
                             if (oldInfo.TargetChart != null) oldInfo.TargetChart = null;
