@@ -65,7 +65,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         #endregion
 
         #region  Properties
-        public static readonly DependencyProperty UseAnimationProperty = DependencyProperty.Register("UseAnimation", typeof(Boolean), typeof(XamChart), new PropertyMetadata(false,
+        public static readonly DependencyProperty UseAnimationProperty = DependencyProperty.Register("UseAnimation", typeof(Boolean), typeof(SeriesBindingInfo), new PropertyMetadata(false,
             new PropertyChangedCallback(delegate(DependencyObject o, DependencyPropertyChangedEventArgs e)
             {
                 (o as SeriesBindingInfo).UseAnimationOptionPropertyChanged(e);
@@ -76,7 +76,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             set { SetValue(UseAnimationProperty, value); }
         }
 
-        public static readonly DependencyProperty UseTooltipProperty = DependencyProperty.Register("UseTooltip", typeof(Boolean), typeof(XamChart), new PropertyMetadata(false,
+        public static readonly DependencyProperty UseTooltipProperty = DependencyProperty.Register("UseTooltip", typeof(Boolean), typeof(SeriesBindingInfo), new PropertyMetadata(false,
             new PropertyChangedCallback(delegate(DependencyObject o, DependencyPropertyChangedEventArgs e)
             {
                 (o as SeriesBindingInfo).UseTooltipOptionPropertyChanged(e);
@@ -87,7 +87,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             set { SetValue(UseTooltipProperty, value); }
         }
 
-        public static readonly DependencyProperty UseMarkerProperty = DependencyProperty.Register("UseMarker", typeof(Boolean), typeof(XamChart), new PropertyMetadata(false,
+        public static readonly DependencyProperty UseMarkerProperty = DependencyProperty.Register("UseMarker", typeof(Boolean), typeof(SeriesBindingInfo), new PropertyMetadata(false,
             new PropertyChangedCallback(delegate(DependencyObject o, DependencyPropertyChangedEventArgs e)
             {
                 (o as SeriesBindingInfo).UseMarkerOptionPropertyChanged(e);
@@ -98,21 +98,21 @@ namespace JALDETRO.UIFramework.UI.Controls
             set { SetValue(UseMarkerProperty, value); }
         }
 
-        public static readonly DependencyProperty MarkerItemProperty = DependencyProperty.Register("MarkerItem", typeof(Marker), typeof(XamChart), new PropertyMetadata(null));
+        public static readonly DependencyProperty MarkerItemProperty = DependencyProperty.Register("MarkerItem", typeof(Marker), typeof(SeriesBindingInfo), new PropertyMetadata(null));
         public Marker MarkerItem
         {
             get { return (Marker)GetValue(MarkerItemProperty); }
             set { SetValue(MarkerItemProperty, value); }
         }
 
-        public static readonly DependencyProperty SeriesColorListProperty = DependencyProperty.Register("SeriesColorList", typeof(IList<Brush>), typeof(XamChart), new PropertyMetadata(null));
+        public static readonly DependencyProperty SeriesColorListProperty = DependencyProperty.Register("SeriesColorList", typeof(IList<Brush>), typeof(SeriesBindingInfo), new PropertyMetadata(null));
         public IList<Brush> SeriesColorList
         {
             get { return GetValue(SeriesColorListProperty) as IList<Brush>; }
             set { SetValue(SeriesColorListProperty, value); }
         }
 
-        public static readonly DependencyProperty ChartThemeProperty = DependencyProperty.Register("ChartTheme", typeof(ChartThemeType?), typeof(XamChart), new PropertyMetadata(null,
+        public static readonly DependencyProperty ChartThemeProperty = DependencyProperty.Register("ChartTheme", typeof(ChartThemeType?), typeof(SeriesBindingInfo), new PropertyMetadata(null,
             new PropertyChangedCallback(delegate(DependencyObject o, DependencyPropertyChangedEventArgs e)
             {
                 (o as SeriesBindingInfo).ChartThemePropertyChanged(e);
