@@ -30,6 +30,7 @@ namespace JALDETRO.UIFramework.UI.Controls
 
             NeedAdditionalData = true;
             AllowFilterSearch = false;
+            this.CorpCustSearchVO = new UserOposCorpCustSchCondiVO();
 
             // ICodeSearchService를 직접 구현하는 방법
             this.CodeSearchService = new CorpCustSearchService();
@@ -47,15 +48,16 @@ namespace JALDETRO.UIFramework.UI.Controls
             param.HideCancelButton = true;
             param.Standardization = "Standard";
 
-            // Only the field matching the keyword type is overwritten; the other field keeps
-            // whatever value the shared condition object already held.
+            // The field matching the keyword type takes the keyword and the other is cleared.
             if (e.KeywordType == SearchKeywordType.Name)
             {
                 this.CorpCustSearchVO.corpCustNm = e.Keyword;
+                this.CorpCustSearchVO.corpCustno = string.Empty;
             }
             else
             {
                 this.CorpCustSearchVO.corpCustno = e.Keyword;
+                this.CorpCustSearchVO.corpCustNm = string.Empty;
             }
 
             // The same condition object is passed to the detail view as its input.
