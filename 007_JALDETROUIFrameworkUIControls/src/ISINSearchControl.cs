@@ -21,9 +21,8 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// </summary>
         public SecnSchSchCondiVO SearchConditionVO
         {
-            // The default value is one condition object shared by every ISINSearchControl that
-            // does not set its own, so keywords written to it in one control are seen by the
-            // others.
+            // Each control is given its own condition object in the constructor, so keywords
+            // written to it in one control are not seen by the others.
             get { return (SecnSchSchCondiVO)GetValue(SearchConditionVOProperty); }
             set { SetValue(SearchConditionVOProperty, value); }
         }
@@ -69,6 +68,8 @@ namespace JALDETRO.UIFramework.UI.Controls
 
             NeedAdditionalData = true;
 
+            SearchConditionVO = new SecnSchSchCondiVO();
+
             // Set before the service is attached; the prefix is applied by the base control when
             // it opens the list popup.
             PopupCodePrefix = "%";
@@ -96,15 +97,17 @@ namespace JALDETRO.UIFramework.UI.Controls
             param.HideOKButton = true;
             param.HideCancelButton = true;
 
-            // Only one field is written per call, so the other field keeps whatever the last
-            // detail search left there.
+            // One field takes the keyword and the other is cleared, so the dialog filters by one
+            // keyword only.
             if (e.KeywordType == SearchKeywordType.Name)
             {
                 SearchConditionVO.secnNm = e.Keyword;
+                SearchConditionVO.isin = string.Empty;
             }
             else
             {
                 SearchConditionVO.isin = e.Keyword;
+                SearchConditionVO.secnNm = string.Empty;
             }
 
             param.Input = SearchConditionVO;
