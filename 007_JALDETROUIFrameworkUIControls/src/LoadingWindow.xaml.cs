@@ -86,6 +86,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                 _timer = new System.Timers.Timer(500);
                 _timer.Elapsed += new ElapsedEventHandler(_timer_Elapsed);
                 _timer.Enabled = true;  // <- event를 받고 처리하도록 timer를 시작함.
+                this.Dispatcher.ShutdownStarted += (s, args) => _timer.Dispose();
             }
         }
 
