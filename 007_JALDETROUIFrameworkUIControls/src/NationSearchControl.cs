@@ -21,8 +21,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// </summary>
         public NationCmmSchCondiVO SearchConditionVO
         {
-            // The default value is one condition object shared by every NationSearchControl that
-            // does not set its own.
+            // Each NationSearchControl starts with its own condition object unless one is set.
             get { return (NationCmmSchCondiVO)GetValue(SearchConditionVOProperty); }
             set { SetValue(SearchConditionVOProperty, value); }
         }
@@ -33,6 +32,8 @@ namespace JALDETRO.UIFramework.UI.Controls
         public NationSearchControl()
             : base()
         {
+            SearchConditionVO = new NationCmmSchCondiVO();
+
             CodeTitle = "국가코드";
             NameTitle = "국가명";
 
@@ -65,14 +66,16 @@ namespace JALDETRO.UIFramework.UI.Controls
             param.HideCancelButton = true;
             param.Standardization = "Standard";
 
-            // Only the field for the keyword type is written; the other keeps its earlier value.
+            // Only the field for the keyword type is written; the other is cleared.
             if (e.KeywordType == SearchKeywordType.Name)
             {
                 SearchConditionVO.nationNm = e.Keyword;
+                SearchConditionVO.nationCd = string.Empty;
             }
             else
             {
                 SearchConditionVO.nationCd = e.Keyword;
+                SearchConditionVO.nationNm = string.Empty;
             }
 
             param.Input = SearchConditionVO;
