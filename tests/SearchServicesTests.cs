@@ -75,6 +75,7 @@ namespace Tests
 
             Assert.Null(service.SearchByCode(""));
             Assert.Null(service.SearchByCode("%"));
+            Assert.Null(service.SearchByCode("abc"));
             Assert.Equal(3, service.SearchByName("").Cast<AccountT>().Count());
         }
 

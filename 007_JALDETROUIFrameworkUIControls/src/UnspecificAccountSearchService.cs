@@ -88,10 +88,12 @@ namespace JALDETRO.UIFramework.UI.Controls
                 }
                 else
                 {
-                    // Only the name and the registration number are blanked here. acopno and
-                    // acopseq are assigned below only in the account-number branch.
+                    // The name, the registration number, acopno and acopseq are blanked here
+                    // before either kind of code search fills in its own fields.
                     requestCondiVO.acNm = "";
                     requestCondiVO.invstRegno = "";
+                    requestCondiVO.acopno = 0;
+                    requestCondiVO.acopseq = "";
                 }
 
                 // %로 시작하면 주민번호를 기준으로한 계좌검색
@@ -117,9 +119,12 @@ namespace JALDETRO.UIFramework.UI.Controls
                     {
                         account.Acopno = code;
                     }
-                    // int.Parse throws FormatException for a non-numeric Acopno and
-                    // OverflowException above Int32.MaxValue. Neither exception is caught here.
-                    requestCondiVO.acopno = int.Parse(account.Acopno);
+                    // A non-numeric Acopno, or one above Int32.MaxValue, returns null without
+                    // calling the service.
+                    int acopno;
+                    if (!int.TryParse(account.Acopno, out acopno))
+                        return null;
+                    requestCondiVO.acopno = acopno;
                     requestCondiVO.acopseq = account.Acopseq;
                 }
                 // Set after both branches, so registration-number and account-number searches send
