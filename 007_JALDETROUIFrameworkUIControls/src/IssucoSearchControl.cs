@@ -22,8 +22,7 @@ namespace JALDETRO.UIFramework.UI.Controls
         /// </summary>
         public IssucoInfoSchCondiVO SearchConditionVO
         {
-            // The default value is one condition object shared by every IssucoSearchControl that
-            // does not set its own.
+            // Each IssucoSearchControl starts with its own condition object unless one is set.
             get { return (IssucoInfoSchCondiVO)GetValue(SearchConditionVOProperty); }
             set { SetValue(SearchConditionVOProperty, value); }
         }
@@ -34,6 +33,8 @@ namespace JALDETRO.UIFramework.UI.Controls
         public IssucoSearchControl()
             : base()
         {
+            SearchConditionVO = new IssucoInfoSchCondiVO();
+
             CodeTitle = "발행사번호";
             NameTitle = "발행사명";
 
@@ -69,14 +70,16 @@ namespace JALDETRO.UIFramework.UI.Controls
             param.HideCancelButton = true;
             param.Standardization = "Standard";
 
-            // Only the field for the keyword type is written; the other keeps its earlier value.
+            // Only the field for the keyword type is written; the other is cleared.
             if (e.KeywordType == SearchKeywordType.Name)
             {
                 SearchConditionVO.issucoNm = e.Keyword;
+                SearchConditionVO.issucoNo = string.Empty;
             }
             else
             {
                 SearchConditionVO.issucoNo = e.Keyword;
+                SearchConditionVO.issucoNm = string.Empty;
             }
 
             param.Input = SearchConditionVO;
