@@ -42,6 +42,7 @@ namespace Tests
             Assert.Empty(service.SearchByName("없는계좌").Cast<AccountT>());
 
             Assert.Null(service.SearchByCode(""));
+            Assert.Null(service.SearchByCode("abc"));
             Assert.Equal(3, service.SearchByName("").Cast<AccountT>().Count());
             Assert.Null(new SvcAccountSearchService(false).SearchByName(""));
         }

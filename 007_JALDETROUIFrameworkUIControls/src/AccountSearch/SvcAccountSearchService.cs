@@ -169,9 +169,14 @@ namespace JALDETRO.UIFramework.UI.Controls.AccountSearch
                             return null;
                         }
 
-                        // int.Parse throws on non-numeric Acopno text, so callers are expected to
-                        // pass digits.
-                        input.acopno = int.Parse(ac.Acopno);
+                        // A non-numeric Acopno, or one above Int32.MaxValue, returns null without
+                        // calling the service.
+                        int acopno;
+                        if (!int.TryParse(ac.Acopno, out acopno))
+                        {
+                            return null;
+                        }
+                        input.acopno = acopno;
                         input.acopseq = ac.Acopseq;
 
                         if (format.ToString().Equals("F6_4"))
