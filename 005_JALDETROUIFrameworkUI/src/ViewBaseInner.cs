@@ -299,6 +299,11 @@ namespace JALDETRO.UIFramework.UI
 
             BindingExpression be = valEvent.Error.BindingInError as BindingExpression;
 
+            if (be == null)
+            {
+                return;
+            }
+
             string bindingTargetNameString = be.DataItem.ToString();
             string propertyName = be.ParentBinding.Path.Path;
 
