@@ -697,6 +697,7 @@ namespace Tests
                     {
                         new ExternalProgramT { DisplayName = "마커", ProgramPath = script },
                         new ExternalProgramT { DisplayName = "True", ProgramPath = "/bin/true" },
+                        new ExternalProgramT { DisplayName = "없음", ProgramPath = marker + ".missing" },
                     };
                     StoreFavorites("A");
                     PerUserSettings.Default.Reload();
@@ -704,7 +705,12 @@ namespace Tests
                     {
                         MenusTests.Call(Find<Button>(window, "btnPrograms"), "OnClick", EventArgs.Empty);
                         ProgramListView list = Application.OpenForms.OfType<ReportRecord>().Where(r => r.Visible).Select(r => r.Content).OfType<ProgramListView>().Single();
-                        Assert.Equal(new[] { "마커", "True" }, list.Items.Cast<ListViewItem>().Select(i => i.ToString()).ToArray());
+                        Assert.Equal(new[] { "마커", "True", "없음" }, list.Items.Cast<ListViewItem>().Select(i => i.ToString()).ToArray());
+
+                        // A program whose file is gone starts nothing, and the list stays usable.
+                        Rectangle missing = list.Items[2].Bounds;
+                        Cursor.Position = list.PointToScreen(new Point(missing.X + 10, missing.Y + 10));
+                        MenusTests.Call(list, "OnClick", EventArgs.Empty);
 
                         Rectangle first = list.Items[0].Bounds;
                         Cursor.Position = list.PointToScreen(new Point(first.X + 10, first.Y + 10));

@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using JALDETRO.UIFramework;
@@ -53,7 +55,16 @@ namespace App.Controls
 			{
 				Process started = new Process();
 				started.StartInfo.FileName = item.Program.ProgramPath;
-				started.Start();
+				try
+				{
+					started.Start();
+				}
+				catch (Win32Exception)
+				{
+					// The program's file is gone or cannot be run: nothing starts.
+					started.Dispose();
+					return;
+				}
 				Process current = Process.GetCurrentProcess();
 				// Brings this window forward first, so the launched program's window can then take
 				// the foreground. The started handle is zero if the program has not yet created
@@ -75,7 +86,8 @@ namespace App.Controls
 				{
 					ExternalProgramT program = item.Program;
 					bool hasProgram = program != null;
-					if (hasProgram)
+					// A program whose file is gone keeps its row without an icon.
+					if (hasProgram && File.Exists(program.ProgramPath))
 					{
 						using (Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath))
 						using (Bitmap source = icon.ToBitmap())
@@ -139,6 +151,10 @@ namespace App.Controls
 							{
 								using (SolidBrush normalBrush = new SolidBrush(this.normalColor))
 									graphics.FillRectangle((Brush)normalBrush, box);
+							}
+							if (!File.Exists(item.Program.ProgramPath))
+							{
+								continue;
 							}
 							using (Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath))
 							using (Bitmap source = icon.ToBitmap())
