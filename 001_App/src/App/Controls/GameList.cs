@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using JALDETRO.UIFramework;
@@ -53,7 +55,16 @@ namespace App.Controls
 			{
 				Process started = new Process();
 				started.StartInfo.FileName = item.Program.ProgramPath;
-				started.Start();
+				try
+				{
+					started.Start();
+				}
+				catch (Win32Exception)
+				{
+					// The program's file is gone or cannot be run: nothing starts.
+					started.Dispose();
+					return;
+				}
 				Process current = Process.GetCurrentProcess();
 				// Brings this window forward first, so the launched program's window can then take
 				// the foreground. The started handle is zero if the program has not yet created
@@ -75,13 +86,15 @@ namespace App.Controls
 				{
 					ExternalProgramT program = item.Program;
 					bool hasProgram = program != null;
-					if (hasProgram)
+					// A program whose file is gone keeps its row without an icon.
+					if (hasProgram && File.Exists(program.ProgramPath))
 					{
-						Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath);
+						using (Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath))
+						using (Bitmap source = icon.ToBitmap())
 						// Scales the icon to 18 pixels. Drawn at a 4-pixel offset, it sits inside
 						// the 22-pixel box that starts 2 pixels in.
-						Bitmap bitmap = new Bitmap((Image)icon.ToBitmap(), new Size(18, 18));
-						e.Graphics.DrawImage((Image)bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
+						using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
+							e.Graphics.DrawImage((Image)bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
 					}
 				}
 			}
@@ -126,19 +139,27 @@ namespace App.Controls
 							bool isHovered = item == this.hoveredItem;
 							if (isHovered)
 							{
-								graphics.FillRectangle((Brush)new SolidBrush(this.borderColor), box);
+								using (SolidBrush borderBrush = new SolidBrush(this.borderColor))
+									graphics.FillRectangle((Brush)borderBrush, box);
 								// Shrinks the box by one pixel on each side, so the border colour
 								// shows as a one-pixel frame around the hover fill.
 								box.Inflate(-1, -1);
-								graphics.FillRectangle((Brush)new SolidBrush(this.hoverColor), box);
+								using (SolidBrush hoverBrush = new SolidBrush(this.hoverColor))
+									graphics.FillRectangle((Brush)hoverBrush, box);
 							}
 							else
 							{
-								graphics.FillRectangle((Brush)new SolidBrush(this.normalColor), box);
+								using (SolidBrush normalBrush = new SolidBrush(this.normalColor))
+									graphics.FillRectangle((Brush)normalBrush, box);
 							}
-							Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath);
-							Bitmap bitmap = new Bitmap((Image)icon.ToBitmap(), new Size(18, 18));
-							graphics.DrawImage((Image)bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
+							if (!File.Exists(item.Program.ProgramPath))
+							{
+								continue;
+							}
+							using (Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath))
+							using (Bitmap source = icon.ToBitmap())
+							using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
+								graphics.DrawImage((Image)bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
 						}
 					}
 					finally
