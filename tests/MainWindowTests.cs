@@ -197,7 +197,7 @@ namespace Tests
                     Assert.Equal(LoginType.Save, CommunicationData.UserLoginType);
                     Assert.Equal(ChangeAuthorityDiv.Business, CommunicationData.SwitchUserAccs);
                     Assert.Equal("외부사용자, 내부사용자 / 승인자", window.StatusLabel.Text);
-                    Assert.Equal("user01", Find<Label>(window, "b").Text);
+                    Assert.Equal("user01", Find<Label>(window, "lblStaffId").Text);
                     window.Close();
                 }
             });
@@ -407,7 +407,7 @@ namespace Tests
                 using (MainWindow window = Open())
                 {
                     DocumentTabs tabs = Find<DocumentTabs>(window, "tabs");
-                    RadButton folder = Find<MenuScroller>(window, "scroller").k.Controls.OfType<RadButton>().Single(b => b.Text == "계좌");
+                    RadButton folder = Find<MenuScroller>(window, "scroller").buttonRow.Controls.OfType<RadButton>().Single(b => b.Text == "계좌");
                     MenusTests.Call(folder, "OnClick", EventArgs.Empty);
                     MenuPopup popup = Application.OpenForms.OfType<MenuPopup>().Single(p => p.Visible);
                     RadListView list = ((MenuPopupList)popup.Content).menuList;

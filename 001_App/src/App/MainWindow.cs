@@ -59,7 +59,7 @@ namespace App
                 node.Expanded = true;
             }
             this.OpenHome();
-            awz.Attach(this, this.menuBar);
+            MenuControls.Attach(this, this.menuBar);
             this.JoinMenus();
             WorkerToMainCommand.ShellCommand = this;
         }

@@ -8,12 +8,12 @@ namespace App.Menus
     /// The menu strip of the main window: the signed-in staff ID, the shortcut-number input, a
     /// scrolling row of the top menu folders with its scroll buttons, the buttons for the
     /// external programs, the authority switch and the screen lock, and the local address.
-    /// MenuPopupController drives it through awz; the main window handles the lock.
+    /// MenuPopupController drives it through MenuControls; the main window handles the lock.
     /// </summary>
     public class MenuBar : UserControl
     {
         /// <summary>The staff ID of the signed-in user.</summary>
-        public Label b;
+        public Label lblStaffId;
 
         public Label lblShortcut;
 
@@ -37,7 +37,7 @@ namespace App.Menus
 
         public MenuBar()
         {
-            this.b = new Label();
+            this.lblStaffId = new Label();
             this.lblShortcut = new Label();
             this.txtShortcut = new TextBox();
             this.scroller = new MenuScroller();
@@ -49,10 +49,10 @@ namespace App.Menus
             this.lblAddress = new Label();
             this.SuspendLayout();
 
-            this.b.Dock = DockStyle.Left;
-            this.b.Width = 90;
-            this.b.TextAlign = ContentAlignment.MiddleLeft;
-            this.b.Name = "b";
+            this.lblStaffId.Dock = DockStyle.Left;
+            this.lblStaffId.Width = 90;
+            this.lblStaffId.TextAlign = ContentAlignment.MiddleLeft;
+            this.lblStaffId.Name = "lblStaffId";
 
             this.lblShortcut.Dock = DockStyle.Left;
             this.lblShortcut.Width = 56;
@@ -113,54 +113,54 @@ namespace App.Menus
             this.Controls.Add(this.lblAddress);
             this.Controls.Add(shortcutPanel);
             this.Controls.Add(this.lblShortcut);
-            this.Controls.Add(this.b);
+            this.Controls.Add(this.lblStaffId);
             this.Name = "MenuBar";
             this.Size = new Size(800, 26);
             this.ResumeLayout(false);
         }
 
         /// <summary>Shows the address of this computer.</summary>
-        public void d(string address)
+        public void ShowAddress(string address)
         {
             this.lblAddress.Text = address;
         }
     }
 
     /// <summary>
-    /// A clipping strip whose inner row (k) may be wider than the strip; k.Left moves it.
+    /// A clipping strip whose inner row (buttonRow) may be wider than the strip; buttonRow.Left moves it.
     /// </summary>
     public class MenuScroller : Panel
     {
         /// <summary>The row of buttons inside the strip.</summary>
-        public FlowLayoutPanel k;
+        public FlowLayoutPanel buttonRow;
 
         public MenuScroller()
         {
-            this.k = new FlowLayoutPanel();
-            this.k.AutoSize = true;
-            this.k.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            this.k.WrapContents = false;
-            this.k.Margin = Padding.Empty;
-            this.k.Location = Point.Empty;
-            this.Controls.Add(this.k);
+            this.buttonRow = new FlowLayoutPanel();
+            this.buttonRow.AutoSize = true;
+            this.buttonRow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.buttonRow.WrapContents = false;
+            this.buttonRow.Margin = Padding.Empty;
+            this.buttonRow.Location = Point.Empty;
+            this.Controls.Add(this.buttonRow);
         }
 
         /// <summary>
         /// Lays the row out again after its buttons or the strip's width changed, keeping its
         /// left edge between the start and the point where its end meets the strip's end.
         /// </summary>
-        public void f()
+        public void LayoutRow()
         {
-            this.k.PerformLayout();
-            int min = System.Math.Min(0, this.Width - this.k.Width);
-            this.k.Left = System.Math.Max(min, System.Math.Min(0, this.k.Left));
-            this.k.Top = 0;
+            this.buttonRow.PerformLayout();
+            int min = System.Math.Min(0, this.Width - this.buttonRow.Width);
+            this.buttonRow.Left = System.Math.Max(min, System.Math.Min(0, this.buttonRow.Left));
+            this.buttonRow.Top = 0;
         }
 
         protected override void OnResize(System.EventArgs e)
         {
             base.OnResize(e);
-            this.f();
+            this.LayoutRow();
         }
     }
 }

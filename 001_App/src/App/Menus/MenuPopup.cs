@@ -27,7 +27,7 @@ namespace App.Menus
         /// <summary>
         /// The size that shows every row, up to twelve rows (a longer list scrolls).
         /// </summary>
-        public Size f()
+        public Size FittingSize()
         {
             int rowHeight = this.menuList.Font.Height + 6;
             if (this.menuList.IsHandleCreated && this.menuList.Items.Count > 0)
@@ -50,13 +50,13 @@ namespace App.Menus
         }
 
         /// <summary>The smallest size the popup takes.</summary>
-        public void i(Size size)
+        public void SetMinimumSize(Size size)
         {
             this.MinimumSize = size;
         }
 
         /// <summary>The largest size the popup takes.</summary>
-        public void j(Size size)
+        public void SetMaximumSize(Size size)
         {
             this.MaximumSize = size;
         }

@@ -69,26 +69,26 @@ namespace App.Menus
         public AuthorityControl Authority { get; private set; }
 
         /// <summary>
-        /// Joins the controller to the main window registered with awz: the status label toggles
+        /// Joins the controller to the main window registered with MenuControls: the status label toggles
         /// the menu popup, the search box selects its text while focused and tells its text as
         /// tooltip, and the menu strip's buttons and shortcut input are wired.
         /// </summary>
         public void Attach()
         {
-            this.m.Opener = awz.StatusLabel();
-            awz.StatusLabel().Cursor = Cursors.Hand;
-            awz.StatusLabel().Click += this.menuPopupToggle_Click;
-            awz.SearchBox().ToolTipTextNeeded += this.searchBox_ToolTipTextNeeded;
-            awz.SearchBox().GotFocus += delegate { this.SelectAllSearchText(); };
-            awz.SearchBox().LostFocus += delegate { this.DeselectAllSearchText(); };
-            awz.y().MouseEnter += delegate { this.menuSearchTableLegendHoverTimer.Start(); };
-            awz.y().MouseLeave += delegate { this.StopScrolling(); };
-            awz.y().Click += delegate { this.e(100); };
-            awz.t().Resize += delegate { this.UpdateScrollButtons(); };
-            awz.a().TextChanged += this.shortcut_TextChanged;
-            awz.a().KeyDown += this.shortcut_KeyDown;
-            awz.u().btnPrograms.Click += this.programs_Click;
-            awz.u().btnAuthority.Click += this.authority_Click;
+            this.m.Opener = MenuControls.StatusLabel();
+            MenuControls.StatusLabel().Cursor = Cursors.Hand;
+            MenuControls.StatusLabel().Click += this.menuPopupToggle_Click;
+            MenuControls.SearchBox().ToolTipTextNeeded += this.searchBox_ToolTipTextNeeded;
+            MenuControls.SearchBox().GotFocus += delegate { this.SelectAllSearchText(); };
+            MenuControls.SearchBox().LostFocus += delegate { this.DeselectAllSearchText(); };
+            MenuControls.ForwardButton().MouseEnter += delegate { this.menuSearchTableLegendHoverTimer.Start(); };
+            MenuControls.ForwardButton().MouseLeave += delegate { this.StopScrolling(); };
+            MenuControls.ForwardButton().Click += delegate { this.e(100); };
+            MenuControls.Scroller().Resize += delegate { this.UpdateScrollButtons(); };
+            MenuControls.ShortcutBox().TextChanged += this.shortcut_TextChanged;
+            MenuControls.ShortcutBox().KeyDown += this.shortcut_KeyDown;
+            MenuControls.Bar().btnPrograms.Click += this.programs_Click;
+            MenuControls.Bar().btnAuthority.Click += this.authority_Click;
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace App.Menus
         {
             this.allMenus.Clear();
             this.allMenus.AddRange(menus);
-            FlowLayoutPanel row = awz.t().k;
+            FlowLayoutPanel row = MenuControls.Scroller().buttonRow;
             row.Controls.Clear();
             foreach (MenuDataEntity menu in this.allMenus)
             {
@@ -197,10 +197,10 @@ namespace App.Menus
         /// </summary>
         private void e(int step)
         {
-            MenuScroller strip = awz.t();
-            int min = Math.Min(0, strip.Width - strip.k.Width);
-            int left = strip.k.Left <= min ? 0 : Math.Max(min, strip.k.Left - step);
-            strip.k.Left = left;
+            MenuScroller strip = MenuControls.Scroller();
+            int min = Math.Min(0, strip.Width - strip.buttonRow.Width);
+            int left = strip.buttonRow.Left <= min ? 0 : Math.Max(min, strip.buttonRow.Left - step);
+            strip.buttonRow.Left = left;
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace App.Menus
         /// </summary>
         private void f(string text)
         {
-            TextBox box = awz.a();
+            TextBox box = MenuControls.ShortcutBox();
             if (box.IsDisposed || !box.IsHandleCreated)
             {
                 return;
@@ -248,7 +248,7 @@ namespace App.Menus
 
         private void enablingTimer2_Tick(object sender, EventArgs e)
         {
-            if (awz.a().IsHandleCreated && awz.a().Visible)
+            if (MenuControls.ShortcutBox().IsHandleCreated && MenuControls.ShortcutBox().Visible)
             {
                 this.EnableInputSetting();
             }
@@ -261,7 +261,7 @@ namespace App.Menus
         private void shortcut_TextChanged(object sender, EventArgs e)
         {
             this.noActionTimer.Stop();
-            string text = awz.a().Text.Trim();
+            string text = MenuControls.ShortcutBox().Text.Trim();
             if (text.Length == 0)
             {
                 this.m.Close();
@@ -287,7 +287,7 @@ namespace App.Menus
                 e.SuppressKeyPress = true;
                 if (this.MenuShortcutKeyInput != null)
                 {
-                    this.MenuShortcutKeyInput(awz.a().Text.Trim());
+                    this.MenuShortcutKeyInput(MenuControls.ShortcutBox().Text.Trim());
                 }
             }
             else if (e.KeyCode == Keys.Escape)

@@ -75,7 +75,7 @@ namespace App.Menus
         }
         private void searchBox_ToolTipTextNeeded(object sender, Telerik.WinControls.ToolTipTextNeededEventArgs e)
         {
-            e.ToolTipText = awz.SearchBox().Text;
+            e.ToolTipText = MenuControls.SearchBox().Text;
         }
         private void menuPopupShow_Click(object sender, EventArgs e)
         {
@@ -83,15 +83,15 @@ namespace App.Menus
         }
         private void ShowMenuPopup()
         {
-            Point location = awz.StatusLabel().PointToScreen(new Point(0, 0));
+            Point location = MenuControls.StatusLabel().PointToScreen(new Point(0, 0));
             // The popup is sized before it is shown, so Show places it at its final size.
-            Size size = this.l.f();
-            this.m.i(size);
-            this.m.j(size);
+            Size size = this.l.FittingSize();
+            this.m.SetMinimumSize(size);
+            this.m.SetMaximumSize(size);
             this.m.Size = size;
             // Places the popup's top-left corner just below the status label, in screen
             // coordinates, by adding the label's height to its screen Y.
-            this.m.Show(new Point(location.X, location.Y + awz.StatusLabel().Height));
+            this.m.Show(new Point(location.X, location.Y + MenuControls.StatusLabel().Height));
         }
         private void menuPopup_Opened(object sender, EventArgs e)
         {
@@ -134,7 +134,7 @@ namespace App.Menus
             this.enablingTimer2.Start();
             this.showTimer.Interval = 500;
             this.showTimer.Start();
-            awz.u().b.Text = this.staffId;
+            MenuControls.Bar().lblStaffId.Text = this.staffId;
         }
         private void noActionTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -151,23 +151,23 @@ namespace App.Menus
         }
         public void UpdateScrollButtons()
         {
-            awz.t().f();
+            MenuControls.Scroller().LayoutRow();
             // The back button is always hidden; only the forward button appears, and only when the
             // inner content is wider than its container.
-            if (awz.t().k.Size.Width > awz.t().Size.Width)
+            if (MenuControls.Scroller().buttonRow.Size.Width > MenuControls.Scroller().Size.Width)
             {
-                awz.x().Visible = false;
-                awz.y().Visible = true;
+                MenuControls.BackButton().Visible = false;
+                MenuControls.ForwardButton().Visible = true;
             }
             else
             {
-                awz.x().Visible = false;
-                awz.y().Visible = false;
+                MenuControls.BackButton().Visible = false;
+                MenuControls.ForwardButton().Visible = false;
             }
         }
         public void EnableInputSetting()
         {
-            awz.ac().d(this.v());
+            MenuControls.Bar().ShowAddress(this.v());
             if (this.MenuShortcutKeyInput != null)
             {
                 // The one-second timer runs only when a handler is attached to
@@ -175,7 +175,7 @@ namespace App.Menus
                 this.enablingTimer.Interval = 1000;
                 this.enablingTimer.Start();
             }
-            awz.a().ReadOnly = false;
+            MenuControls.ShortcutBox().ReadOnly = false;
         }
         private void enablingTimer_Tick(object sender, EventArgs e)
         {
@@ -205,11 +205,11 @@ namespace App.Menus
         }
         private void SelectAllSearchText()
         {
-            awz.SearchBox().SelectAll();
+            MenuControls.SearchBox().SelectAll();
         }
         private void DeselectAllSearchText()
         {
-            awz.SearchBox().DeselectAll();
+            MenuControls.SearchBox().DeselectAll();
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace App.Menus
     /// and its menu strip. The main window registers both with Attach before the controller
     /// wires them.
     /// </summary>
-    internal static class awz
+    internal static class MenuControls
     {
         private static IMenuView view;
 
@@ -30,38 +30,32 @@ namespace App.Menus
             return view.StatusLabel;
         }
 
-        /// <summary>The strip holding the staff ID label (b).</summary>
-        internal static MenuBar u()
+        /// <summary>The menu strip: the staff ID label, the shortcut input and the local address.</summary>
+        internal static MenuBar Bar()
         {
             return bar;
         }
 
         /// <summary>The scrolling row of folder buttons.</summary>
-        internal static MenuScroller t()
+        internal static MenuScroller Scroller()
         {
             return bar.scroller;
         }
 
         /// <summary>The back scroll button.</summary>
-        internal static Control x()
+        internal static Control BackButton()
         {
             return bar.btnBack;
         }
 
         /// <summary>The forward scroll button.</summary>
-        internal static Control y()
+        internal static Control ForwardButton()
         {
             return bar.btnForward;
         }
 
-        /// <summary>The strip showing the local address (d).</summary>
-        internal static MenuBar ac()
-        {
-            return bar;
-        }
-
         /// <summary>The shortcut-number input.</summary>
-        internal static TextBox a()
+        internal static TextBox ShortcutBox()
         {
             return bar.txtShortcut;
         }
