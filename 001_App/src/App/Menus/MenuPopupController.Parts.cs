@@ -11,15 +11,15 @@ namespace App.Menus
     using Telerik.WinControls.UI;
 
     /// <summary>Handler of a shortcut number typed into the menu strip.</summary>
-    internal delegate void g(string shortcutNo);
+    internal delegate void ShortcutInputHandler(string shortcutNo);
 
     public partial class MenuPopupController
     {
         /// <summary>How long the shortcut input may stay untouched before it is cleared.</summary>
         private const double NoActionInterval = 3000;
 
-        private readonly MenuPopupList l;
-        private readonly MenuPopup m;
+        private readonly MenuPopupList menuPopupList;
+        private readonly MenuPopup menuPopup;
         private readonly System.Windows.Forms.Timer stepTimer;
         private readonly List<MenuDataEntity> allMenus = new List<MenuDataEntity>();
         private ReportRecord programsDropDown;
@@ -50,14 +50,14 @@ namespace App.Menus
             this.noActionTimer.Elapsed += this.noActionTimer_Elapsed;
 
             this.m_menuDataEntityBindingList = new List<MenuDataEntity>();
-            this.l = new MenuPopupList();
-            this.l.menuList.DisplayMember = "ProgramName";
-            this.l.menuList.ItemMouseClick += this.menuList_ItemMouseClick;
-            this.l.menuList.ItemMouseDoubleClick += this.menuList_ItemMouseDoubleClick;
-            this.l.menuList.MouseUp += this.menuList_MouseUp;
-            this.m = new MenuPopup(this.l);
-            this.m.Opened += this.menuPopup_Opened;
-            this.m.Closed += this.menuPopup_Closed;
+            this.menuPopupList = new MenuPopupList();
+            this.menuPopupList.menuList.DisplayMember = "ProgramName";
+            this.menuPopupList.menuList.ItemMouseClick += this.menuList_ItemMouseClick;
+            this.menuPopupList.menuList.ItemMouseDoubleClick += this.menuList_ItemMouseDoubleClick;
+            this.menuPopupList.menuList.MouseUp += this.menuList_MouseUp;
+            this.menuPopup = new MenuPopup(this.menuPopupList);
+            this.menuPopup.Opened += this.menuPopup_Opened;
+            this.menuPopup.Closed += this.menuPopup_Closed;
 
             this.Authority = new AuthorityControl();
             this.Authority.ShortcutRequested += this.menuPopupShow_Click;
@@ -75,7 +75,7 @@ namespace App.Menus
         /// </summary>
         public void Attach()
         {
-            this.m.Opener = MenuControls.StatusLabel();
+            this.menuPopup.Opener = MenuControls.StatusLabel();
             MenuControls.StatusLabel().Cursor = Cursors.Hand;
             MenuControls.StatusLabel().Click += this.menuPopupToggle_Click;
             MenuControls.SearchBox().ToolTipTextNeeded += this.searchBox_ToolTipTextNeeded;
@@ -83,7 +83,7 @@ namespace App.Menus
             MenuControls.SearchBox().LostFocus += delegate { this.DeselectAllSearchText(); };
             MenuControls.ForwardButton().MouseEnter += delegate { this.menuSearchTableLegendHoverTimer.Start(); };
             MenuControls.ForwardButton().MouseLeave += delegate { this.StopScrolling(); };
-            MenuControls.ForwardButton().Click += delegate { this.e(100); };
+            MenuControls.ForwardButton().Click += delegate { this.ScrollForward(100); };
             MenuControls.Scroller().Resize += delegate { this.UpdateScrollButtons(); };
             MenuControls.ShortcutBox().TextChanged += this.shortcut_TextChanged;
             MenuControls.ShortcutBox().KeyDown += this.shortcut_KeyDown;
@@ -164,7 +164,7 @@ namespace App.Menus
         {
             this.m_menuDataEntityBindingList = menus;
             this.m_selectedMenuIndex = -1;
-            this.l.menuList.DataSource = menus;
+            this.menuPopupList.menuList.DataSource = menus;
         }
 
         private void folder_Click(object sender, EventArgs e)
@@ -176,15 +176,15 @@ namespace App.Menus
         /// <summary>
         /// Runs the selected entry of the popup and closes the popup.
         /// </summary>
-        private void o()
+        private void RunSelectedMenu()
         {
-            ListViewDataItem item = this.l.menuList.SelectedItem;
+            ListViewDataItem item = this.menuPopupList.menuList.SelectedItem;
             if (item == null)
             {
                 return;
             }
             this.m_selectedMenuIndex = item.Index;
-            this.m.Close();
+            this.menuPopup.Close();
             if (this.MenuRun != null)
             {
                 this.MenuRun(this, new ListViewItemEventArgs(item));
@@ -195,7 +195,7 @@ namespace App.Menus
         /// Scrolls the folder row forward by the given pixels; at its end it goes back to the
         /// start (the back button is never shown).
         /// </summary>
-        private void e(int step)
+        private void ScrollForward(int step)
         {
             MenuScroller strip = MenuControls.Scroller();
             int min = Math.Min(0, strip.Width - strip.buttonRow.Width);
@@ -207,7 +207,7 @@ namespace App.Menus
         /// Puts the text into the shortcut input; from another thread (the idle timer) it is
         /// handed to the window's thread.
         /// </summary>
-        private void f(string text)
+        private void SetShortcutText(string text)
         {
             TextBox box = MenuControls.ShortcutBox();
             if (box.IsDisposed || !box.IsHandleCreated)
@@ -216,16 +216,10 @@ namespace App.Menus
             }
             if (box.InvokeRequired)
             {
-                box.BeginInvoke(new Action<string>(this.f), text);
+                box.BeginInvoke(new Action<string>(this.SetShortcutText), text);
                 return;
             }
             box.Text = text;
-        }
-
-        /// <summary>The address shown in the menu strip: the local IPv4 address.</summary>
-        private string v()
-        {
-            return this.GetLocalIpAddress();
         }
 
         private void hoverTimer_Tick(object sender, EventArgs e)
@@ -264,7 +258,7 @@ namespace App.Menus
             string text = MenuControls.ShortcutBox().Text.Trim();
             if (text.Length == 0)
             {
-                this.m.Close();
+                this.menuPopup.Close();
                 this.ShowList(this.Programs(null, null));
                 return;
             }
@@ -276,7 +270,7 @@ namespace App.Menus
             }
             else
             {
-                this.m.Close();
+                this.menuPopup.Close();
             }
         }
 
@@ -292,7 +286,7 @@ namespace App.Menus
             }
             else if (e.KeyCode == Keys.Escape)
             {
-                this.f(string.Empty);
+                this.SetShortcutText(string.Empty);
             }
         }
 
@@ -302,13 +296,13 @@ namespace App.Menus
         private void RunShortcut(string shortcutNo)
         {
             this.ShowList(this.Programs(null, shortcutNo));
-            if (this.l.menuList.Items.Count == 0)
+            if (this.menuPopupList.menuList.Items.Count == 0)
             {
                 return;
             }
-            this.l.menuList.SelectedItem = (ListViewDataItem)this.l.menuList.Items[0];
-            this.o();
-            this.f(string.Empty);
+            this.menuPopupList.menuList.SelectedItem = (ListViewDataItem)this.menuPopupList.menuList.Items[0];
+            this.RunSelectedMenu();
+            this.SetShortcutText(string.Empty);
         }
 
         private void programs_Click(object sender, EventArgs e)

@@ -17,7 +17,7 @@ namespace App.Menus
         private System.Windows.Forms.Timer enablingTimer2 = null;
         private System.Windows.Forms.Timer menuSearchTableLegendHoverTimer;
         private System.Windows.Forms.Timer showTimer;
-        private event g MenuShortcutKeyInput;
+        private event ShortcutInputHandler MenuShortcutKeyInput;
         private List<MenuDataEntity> m_menuDataEntityBindingList;
         public System.Timers.Timer noActionTimer;
         private int m_selectedMenuIndex;
@@ -64,13 +64,13 @@ namespace App.Menus
         }
         private void menuPopupToggle_Click(object sender, EventArgs e)
         {
-            if (!this.m.Visible)
+            if (!this.menuPopup.Visible)
             {
                 this.ShowMenuPopup();
             }
             else
             {
-                this.m.Hide();
+                this.menuPopup.Hide();
             }
         }
         private void searchBox_ToolTipTextNeeded(object sender, Telerik.WinControls.ToolTipTextNeededEventArgs e)
@@ -85,13 +85,13 @@ namespace App.Menus
         {
             Point location = MenuControls.StatusLabel().PointToScreen(new Point(0, 0));
             // The popup is sized before it is shown, so Show places it at its final size.
-            Size size = this.l.FittingSize();
-            this.m.SetMinimumSize(size);
-            this.m.SetMaximumSize(size);
-            this.m.Size = size;
+            Size size = this.menuPopupList.FittingSize();
+            this.menuPopup.SetMinimumSize(size);
+            this.menuPopup.SetMaximumSize(size);
+            this.menuPopup.Size = size;
             // Places the popup's top-left corner just below the status label, in screen
             // coordinates, by adding the label's height to its screen Y.
-            this.m.Show(new Point(location.X, location.Y + MenuControls.StatusLabel().Height));
+            this.menuPopup.Show(new Point(location.X, location.Y + MenuControls.StatusLabel().Height));
         }
         private void menuPopup_Opened(object sender, EventArgs e)
         {
@@ -101,11 +101,11 @@ namespace App.Menus
         }
         private void menuList_ItemMouseClick(object sender, Telerik.WinControls.UI.ListViewItemEventArgs e)
         {
-            this.o();
+            this.RunSelectedMenu();
         }
         private void menuList_ItemMouseDoubleClick(object sender, Telerik.WinControls.UI.ListViewItemEventArgs e)
         {
-            this.o();
+            this.RunSelectedMenu();
         }
         private void menuList_MouseUp(object sender, MouseEventArgs e)
         {
@@ -115,7 +115,7 @@ namespace App.Menus
             // gap, so it never matches.
             if ((DateTime.Now.Ticks - m_shellNoActionTime) / 10000L < 500L)
             {
-                this.e(100);
+                this.ScrollForward(100);
             }
             // Clearing the stored time means only the first mouse-up after it is set can count as
             // a quick repeat.
@@ -123,7 +123,7 @@ namespace App.Menus
         }
         private void stepTimer_Tick(object sender, EventArgs e)
         {
-            this.e(5);
+            this.ScrollForward(5);
         }
         public void StartShowing()
         {
@@ -140,7 +140,7 @@ namespace App.Menus
         {
             // Runs on a thread-pool thread, because System.Timers.Timer raises Elapsed there
             // unless a SynchronizingObject is set.
-            this.f("");
+            this.SetShortcutText("");
         }
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -167,7 +167,7 @@ namespace App.Menus
         }
         public void EnableInputSetting()
         {
-            MenuControls.Bar().ShowAddress(this.v());
+            MenuControls.Bar().ShowAddress(this.GetLocalIpAddress());
             if (this.MenuShortcutKeyInput != null)
             {
                 // The one-second timer runs only when a handler is attached to
