@@ -23,14 +23,14 @@ namespace App.Alerts
     /// Set the location of the alert sound file
     /// </summary>
     /// <param name="soundLocation"></param>
-    public void PlaySound(string soundLocation)
+    public void SetSoundLocation(string soundLocation)
     {
       // Only the location is stored here; the sound is neither loaded nor played by this method.
       this.soundPlayer.SoundLocation = soundLocation;
     }
     public void ShowAlert(string caption, string title, string message)
     {
-      this.b();
+      this.PlayAlertSound();
       this.CaptionText = caption;
       this.titleLabel.Text = title;
       this.messageLabel.Text = message;
@@ -40,10 +40,10 @@ namespace App.Alerts
     }
 
     /// <summary>
-    /// Plays the sound set by PlaySound, if any, without waiting for it to end. A missing or
+    /// Plays the sound set by SetSoundLocation, if any, without waiting for it to end. A missing or
     /// unplayable file, or a machine without a sound device, leaves the alert silent.
     /// </summary>
-    private void b()
+    private void PlayAlertSound()
     {
       if (string.IsNullOrEmpty(this.soundPlayer.SoundLocation))
       {

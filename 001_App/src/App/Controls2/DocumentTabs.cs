@@ -131,13 +131,13 @@ namespace App.Controls2
             return ids;
         }
 
-        public void ClosePage(DocumentPage Obj)
+        public void ClosePage(DocumentPage page)
         {
             // closingPage is set only for the duration of Remove, so handlers raised by that
             // removal can tell this explicit close apart from other removals. It is reset to null
             // right after.
-            closingPage = Obj;
-            Pages.Remove(Obj);
+            closingPage = page;
+            Pages.Remove(page);
             closingPage = null;
         }
 

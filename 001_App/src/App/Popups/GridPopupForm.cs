@@ -81,12 +81,12 @@ namespace App.Popups
 		/// Cancelling every change keeps the current row fixed, so clicks or keys in the grid never
 		/// move the selection.
 		/// </summary>
-		private void ItemsGridCurrentRowChanging(object A_0, CurrentRowChangingEventArgs A_1)
+		private void ItemsGridCurrentRowChanging(object sender, CurrentRowChangingEventArgs e)
 		{
-			A_1.Cancel = true;
+			e.Cancel = true;
 		}
 
-		private void HideOnEvent(object A_0, EventArgs A_1)
+		private void HideOnEvent(object sender, EventArgs e)
 		{
 			this.Hide();
 		}
@@ -110,7 +110,7 @@ namespace App.Popups
 		/// The timer runs only while the form is hidden and is stopped as soon as it is shown
 		/// again.
 		/// </summary>
-		private void VisibilityChanged(object A_0, EventArgs A_1)
+		private void VisibilityChanged(object sender, EventArgs e)
 		{
 			bool visible = base.Visible;
 			if (visible)
@@ -126,7 +126,7 @@ namespace App.Popups
 		/// <summary>
 		/// Stops the timer after one tick so the hide runs once per start.
 		/// </summary>
-		private void HideTimerTick(object A_0, EventArgs A_1)
+		private void HideTimerTick(object sender, EventArgs e)
 		{
 			base.Hide();
 			this.HideTimer.Stop();

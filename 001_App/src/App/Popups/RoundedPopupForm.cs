@@ -31,7 +31,7 @@ namespace App.Popups
 		/// Hides first if already visible, so a repeat call re-shows the popup at the fixed 67 by
 		/// 87 size under the given owner.
 		/// </summary>
-		public void ShowRelativeTo(Form A_0)
+		public void ShowRelativeTo(Form owner)
 		{
 			bool visible = this.Visible;
 			if (visible)
@@ -42,7 +42,7 @@ namespace App.Popups
             this.Width = 67;
             this.Height = 87;
             this.Height = 87;
-			Show(A_0);
+			Show(owner);
 		}
 
 		/// <summary>

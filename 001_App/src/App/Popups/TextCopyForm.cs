@@ -78,7 +78,7 @@ namespace App.Popups
 		/// A detail panel height of 0 is taken as collapsed; expanding adds 200, collapsing
 		/// subtracts the panel's current height.
 		/// </summary>
-		private void ToggleDetails(object A_0, EventArgs A_1)
+		private void ToggleDetails(object sender, EventArgs e)
 		{
 			bool flag = this.detailPanel.Height == 0;
 			if (flag)
@@ -110,7 +110,7 @@ namespace App.Popups
 		/// Clipboard access can throw when another process holds it open; the failure is swallowed
 		/// so the copy button never crashes the form.
 		/// </summary>
-		private void CopyText(object A_0, EventArgs A_1)
+		private void CopyText(object sender, EventArgs e)
 		{
 			try
 			{
@@ -123,7 +123,7 @@ namespace App.Popups
 			}
 		}
 
-		private void CloseButtonClick(object A_0, EventArgs A_1)
+		private void CloseButtonClick(object sender, EventArgs e)
 		{
 			this.Hide();
 		}
@@ -132,9 +132,9 @@ namespace App.Popups
 		/// The text is set before Show, so it is already in place when the centred form first
 		/// appears.
 		/// </summary>
-		public void ShowWithText(string A_0)
+		public void ShowWithText(string text)
 		{
-			this.InputBox.Text = A_0;
+			this.InputBox.Text = text;
 			StartPosition = FormStartPosition.CenterScreen;
 			base.Show();
 		}
@@ -184,7 +184,7 @@ namespace App.Popups
 			}
 		}
 
-		private void HideForm(object A_0, EventArgs A_1)
+		private void HideForm(object sender, EventArgs e)
 		{
 			this.Hide();
 		}

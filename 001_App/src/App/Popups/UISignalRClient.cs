@@ -26,6 +26,6 @@ namespace App.Popups
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetThreadExecutionState")]
         public static extern uint SetThreadExecutionState(
-            uint A_0);
+            uint esFlags);
     }
 }

@@ -14,53 +14,53 @@ namespace App.Serialization
         /// <summary>
         /// Sort the current list
         /// </summary>
-        public static void Sort<T>(this IList<T> I, Comparison<T> comparer)
+        public static void Sort<T>(this IList<T> list, Comparison<T> comparer)
         {
             // Sorts in place with the given comparison; the sort is not stable, so items that
             // compare equal may change order. An empty or one-item list returns at once because
             // the end index is below the start.
-            QuickSort(I, comparer, 0, I.Count - 1);
+            QuickSort(list, comparer, 0, list.Count - 1);
         }
 
         /// <summary>
         /// Recursion depth grows with the size of the range on already sorted input, since the last
         /// item is always the pivot.
         /// </summary>
-        private static void QuickSort<T>(IList<T> I, Comparison<T> comparer, int start, int end)
+        private static void QuickSort<T>(IList<T> list, Comparison<T> comparer, int start, int end)
         {
             if (start >= end)
                 return;
 
-            int p = Partition(I, comparer, start, end);
-            QuickSort(I, comparer, start, p - 1);
-            QuickSort(I, comparer, p + 1, end);
+            int p = Partition(list, comparer, start, end);
+            QuickSort(list, comparer, start, p - 1);
+            QuickSort(list, comparer, p + 1, end);
         }
 
-        private static int Partition<T>(IList<T> I, Comparison<T> comparer, int start, int end)
+        private static int Partition<T>(IList<T> list, Comparison<T> comparer, int start, int end)
         {
             // Lomuto partition: items that compare less than or equal to the pivot end up left of
             // index i + 1, and the pivot is placed there. Example: [3,1,2] with pivot 2 becomes
             // [1,2,3] and returns 1.
-            T pivot = I[end];
+            T pivot = list[end];
             int i = start - 1;
 
             for (int j = start; j < end; j++)
             {
-                if (comparer(I[j], pivot) <= 0)
+                if (comparer(list[j], pivot) <= 0)
                 {
-                    Swap(I, ++i, j);
+                    Swap(list, ++i, j);
                 }
             }
 
-            Swap(I, i + 1, end);
+            Swap(list, i + 1, end);
             return i + 1;
         }
 
-        private static void Swap<T>(IList<T> I, int i, int j)
+        private static void Swap<T>(IList<T> list, int i, int j)
         {
-            T temp = I[i];
-            I[i] = I[j];
-            I[j] = temp;
+            T temp = list[i];
+            list[i] = list[j];
+            list[j] = temp;
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace App.Xml
 		/// <param name="text">Text that holds the brackets.</param>
 		/// <returns>Position of the matching closing bracket; nested pairs in between are skipped.</returns>
 		/// <exception cref="FormatException">The bracket opened at start is never closed.</exception>
-		private static int auy(char open, char close, int start, ref string text)
+		private static int FindClosingBracket(char open, char close, int start, ref string text)
 		{
 			int depth = 0;
 			for (int i = start; i < text.Length; i++)
@@ -37,7 +37,7 @@ namespace App.Xml
 			/// matches. An empty part "[]" selects nothing. Elements already found are not added again.
 			/// </summary>
 			/// <param name="part">Part of the path.</param>
-			internal void c(string part)
+			internal void AddMatches(string part)
 			{
 				if (part == BracketedPathParser.emptyBrackets)
 					return;

@@ -75,7 +75,7 @@ namespace App.Xml
 				{
 					if (path[i] == '[')
 					{
-						int index = BracketedPathParser.auy('[', ']', i, ref path);
+						int index = BracketedPathParser.FindClosingBracket('[', ']', i, ref path);
 						list.Add(path.Substring(i, index - i + 1));
 						i = index;
 					}
@@ -84,7 +84,7 @@ namespace App.Xml
 			else
 				list.Add(path);
 
-			list.ForEach(new Action<string>(state.c));
+			list.ForEach(new Action<string>(state.AddMatches));
 			return state.Matches;
 		}
 
