@@ -97,7 +97,7 @@ namespace App.Alerts
                 try
                 {
                     ReleaseCapture();
-                    SendMessage(Handle, DialogWidth, ButtonCount, 0);
+                    SendMessage(Handle, WmNclButtonDown, HtCaption, 0);
                 }
                 catch (EntryPointNotFoundException)
                 {

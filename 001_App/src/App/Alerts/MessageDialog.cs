@@ -42,9 +42,9 @@ namespace App.Alerts
 			return store;
 		}
 		
-		public void SetStore(PageStore WithEventsValue)
+		public void SetStore(PageStore value)
 		{
-			store = WithEventsValue;
+			store = value;
 		}
 
 		/// <summary>
@@ -307,9 +307,9 @@ namespace App.Alerts
 			Close();
 		}
 
-		public const int DialogWidth = 0xa1;
+		public const int WmNclButtonDown = 0xa1;
 		
-		public const int ButtonCount = 2;
+		public const int HtCaption = 2;
 
 		public UserControl HostedControl;
 		private string title;

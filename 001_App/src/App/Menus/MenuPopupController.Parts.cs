@@ -39,9 +39,9 @@ namespace App.Menus
             this.enablingTimer2.Tick += this.enablingTimer2_Tick;
             this.showTimer = new System.Windows.Forms.Timer();
             this.showTimer.Tick += this.showTimer_Tick;
-            this.menuSearchTableLegendHoverTimer = new System.Windows.Forms.Timer();
-            this.menuSearchTableLegendHoverTimer.Interval = 400;
-            this.menuSearchTableLegendHoverTimer.Tick += this.hoverTimer_Tick;
+            this.hoverTimer = new System.Windows.Forms.Timer();
+            this.hoverTimer.Interval = 400;
+            this.hoverTimer.Tick += this.hoverTimer_Tick;
             this.stepTimer = new System.Windows.Forms.Timer();
             this.stepTimer.Interval = 30;
             this.stepTimer.Tick += this.stepTimer_Tick;
@@ -81,7 +81,7 @@ namespace App.Menus
             MenuControls.SearchBox().ToolTipTextNeeded += this.searchBox_ToolTipTextNeeded;
             MenuControls.SearchBox().GotFocus += delegate { this.SelectAllSearchText(); };
             MenuControls.SearchBox().LostFocus += delegate { this.DeselectAllSearchText(); };
-            MenuControls.ForwardButton().MouseEnter += delegate { this.menuSearchTableLegendHoverTimer.Start(); };
+            MenuControls.ForwardButton().MouseEnter += delegate { this.hoverTimer.Start(); };
             MenuControls.ForwardButton().MouseLeave += delegate { this.StopScrolling(); };
             MenuControls.ForwardButton().Click += delegate { this.ScrollForward(100); };
             MenuControls.Scroller().Resize += delegate { this.UpdateScrollButtons(); };
@@ -224,13 +224,13 @@ namespace App.Menus
 
         private void hoverTimer_Tick(object sender, EventArgs e)
         {
-            this.menuSearchTableLegendHoverTimer.Stop();
+            this.hoverTimer.Stop();
             this.stepTimer.Start();
         }
 
         private void StopScrolling()
         {
-            this.menuSearchTableLegendHoverTimer.Stop();
+            this.hoverTimer.Stop();
             this.stepTimer.Stop();
         }
 

@@ -15,7 +15,7 @@ namespace App.Menus
     {
         private System.Windows.Forms.Timer enablingTimer = null;
         private System.Windows.Forms.Timer enablingTimer2 = null;
-        private System.Windows.Forms.Timer menuSearchTableLegendHoverTimer;
+        private System.Windows.Forms.Timer hoverTimer;
         private System.Windows.Forms.Timer showTimer;
         private event ShortcutInputHandler MenuShortcutKeyInput;
         private List<MenuDataEntity> m_menuDataEntityBindingList;
@@ -109,7 +109,7 @@ namespace App.Menus
         }
         private void menuList_MouseUp(object sender, MouseEventArgs e)
         {
-            this.menuSearchTableLegendHoverTimer.Stop();
+            this.hoverTimer.Stop();
             // Ticks are 100 ns units, so dividing by 10000 gives milliseconds; a mouse-up within
             // 500 ms of the stored time counts as a quick repeat. A stored time of 0 yields a huge
             // gap, so it never matches.

@@ -148,10 +148,10 @@ namespace App.Popups
         {
             // Copied to a local so that a concurrent unsubscribe cannot null the field between the
             // check and the call.
-            var eve = PropertyChanged;
-            if (eve != null)
+            var handler = PropertyChanged;
+            if (handler != null)
             {
-                eve(this, new PropertyChangedEventArgs(propertyName));
+                handler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
 

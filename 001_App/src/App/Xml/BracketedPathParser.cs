@@ -56,7 +56,7 @@ namespace App.Xml
 		/// <returns>Returns the matching elements.</returns>
 		private static List<XElement> SelectElements(XElement root, string path, bool? isFunction)
 		{
-			bool flag;
+			bool isFunctionPath;
 
 			SearchState state = new SearchState();
 			state.Root = root;
@@ -65,11 +65,11 @@ namespace App.Xml
 			List<String> list = new List<String>();
 
 			if (isFunction.HasValue)
-				flag = isFunction.Value;
+				isFunctionPath = isFunction.Value;
 			else
-				flag = BracketedPathParser.IsFunction(path);
+				isFunctionPath = BracketedPathParser.IsFunction(path);
 
-			if (flag)
+			if (isFunctionPath)
 			{
 				for (int i = 1; i < path.Length - 1; i++)
 				{
