@@ -13,10 +13,9 @@ namespace FileTrust
         public bool PopulateLoginCategories(UserT user)
         {
             bool result = false;
-            bool noCategories = user.UserLoginCategories == null;
             // A null collection is replaced before the rules run, so the Add calls below never see
             // null.
-            if (noCategories)
+            if (user.UserLoginCategories == null)
             {
                 user.UserLoginCategories = new UserLoginAuthorityCollection();
             }
@@ -41,13 +40,11 @@ namespace FileTrust
             }
             catch
             {
-                result = false;
-                return result;
+                return false;
             }
             // An empty record array yields false even when the switch succeeded; a null array
             // would throw here, outside the try.
-            bool flag = this.loginRecords.Length == 0;
-            if (flag)
+            if (this.loginRecords.Length == 0)
             {
                 result = false;
             }
@@ -57,8 +54,7 @@ namespace FileTrust
             }
             else
             {
-                bool flag2 = this.loginRecords.Length == 1;
-                if (flag2)
+                if (this.loginRecords.Length == 1)
                 {
                     // The type code is passed twice, as the second and fourth arguments.
                     user.UserLoginCategories.Add(new UserLoginAuthority(this.loginRecords[0].USER_REGI_SEQ, this.loginRecords[0].USER_TPCD, this.loginRecords[0].USER_TPNM, this.loginRecords[0].USER_TPCD));

@@ -168,8 +168,6 @@ namespace App.Alerts
 
 		public static DialogResult ShowWithSize(IWin32Window owner, string text, string title, ViewKind icon, SortOrder buttons, Size size)
 		{
-			DialogResult result;
-
 			MessageDialog.PrepareInstance(text);
 			MessageDialog.ApplyButtons(buttons);
 			instance.titleLabel.Text = title;
@@ -187,9 +185,7 @@ namespace App.Alerts
 				instance.ShowDialog();
 			}
 
-			result = dialogResult;
-
-			return result;
+			return dialogResult;
 		}
 
 		public MessageDialog()

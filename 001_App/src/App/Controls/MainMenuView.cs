@@ -74,8 +74,7 @@ namespace App.Controls
 
         private void TxtPassword_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = e.KeyCode == Keys.Return;
-            if (flag)
+            if (e.KeyCode == Keys.Return)
             {
                 this.btnRunSession.RaiseClick(null, null);
             }

@@ -29,8 +29,7 @@ namespace App.Controls
         {
             get
             {
-                bool flag = isShowTip;
-                return flag;
+                return isShowTip;
             }
             set
             {

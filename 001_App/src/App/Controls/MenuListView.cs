@@ -59,8 +59,7 @@ namespace App.Controls
 
         private void ListViewMenuItemsKeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = e.KeyData == Keys.Return;
-            if (!flag)
+            if (e.KeyData != Keys.Return)
             {
                 return;
             }
@@ -75,9 +74,8 @@ namespace App.Controls
 
         private void ToolTipItemKeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = e.KeyData == Keys.Return;
             // Only Enter is handled, and only while an item is remembered for the tooltip.
-            if (!flag || this._toolTipItem == null)
+            if (e.KeyData != Keys.Return || this._toolTipItem == null)
             {
                 return;
             }

@@ -50,8 +50,7 @@ namespace App.Controls
 		{
 			Point location = this.PointToClient(Cursor.Position);
 			ProgramListItem item = this.GetItemAt(location.X, location.Y) as ProgramListItem;
-			bool hasItem = item != null;
-			if (hasItem)
+			if (item != null)
 			{
 				Process started = new Process();
 				started.StartInfo.FileName = item.Program.ProgramPath;
@@ -81,20 +80,18 @@ namespace App.Controls
 			if (e.ItemIndex > -1 && e.ItemIndex < this.Items.Count)
 			{
 				ProgramListItem item = this.Items[e.ItemIndex] as ProgramListItem;
-				bool hasItem = item != null;
-				if (hasItem)
+				if (item != null)
 				{
 					ExternalProgramT program = item.Program;
-					bool hasProgram = program != null;
 					// A program whose file is gone keeps its row without an icon.
-					if (hasProgram && File.Exists(program.ProgramPath))
+					if (program != null && File.Exists(program.ProgramPath))
 					{
 						using (Icon icon = Icon.ExtractAssociatedIcon(program.ProgramPath))
 						using (Bitmap source = icon.ToBitmap())
 						// Scales the icon to 18 pixels. Drawn at a 4-pixel offset, it sits inside
 						// the 22-pixel box that starts 2 pixels in.
-						using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
-							e.Graphics.DrawImage((Image)bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
+						using (Bitmap bitmap = new Bitmap(source, new Size(18, 18)))
+							e.Graphics.DrawImage(bitmap, new Point(e.Bounds.Location.X + 4, e.Bounds.Location.Y + 4));
 					}
 				}
 			}
@@ -106,13 +103,11 @@ namespace App.Controls
 			ProgramListItem current = this.GetItemAt(location.X, location.Y) as ProgramListItem;
 			// Repaints only when the item under the cursor changes. Moving within the same item,
 			// or across empty space, draws nothing.
-			bool unchanged = this.hoveredItem == current;
-			if (unchanged)
+			if (this.hoveredItem == current)
 			{
 				return;
 			}
-			bool hasCurrent = current != null;
-			if (hasCurrent)
+			if (current != null)
 			{
 				this.hoveredItem = current;
 				Graphics graphics = this.CreateGraphics();
@@ -128,29 +123,27 @@ namespace App.Controls
 						{
 							object entry = enumerator.Current;
 							item = entry as ProgramListItem;
-							bool isMissing = item == null;
-							if (isMissing)
+							if (item == null)
 							{
 								// Stops at the first entry that is not a ProgramListItem, so
 								// entries after it are not repainted.
 								break;
 							}
-							box = new Rectangle(item.Bounds.X + 2, item.Bounds.Y + 2, ProgramListView.BoxSize, ProgramListView.BoxSize);
-							bool isHovered = item == this.hoveredItem;
-							if (isHovered)
+							box = new Rectangle(item.Bounds.X + ProgramListView.BoxMargin, item.Bounds.Y + ProgramListView.BoxMargin, ProgramListView.BoxSize, ProgramListView.BoxSize);
+							if (item == this.hoveredItem)
 							{
 								using (SolidBrush borderBrush = new SolidBrush(this.borderColor))
-									graphics.FillRectangle((Brush)borderBrush, box);
+									graphics.FillRectangle(borderBrush, box);
 								// Shrinks the box by one pixel on each side, so the border colour
 								// shows as a one-pixel frame around the hover fill.
 								box.Inflate(-1, -1);
 								using (SolidBrush hoverBrush = new SolidBrush(this.hoverColor))
-									graphics.FillRectangle((Brush)hoverBrush, box);
+									graphics.FillRectangle(hoverBrush, box);
 							}
 							else
 							{
 								using (SolidBrush normalBrush = new SolidBrush(this.normalColor))
-									graphics.FillRectangle((Brush)normalBrush, box);
+									graphics.FillRectangle(normalBrush, box);
 							}
 							if (!File.Exists(item.Program.ProgramPath))
 							{
@@ -158,8 +151,8 @@ namespace App.Controls
 							}
 							using (Icon icon = Icon.ExtractAssociatedIcon(item.Program.ProgramPath))
 							using (Bitmap source = icon.ToBitmap())
-							using (Bitmap bitmap = new Bitmap((Image)source, new Size(18, 18)))
-								graphics.DrawImage((Image)bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
+							using (Bitmap bitmap = new Bitmap(source, new Size(18, 18)))
+								graphics.DrawImage(bitmap, new Point(item.Bounds.Location.X + 4, item.Bounds.Location.Y + 4));
 						}
 					}
 					finally
@@ -172,7 +165,7 @@ namespace App.Controls
 				finally
 				{
 					if (graphics != null)
-						((IDisposable)graphics).Dispose();
+						graphics.Dispose();
 				}
 			}
 			else
@@ -228,8 +221,7 @@ namespace App.Controls
 		public override string ToString()
 		{
 			string text;
-			bool isEmpty = this.program == null;
-			if (isEmpty)
+			if (this.program == null)
 			{
 				text = string.Empty;
 			}
@@ -261,8 +253,7 @@ namespace App.Controls
 			arc.X = bounds.Left;
 			path.AddArc(arc, 90.0f, 90.0f);
 			path.CloseFigure();
-			GraphicsPath result = path;
-			return result;
+			return path;
 		}
 	}
 }

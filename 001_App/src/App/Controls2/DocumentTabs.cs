@@ -122,7 +122,7 @@ namespace App.Controls2
                 // Busy pages are kept even when closable; otherwise a page is kept only when
                 // CanClose is false. The home tab is never listed, so callers get only the ids of
                 // pages that must stay open.
-                bool retained = page.IsBusy ? true : !page.CanClose;
+                bool retained = page.IsBusy || !page.CanClose;
                 if (retained && page.ProgramId != GlobalConst.HomeTab)
                 {
                     ids.Add(page.ProgramId);

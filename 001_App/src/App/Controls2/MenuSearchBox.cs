@@ -78,9 +78,8 @@ namespace App.Controls2
         private void Down_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
             var listMenu = this.dropdown.listMenu;
-            bool isKeyUp = e.KeyCode == Keys.Up;
             // Up on the first item sends focus back to the text box.
-            if (isKeyUp && listMenu.Items[0].Selected && listMenu.SelectedIndex == 0)
+            if (e.KeyCode == Keys.Up && listMenu.Items[0].Selected && listMenu.SelectedIndex == 0)
             {
                 this.Focus();
             }

@@ -12,19 +12,8 @@ namespace App.Drawing
         /// <returns>true when the limit is exceeded, otherwise false</returns>
         public static bool IsMemoryAboveLimit()
         {
-            bool memoryToCollect = true;
-
             // Limit in KB, so 1300000 is about 1.24 GB of working set.
-            if (KillMemoryHelper() > 1300000)
-            {
-                memoryToCollect = true;
-            }
-            else
-            {
-                memoryToCollect = false;
-            }
-
-            return memoryToCollect;
+            return KillMemoryHelper() > 1300000;
         }
 
         /// <summary>

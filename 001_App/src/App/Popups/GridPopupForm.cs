@@ -112,8 +112,7 @@ namespace App.Popups
 		/// </summary>
 		private void VisibilityChanged(object sender, EventArgs e)
 		{
-			bool visible = base.Visible;
-			if (visible)
+			if (base.Visible)
 			{
 				this.HideTimer.Stop();
 			}
@@ -146,23 +145,7 @@ namespace App.Popups
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag;
-			if (disposing)
-			{
-				if (this.components != null)
-				{
-					flag = true;
-				}
-				else
-				{
-					flag = false;
-				}
-			}
-			else
-			{
-				flag = false;
-			}
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -73,15 +73,11 @@ namespace App.Popups
 
         public DialogResult ShowDialogResult()
         {
-            DialogResult dialogResult;
-            dialogResult = this.ShowDialog();
-            return dialogResult;
+            return this.ShowDialog();
         }
         public DialogResult ShowDialogOwned(System.Windows.Forms.IWin32Window owner)
         {
-            DialogResult dialogResult;
-            dialogResult = this.ShowDialog(owner);
-            return dialogResult;
+            return this.ShowDialog(owner);
         }
 
         public void ShowCentered()

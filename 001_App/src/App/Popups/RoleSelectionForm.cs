@@ -96,10 +96,7 @@ namespace App.Popups
                     // Equivalent to "item's code is not yet in the filtered list". The item's own
                     // code is always in listRoleNo, so some index matches whenever that holds.
                     // Break stops the item from being added twice.
-                    bool isMissing = listFiltedRoleNo.Contains(listRoleNo[index])
-                        ? false
-                        : !listFiltedRoleNo.Contains(item.svcRoleCd);
-                    if (isMissing)
+                    if (!listFiltedRoleNo.Contains(listRoleNo[index]) && !listFiltedRoleNo.Contains(item.svcRoleCd))
                     {
                         FilteredRoleGroups.Add(item);
                         break;
@@ -108,8 +105,7 @@ namespace App.Popups
             }
             // With nothing to show, the list view is not touched. Its existing items, such as
             // designer items, remain.
-            bool isFilted = FilteredRoleGroups.Count > 0;
-            if (isFilted)
+            if (FilteredRoleGroups.Count > 0)
             {
                 this.loadListView(FilteredRoleGroups);
             }

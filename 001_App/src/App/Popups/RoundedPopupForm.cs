@@ -33,8 +33,7 @@ namespace App.Popups
 		/// </summary>
 		public void ShowRelativeTo(Form owner)
 		{
-			bool visible = this.Visible;
-			if (visible)
+			if (this.Visible)
 			{
 				this.Hide();
 			}
@@ -102,23 +101,7 @@ namespace App.Popups
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag;
-			if (disposing)
-			{
-				if (components != null)
-				{
-					flag = true;
-				}
-				else
-				{
-					flag = false;
-				}
-			}
-			else
-			{
-				flag = false;
-			}
-			if (flag)
+			if (disposing && components != null)
 			{
 				components.Dispose();
 			}

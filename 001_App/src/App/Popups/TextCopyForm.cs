@@ -80,8 +80,7 @@ namespace App.Popups
 		/// </summary>
 		private void ToggleDetails(object sender, EventArgs e)
 		{
-			bool flag = this.detailPanel.Height == 0;
-			if (flag)
+			if (this.detailPanel.Height == 0)
 			{
 				this.Height += 200;
 				this.isExpanded = true;
@@ -99,8 +98,7 @@ namespace App.Popups
 		protected override void OnVisibleChanged(EventArgs e)
 		{
 			base.OnVisibleChanged(e);
-			bool visible = base.Visible;
-			if (visible)
+			if (base.Visible)
 			{
 				base.Size = this.MinimumSize;
 			}
@@ -145,9 +143,8 @@ namespace App.Popups
 		/// </summary>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			bool flag = keyData == Keys.Escape;
 			bool result;
-			if (flag)
+			if (keyData == Keys.Escape)
 			{
 				this.CloseButtonClick(null, null);
 				result = true;
@@ -195,23 +192,7 @@ namespace App.Popups
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag;
-			if (disposing)
-			{
-				if (components != null)
-				{
-					flag = true;
-				}
-				else
-				{
-					flag = false;
-				}
-			}
-			else
-			{
-				flag = false;
-			}
-			if (flag)
+			if (disposing && components != null)
 			{
 				components.Dispose();
 			}

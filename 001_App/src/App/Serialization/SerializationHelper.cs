@@ -21,8 +21,7 @@ namespace App.Serialization
 		public static String Serialize(object value)
 		{
 			var serializer = new XmlSerializer(value.GetType());
-			var result = SerializeWith(serializer, value);
-			return result;
+			return SerializeWith(serializer, value);
 		}
 
 		/// <summary>
@@ -38,8 +37,7 @@ namespace App.Serialization
 			XmlTextWriter xmlWriter = new XmlTextWriter(stringWriter);
 			serializer.Serialize(xmlWriter, value);
 			xmlWriter.Flush();
-			var result = builder.ToString();
-			return result;
+			return builder.ToString();
 		}
 
 		/// <summary>
