@@ -91,16 +91,6 @@ namespace App.Popups
 			this.Hide();
 		}
 
-		private void CalculateBounds()
-		{
-			Point point = base.Location;
-			int x = point.X;
-			point = base.Location;
-			int y = point.Y;
-			int x2 = x + base.Width;
-			int y2 = y + base.Height;
-		}
-
 		protected override void OnMouseEnter(EventArgs e)
 		{
 			base.OnMouseEnter(e);

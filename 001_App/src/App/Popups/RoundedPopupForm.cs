@@ -38,8 +38,6 @@ namespace App.Popups
 				this.Hide();
 			}
             this.Width = 67;
-            this.Width = 67;
-            this.Height = 87;
             this.Height = 87;
 			Show(owner);
 		}
