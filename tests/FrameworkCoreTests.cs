@@ -18,7 +18,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Framework core (003, job 14) under Mono.</summary>
+    /// <summary>Framework core (003) under Mono.</summary>
     public class FrameworkCoreTests
     {
         private static readonly string BaseDir = AppDomain.CurrentDomain.BaseDirectory;

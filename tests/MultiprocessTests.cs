@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Multi-process hosting (004, job 15): the common-code file reader and the worker pool's rules that
+    /// Multi-process hosting (004): the common-code file reader and the worker pool's rules that
     /// need no worker.
     /// </summary>
     public class MultiprocessTests

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>WPF UI framework (005, job 16): the parts that run without WPF, under Mono.</summary>
+    /// <summary>WPF UI framework (005): the parts that run without WPF, under Mono.</summary>
     public class UiFrameworkTests
     {
         /// <summary>A view model whose OK command follows its validation state.</summary>
