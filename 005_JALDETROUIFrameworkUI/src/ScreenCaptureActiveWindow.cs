@@ -58,7 +58,7 @@ namespace JALDETRO.UIFramework.UI
             {
                
                 // This must run before InitSelectPanel, because that method reads destination for
-                // the crosshair lengths. Line 80 also reads destination.
+                // the crosshair lengths. Setting Left and Top below also reads destination.
                 TotalScreenCapture();
 
                 InitSelectPanel(bgScreenImage);
@@ -168,7 +168,7 @@ namespace JALDETRO.UIFramework.UI
 
         private void InitSelectPanel(System.Windows.Media.Imaging.BitmapSource bsScreen)
         {
-            // When no screen image was given, selectPanel stays null. Line 75 then sets empty
+            // When no screen image was given, selectPanel stays null. The Loaded handler then sets empty
             // content, and the save button shows the "no selection" message.
             if (bsScreen == null)
                 return;
@@ -195,7 +195,7 @@ namespace JALDETRO.UIFramework.UI
             selectPanel.SetImage(bsBgScreen);
             
             // The panel is sized to the snapshot's size in device-independent units, not to the
-            // measured screen area. The selection scaling at line 497 depends on ActualWidth
+            // measured screen area. The selection scaling in the panel's MouseMove depends on ActualWidth
             // matching this size.
             selectPanel.Width = bgImage.Source.Width;
             selectPanel.Height = bgImage.Source.Height;
@@ -247,7 +247,7 @@ namespace JALDETRO.UIFramework.UI
                 if (e.Key == Key.Escape)
                 {
                     // The companion window closes first. Its Closing handler then closes this
-                    // window, and line 220 asks for the close again.
+                    // window, and the this.Close() call below asks for the close again.
                     scc.Close();
                     this.Close();
                 }
@@ -499,7 +499,7 @@ namespace JALDETRO.UIFramework.UI
             public void Init()
             {
                 // The selection is reset to zero size and both image sources are cleared. SetImage
-                // must follow, or the cropping at line 492 is skipped.
+                // must follow, or the cropping in the MouseMove handler is skipped.
                 _rect.Width = 0;
                 _rect.Height = 0;
                 _bgSrcImg.Source = null;
