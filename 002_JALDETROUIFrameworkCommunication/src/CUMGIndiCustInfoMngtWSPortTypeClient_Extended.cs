@@ -76,7 +76,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Starts as null. If the subroutine never assigns it, line 131 still writes null
+                // Starts as null. If the subroutine never assigns it, the write-back still writes null
                 // back to the caller. That happens when the subroutine does not run, or when the
                 // service call throws before the assignment.
                 var refParam = default( CUMG.IndiCustInfoMngtWS.IndiCustMemLoginPwdAltMngtVO );
@@ -173,7 +173,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Stays null unless the subroutine completes line 185. Line 190 then hands that
+                // Stays null unless the subroutine's base call completes. The write-back then hands that
                 // null back to the caller.
                 var refParam = default( CUMG.IndiCustInfoMngtWS.IndiInfoModfUbSchResultVO );
 
@@ -181,7 +181,7 @@ namespace JALDETRO.UIFramework.Communication
                 WaitMessageBox.Subroutine = new Action<CUMG.IndiCustInfoMngtWS.IndiInfoModfUbSchResultVO>( 
                     ( condi ) => {
                         // The lambda's own copy is what the service updates. The caller's variable
-                        // changes only at line 190.
+                        // changes only at the write-back after ShowByModal.
                         base.checkMemLoginPwd( ref condi );
                         refParam = condi;
                     } );
@@ -216,7 +216,7 @@ namespace JALDETRO.UIFramework.Communication
         }
 
         /// <summary>
-        /// Returns an array. The cast at line 226 passes a null ReturnValue through as a null
+        /// Returns an array. The cast of ReturnValue passes a null ReturnValue through as a null
         /// array, so the caller can receive null as well as an empty array.
         /// </summary>
         public new CUMG.IndiCustInfoMngtWS.IndiInfoModfUbNameSchResultVO[] retrieveNameIndiInfo( CUMG.IndiCustInfoMngtWS.IndiInfoModfDUbNameSchCondiVO IndiInfoModfDUbNameSchCondiVO )
@@ -354,7 +354,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Null until line 334 runs.
+                // Null until the subroutine copies condi into it.
                 var refParam = default( CUMG.IndiCustInfoMngtWS.AutoInformMsgRegiUbSchCondiVO );
 
                 WaitMessageBox.Arguments = new object[] { AutoInformMsgRegiUbSchCondiVO };
@@ -440,7 +440,7 @@ namespace JALDETRO.UIFramework.Communication
 
         /// <summary>
         /// The only operation here returning a value type. If the wait box leaves ReturnValue null,
-        /// the unboxing cast at line 411 throws NullReferenceException. If the box holds a boxed
+        /// the unboxing cast of ReturnValue throws NullReferenceException. If the box holds a boxed
         /// type other than int, the cast throws InvalidCastException.
         /// </summary>
         public new int updateIndiCust( CUMG.IndiCustInfoMngtWS.IndiCustRegiJaldetroUbSchResultVO IndiCustRegiJaldetroUbSchResultVO )
@@ -583,7 +583,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Null until line 519 runs.
+                // Null until the subroutine copies condi into it.
                 var refParam = default( CUMG.IndiCustInfoMngtWS.IndiInfoModfUbSchResultVO );
 
                 WaitMessageBox.Arguments = new object[] { IndiInfoModfUbSchResultVO };
@@ -771,7 +771,7 @@ namespace JALDETRO.UIFramework.Communication
         }
 
         /// <summary>
-        /// Returns a string. The cast at line 686 gives null for a null ReturnValue and throws
+        /// Returns a string. The cast of ReturnValue gives null for a null ReturnValue and throws
         /// InvalidCastException for any non-string object.
         /// </summary>
         public new string sendCertNo( CUMG.IndiCustInfoMngtWS.IndiInfoModfUbSchResultVO IndiInfoModfUbSchResultVO )
@@ -828,7 +828,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // default(string) is null. If the subroutine does not finish, line 727 sets the
+                // default(string) is null. If the subroutine does not finish, the write-back sets the
                 // caller's string to null.
                 var refParam = default( string );
 
@@ -858,7 +858,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Null until line 745 runs.
+                // Null until the subroutine copies condi into it.
                 var refParam = default( string );
 
                 WaitMessageBox.Arguments = new object[] { String };
@@ -885,7 +885,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Null until line 768 runs.
+                // Null until the subroutine copies condi into it.
                 var refParam = default( string );
 
                 WaitMessageBox.Arguments = new object[] { String };
@@ -935,7 +935,7 @@ namespace JALDETRO.UIFramework.Communication
             }
             else
             {
-                // Null until line 809 runs.
+                // Null until the subroutine copies condi into it.
                 var refParam = default( CUMG.IndiCustInfoMngtWS.AutoInformMsgRegiUbSchCondiVO );
 
                 WaitMessageBox.Arguments = new object[] { AutoInformMsgRegiUbSchCondiVO };

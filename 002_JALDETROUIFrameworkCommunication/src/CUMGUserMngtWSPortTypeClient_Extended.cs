@@ -69,8 +69,8 @@ namespace JALDETRO.UIFramework.Communication {
                 // On the direct path, exceptions from the service reach the caller unchanged.
                 return base.retrieveSvcRole(SvcRoleNmUbSchCondiVO);
             }
-            // This single-element array must line up with the one parameter of the Func on line
-            // 51. A different count or order of items would not fit the delegate's signature.
+            // This single-element array must line up with the one parameter of the Func set
+            // below. A different count or order of items would not fit the delegate's signature.
             this.WaitMessageBox.Arguments = new object[] {
             SvcRoleNmUbSchCondiVO};
             // The lambda calls base.retrieveSvcRole on purpose. Calling this.retrieveSvcRole would
@@ -412,7 +412,7 @@ namespace JALDETRO.UIFramework.Communication {
         }
         /// <summary>
         /// The parameter is named like a result VO, but its type is the condition VO, and the Func
-        /// on line 351 is typed to that condition type.
+        /// below is typed to that condition type.
         /// </summary>
         public JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserCertiAskUbSchResultVO retrieveCertificate(JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserCertiAskUbSchCondiVO UserCertiAskUbSchResultVO) {
             if (this.WaitMessageBox == null) {
@@ -420,7 +420,7 @@ namespace JALDETRO.UIFramework.Communication {
             }
             this.WaitMessageBox.Arguments = new object[] {
             UserCertiAskUbSchResultVO};
-            // The Func's input type must match what was placed in Arguments on line 349. A
+            // The Func's input type must match what was placed in Arguments just above. A
             // mismatch would show up only when the box runs, not at compile time.
             this.WaitMessageBox.Subroutine = new Func<JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserCertiAskUbSchCondiVO, JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserCertiAskUbSchResultVO>((condi) => base.retrieveCertificate(condi));
             this.WaitMessageBox.ShowByModal();
@@ -497,7 +497,7 @@ namespace JALDETRO.UIFramework.Communication {
             return (JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.CertiIssueUbSchResultVO) (this.WaitMessageBox.ReturnValue);
         }
         /// <summary>
-        /// As on line 345, the parameter name says result while the type is
+        /// As in retrieveCertificate, the parameter name says result while the type is
         /// UserAskExistYnUbSchCondiVO. The Func and the base call go by the type.
         /// </summary>
         public JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserAskExistYnUbSchResultVO retrieveExistProcUserAskYn(JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserAskExistYnUbSchCondiVO UserAskExistYnUbSchResultVO) {
@@ -535,7 +535,7 @@ namespace JALDETRO.UIFramework.Communication {
             return (JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserEnvSetupAprvBizAddAssiUbSchResultVO[]) (this.WaitMessageBox.ReturnValue);
         }
         /// <summary>
-        /// The Func on line 461 has to name retrieveUserEnvSetupAprvBizAddAssi, not the Obj variant
+        /// The Func below has to name retrieveUserEnvSetupAprvBizAddAssi, not the Obj variant
         /// above, or the wrong server operation would run behind the box.
         /// </summary>
         public JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserEnvSetupAprvBizAddAssiUbSchResultVO[] retrieveUserEnvSetupAprvBizAddAssi(JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserEnvSetupAprvBizAddAssiUbSchCondiVO UserEnvSetupAprvBizAddAssiUbSchCondiVO) {
@@ -634,7 +634,7 @@ namespace JALDETRO.UIFramework.Communication {
                 return;
             }
             // This holds the by-ref result coming out of the lambda. It starts as null and stays
-            // null unless the subroutine reaches line 536.
+            // null unless the subroutine reaches its copy into refParam.
             JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.ForeignCorpValidYnVO refParam = null;
             this.WaitMessageBox.Arguments = new object[] {
             ForeignCorpValidYnVO};
@@ -649,7 +649,7 @@ namespace JALDETRO.UIFramework.Communication {
                 refParam = condi;
             });
             // The caller's variable is overwritten with refParam unconditionally, so if the
-            // subroutine never runs, or throws before line 536, the caller gets null back instead
+            // subroutine never runs, or throws before that copy, the caller gets null back instead
             // of the object it passed in.
             this.WaitMessageBox.ShowByModal();
             ForeignCorpValidYnVO = refParam;
@@ -666,7 +666,7 @@ namespace JALDETRO.UIFramework.Communication {
         }
         /// <summary>
         /// This takes the same condition type as retrieveMgrAuthRegi but returns
-        /// UserAuthAskDetailVO[], so the cast on line 559 must name that element type.
+        /// UserAuthAskDetailVO[], so the cast of ReturnValue must name that element type.
         /// </summary>
         public JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserAuthAskDetailVO[] retrieveMgrAuthRegiNew(JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserAuthAskUbMgrAuthRegiUbSchCondiVO UserAuthAskUbMgrAuthRegiUbSchCondiVO) {
             if (this.WaitMessageBox == null) {
@@ -718,7 +718,7 @@ namespace JALDETRO.UIFramework.Communication {
             UserListCurrentUbSchCondiVO};
             this.WaitMessageBox.Subroutine = new Func<JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserListCurrentUbSchCondiVO, JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserListCurrentUbSchResultJVO[]>((condi) => base.retrieveUserListJson(condi));
             this.WaitMessageBox.ShowByModal();
-            // The cast target must match the Func's result type on line 587 exactly. Array casts
+            // The cast target must match the Func's result type above exactly. Array casts
             // between unrelated element types throw InvalidCastException.
             return (JALDETRO.UIFramework.Communication.CUMG.UserMngtWS.UserListCurrentUbSchResultJVO[]) (this.WaitMessageBox.ReturnValue);
         }
