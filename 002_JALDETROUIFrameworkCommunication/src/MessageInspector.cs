@@ -194,7 +194,7 @@ namespace JALDETRO.UIFramework.Communication
 
 		void IClientMessageInspector.AfterReceiveReply(ref Message reply, object correlationState)
 		{
-			string text = "";
+			string replyText = "";
 			Exception ex = null;
 			try
 			{
@@ -202,15 +202,14 @@ namespace JALDETRO.UIFramework.Communication
 				{
 					XmlElement body = reply.GetBody<XmlElement>();
 					Message message = null;
-					string text2 = body.InnerText;
 					// The body is decrypted from InnerXml with ServerSSID, so the reply must use
 					// the same key as the request.
-					text2 = NISCryptoVerification_MagicSE.DataDecrypt(body.InnerXml, ServerSSID);
-					text = FxUtility.CompressionExtension.Decompress(text2);
+					string compressedReply = NISCryptoVerification_MagicSE.DataDecrypt(body.InnerXml, ServerSSID);
+					replyText = FxUtility.CompressionExtension.Decompress(compressedReply);
 					// The reply is rebuilt as a new message with the original headers and
 					// properties. The HTTP response property read below only exists because of the
 					// copy.
-					XElement xElement = MessageConverter.ToNormalSoapBody(text, parameter.CheckSpecialCharacters);
+					XElement xElement = MessageConverter.ToNormalSoapBody(replyText, parameter.CheckSpecialCharacters);
 					message = Message.CreateMessage(reply.Version, null, xElement.CreateReader());
 					message.Headers.CopyHeadersFrom(reply);
 					message.Properties.CopyProperties(reply.Properties);
@@ -218,19 +217,19 @@ namespace JALDETRO.UIFramework.Communication
 					HttpResponseMessageProperty httpResponseMessageProperty = reply.Properties[HttpResponseMessageProperty.Name] as HttpResponseMessageProperty;
 					if (httpResponseMessageProperty != null)
 					{
-						string text3 = httpResponseMessageProperty.Headers[System.Net.HttpResponseHeader.SetCookie];
+						string setCookie = httpResponseMessageProperty.Headers[System.Net.HttpResponseHeader.SetCookie];
 						// An empty or missing Set-Cookie keeps the previous cookie instead of
 						// clearing it.
-						if (!string.IsNullOrEmpty(text3))
+						if (!string.IsNullOrEmpty(setCookie))
 						{
-							SharedCookie = text3;
+							SharedCookie = setCookie;
 						}
 					}
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception e)
 			{
-				ex = ex2;
+				ex = e;
 				throw;
 			}
 			finally
@@ -241,19 +240,19 @@ namespace JALDETRO.UIFramework.Communication
 				if (!parameter.WebMethodName.Contains("COMN.PreCheckWS.preCheck") && !parameter.WebMethodName.Contains("COMN.IndiInfoHandlLoggingWS") && splunkUserInfo != null && splunkUserInfo.ServiceInfo != null)
 				{
 					splunkUserInfo.ServiceInfo.ActionEnd = DateTime.Now;
-					// On a fault reply the text stays empty, so both outbound sizes are recorded
+					// On a fault reply replyText stays empty, so both outbound sizes are recorded
 					// as 0.
-					splunkUserInfo.ServiceInfo.OutboundNetwork = Encoding.Default.GetBytes(text).Length;
-					splunkUserInfo.ServiceInfo.OutboundReal = text.Length;
+					splunkUserInfo.ServiceInfo.OutboundNetwork = Encoding.Default.GetBytes(replyText).Length;
+					splunkUserInfo.ServiceInfo.OutboundReal = replyText.Length;
 					if (ex != null)
 					{
-						string text4 = DateTime.Now.ToString("yyyyMMdd-HHmm-ssff");
+						string errorId = DateTime.Now.ToString("yyyyMMdd-HHmm-ssff");
 						if (splunkUserInfo.ServiceInfo != null)
 						{
-							splunkUserInfo.ServiceInfo.ErrorId = text4;
+							splunkUserInfo.ServiceInfo.ErrorId = errorId;
 						}
 						splunkUserInfo.Error = new ErrorInfo();
-						splunkUserInfo.Error.ErrorId = text4;
+						splunkUserInfo.Error.ErrorId = errorId;
 						splunkUserInfo.Error.ErrorContents = ex.StackTrace;
 					}
 					DataModel.HttpResponseTime httpResponseTime = new DataModel.HttpResponseTime();
@@ -274,9 +273,9 @@ namespace JALDETRO.UIFramework.Communication
 			{
 				throw new Exception("사용자가 로그아웃되어 웹서비스 송신을 중지하였습니다");
 			}
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string payload = "";
+			string encryptedPayload = "";
+			string loggedBody = "";
 			Exception ex = null;
 			try
 			{
@@ -295,17 +294,17 @@ namespace JALDETRO.UIFramework.Communication
 				StringBuilder stringBuilder = new StringBuilder();
 				// The wrapper element is rebuilt from its local name and namespace only. Any other
 				// attributes on the body root are not carried over.
-				string value = string.Format("<{0} xmlns=\"{1}\">", localName, namespaceURI);
-				stringBuilder.Append(value);
+				string openingTag = string.Format("<{0} xmlns=\"{1}\">", localName, namespaceURI);
+				stringBuilder.Append(openingTag);
 				stringBuilder.Append(readerAtBodyContents.ReadInnerXml());
-				string value2 = string.Format("</{0}>", localName);
-				stringBuilder.Append(value2);
-				text = stringBuilder.ToString();
+				string closingTag = string.Format("</{0}>", localName);
+				stringBuilder.Append(closingTag);
+				payload = stringBuilder.ToString();
 				if (parameter.SignedReq == SignedReqType.None)
 				{
 					// Only unsigned calls log their body, and it is captured before the timestamp
 					// and signature are added.
-					text3 = text;
+					loggedBody = payload;
 				}
 				// This must be set before the finally block and before ExtensionBodyWriter runs,
 				// because both read it. If an earlier line throws, the finally block filters on
@@ -313,30 +312,29 @@ namespace JALDETRO.UIFramework.Communication
 				parameter.WebMethodName = parameter.ClientEndPointName + "." + localName;
 				// The payload becomes the body XML plus ";##;" plus the 14-digit application time,
 				// for example "<a/>;##;" followed by yyyyMMddHHmmss.
-				text = text + ";##;" + AppDateTime.ToString("yyyyMMddHHmmss");
+				payload = payload + ";##;" + AppDateTime.ToString("yyyyMMddHHmmss");
 				if (parameter.SignedReq == SignedReqType.DefaultSignedData)
 				{
 					// The signature is computed over the timestamped text and prepended to it. The
 					// two signed types differ only in signFlag.
-					text = SignKoreaDLL.RepudiationData(text, signFlag: false, parameter.CanRevoke) + text;
+					payload = SignKoreaDLL.RepudiationData(payload, signFlag: false, parameter.CanRevoke) + payload;
 				}
 				else if (parameter.SignedReq == SignedReqType.NewSignedData)
 				{
-					text = SignKoreaDLL.RepudiationData(text, signFlag: true, parameter.CanRevoke) + text;
+					payload = SignKoreaDLL.RepudiationData(payload, signFlag: true, parameter.CanRevoke) + payload;
 				}
-				string text4 = FxUtility.CompressionExtension.Compress(text);
-				text2 = text4;
-				text2 = NISCryptoVerification_MagicSE.DataEncrypt(text4, ServerSSID);
+				string compressedPayload = FxUtility.CompressionExtension.Compress(payload);
+				encryptedPayload = NISCryptoVerification_MagicSE.DataEncrypt(compressedPayload, ServerSSID);
 				// An empty encryption result is reported as a missing server session ID.
-				if (string.IsNullOrEmpty(text2))
+				if (string.IsNullOrEmpty(encryptedPayload))
 				{
 					throw new ExpectedApplicationException(ApplicationExceptionKindT.NoServerSSDIdError);
 				}
-				ExtensionBodyWriter bodyWriter = new ExtensionBodyWriter(parameter, request: true, text2);
-				Message message2 = Message.CreateMessage(request.Version, null, bodyWriter);
-				message2.Headers.CopyHeadersFrom(request);
-				message2.Properties.CopyProperties(request.Properties);
-				request = message2;
+				ExtensionBodyWriter bodyWriter = new ExtensionBodyWriter(parameter, request: true, encryptedPayload);
+				Message encryptedRequest = Message.CreateMessage(request.Version, null, bodyWriter);
+				encryptedRequest.Headers.CopyHeadersFrom(request);
+				encryptedRequest.Properties.CopyProperties(request.Properties);
+				request = encryptedRequest;
 				// The HTTP property is created when absent, so the headers below always have a
 				// target.
 				if (!request.Properties.ContainsKey(HttpRequestMessageProperty.Name))
@@ -348,24 +346,24 @@ namespace JALDETRO.UIFramework.Communication
 				httpRequestMessageProperty.Headers.Add(System.Net.HttpRequestHeader.UserAgent, "JALDETRO_SAFE");
 				httpRequestMessageProperty.Headers.Add(System.Net.HttpRequestHeader.Host, DataModel.Properties.Settings.Default.WEB_SERVICE_IP_ADDRESS);
 			}
-			catch (Exception ex2)
+			catch (Exception e)
 			{
-				ex = ex2;
+				ex = e;
 				throw;
 			}
 			finally
 			{
 				// Request telemetry runs only when Splunk transfer is enabled.
-				bool flag = false;
+				bool transSplunk = false;
 				if (Application.Current == null)
 				{
-					flag = DataModel.CommunicationData.IsTransSplunk;
+					transSplunk = DataModel.CommunicationData.IsTransSplunk;
 				}
 				else
 				{
-					flag = (Application.Current as IApplication).IsTransSplunk;
+					transSplunk = (Application.Current as IApplication).IsTransSplunk;
 				}
-                if (flag)
+                if (transSplunk)
 				{
 					if (!parameter.WebMethodName.Contains("COMN.PreCheckWS.preCheck") && !parameter.WebMethodName.Contains("COMN.IndiInfoHandlLoggingWS"))
 					{
@@ -377,26 +375,26 @@ namespace JALDETRO.UIFramework.Communication
 						WebServiceInfo webServiceInfo = new WebServiceInfo();
 						webServiceInfo.WSName = parameter.WebMethodName;
 						webServiceInfo.ActionStart = DateTime.Now;
-						webServiceInfo.BodyContents = text3;
+						webServiceInfo.BodyContents = loggedBody;
 						// The network size is the encrypted text in default-encoding bytes. The
 						// real size is the character count of the plain, timestamped or signed
 						// text.
-						webServiceInfo.InboundNetwork = Encoding.Default.GetBytes(text2).Length;
-						webServiceInfo.InboundReal = text.Length;
+						webServiceInfo.InboundNetwork = Encoding.Default.GetBytes(encryptedPayload).Length;
+						webServiceInfo.InboundReal = payload.Length;
 						splunkUserInfo.ServiceInfo = webServiceInfo;
 						if (ex != null)
 						{
-							string text5 = DateTime.Now.ToString("yyyyMMdd-HHmm-ssff");
+							string errorId = DateTime.Now.ToString("yyyyMMdd-HHmm-ssff");
 							if (splunkUserInfo != null && splunkUserInfo.ServiceInfo != null)
 							{
-								splunkUserInfo.ServiceInfo.ErrorId = text5;
+								splunkUserInfo.ServiceInfo.ErrorId = errorId;
 							}
 							splunkUserInfo.Error = new ErrorInfo();
-							splunkUserInfo.Error.ErrorId = text5;
+							splunkUserInfo.Error.ErrorId = errorId;
 							splunkUserInfo.Error.ErrorContents = ex.StackTrace;
 							if (splunkUserInfo != null && splunkUserInfo.ServiceInfo != null)
 							{
-								splunkUserInfo.ServiceInfo.ErrorId = text5;
+								splunkUserInfo.ServiceInfo.ErrorId = errorId;
 							}
 							// On a send failure no reply arrives, so the error is posted here
 							// rather than in AfterReceiveReply.
@@ -412,9 +410,7 @@ namespace JALDETRO.UIFramework.Communication
 		{
 			SplunkBaseInfo splunkBaseInfo = new SplunkBaseInfo();
 			string userBrowserGuid = string.Empty;
-            bool flag = false;
-            flag = Application.Current == null;
-            if (flag)
+            if (Application.Current == null)
 			{
 				userBrowserGuid = DataModel.CommunicationData.AppBrowserGuid;
 				splunkBaseInfo.UserID = DataModel.CommunicationData.UserEqNum;
