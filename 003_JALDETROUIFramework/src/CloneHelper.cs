@@ -73,7 +73,7 @@ namespace JALDETRO.UIFramework
                     Debug.Assert(clone is DependencyObject);
                     try
                     {
-                        ((DependencyObject)clone).SetValue(mp.DependencyProperty, val);
+                        clone.SetValue(mp.DependencyProperty, val);
                     }
                     catch (Exception ex)
                     {

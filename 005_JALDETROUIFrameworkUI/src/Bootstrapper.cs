@@ -78,7 +78,7 @@ namespace JALDETRO.UIFramework.UI
             this.shell.Show();
 
             // if not using Hardware it will inject the property on after the application is startup. if using it will not impact to the application.
-            if (!((UserSettingsT)PerUserSettings.Default).HWAcceleration)
+            if (!PerUserSettings.Default.HWAcceleration)
             {
                 // This must come after Show. The window has no presentation source until its
                 // handle exists, so FromVisual would return null earlier.

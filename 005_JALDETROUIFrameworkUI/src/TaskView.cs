@@ -744,7 +744,7 @@ namespace JALDETRO.UIFramework.UI
                             // This tests the name of the view itself, not of the grid.
                             if (this.Name != "lstSearchGrid" && this.Name != "xamDataGrid")
                             {
-                                if (item.Control_XName.ToUpper().Trim() == (target as FrameworkElement).Name.ToUpper().Trim())
+                                if (item.Control_XName.ToUpper().Trim() == target.Name.ToUpper().Trim())
                                 {
                                     target.UseGridPrint = true;
                                     target.ShowControlPanel = true;
@@ -755,7 +755,7 @@ namespace JALDETRO.UIFramework.UI
                         {
                             if (this.Name != "lstSearchGrid" && this.Name != "xamDataGrid")
                             {
-                                if (item.Control_XName.ToUpper().Trim() == (target as FrameworkElement).Name.ToUpper().Trim())
+                                if (item.Control_XName.ToUpper().Trim() == target.Name.ToUpper().Trim())
                                 {
                                     target.FieldLayoutSettings.HeaderPrefixAreaDisplayMode = Infragistics.Windows.DataPresenter.HeaderPrefixAreaDisplayMode.FilterButtons;
                                 }
@@ -829,7 +829,7 @@ namespace JALDETRO.UIFramework.UI
             }
             else
             {
-                if (grid.UseLayoutRestore && (grid as FrameworkElement).Name != "" && (grid as FrameworkElement).Name != "lstSearchGrid" && (grid as FrameworkElement).Name != "xamDataGrid")
+                if (grid.UseLayoutRestore && grid.Name != "" && grid.Name != "lstSearchGrid" && grid.Name != "xamDataGrid")
                 {
                     //그리드에 컨트롤 패널을 열어준다.
                     grid.ShowControlPanel = true;
@@ -838,7 +838,7 @@ namespace JALDETRO.UIFramework.UI
                     {
                         if (ViewHost.ViewContext != null)
                         {
-                            string filename = ViewHost.ViewContext.ActivatedCode + "_" + (grid as FrameworkElement).Name;
+                            string filename = ViewHost.ViewContext.ActivatedCode + "_" + grid.Name;
                             string strIpAddress = JALDETRO.UIFramework.DataModel.Properties.Settings.Default.WEB_SERVICE_IP_ADDRESS.Substring(0, JALDETRO.UIFramework.DataModel.Properties.Settings.Default.WEB_SERVICE_IP_ADDRESS.IndexOf("."));
                             string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "JALDETRO SAFE", strIpAddress + "_gridlayout");
                             using (MemoryStream s = new MemoryStream())

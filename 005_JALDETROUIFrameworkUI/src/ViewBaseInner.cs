@@ -220,7 +220,7 @@ namespace JALDETRO.UIFramework.UI
                 if (this.securityService.UserSession == null)
                 {
                     var currentPrincipal = Thread.CurrentPrincipal as IKSDUserPrincipal;
-                    this.securityService.UserSession = (((IPrincipal)currentPrincipal).Identity as JALDETROUserIdentity).UserSession;
+                    this.securityService.UserSession = (currentPrincipal.Identity as JALDETROUserIdentity).UserSession;
                 }
                 return this.securityService;
             }

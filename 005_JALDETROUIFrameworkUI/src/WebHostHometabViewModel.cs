@@ -41,8 +41,8 @@ namespace JALDETRO.UIFramework.UI
       {
           Header = Resources.UI_UIModule_Home;
           // Uses the home address from user settings, or the default when that address is null or
-          // empty. UserSettings must be a UserSettingsT or the cast throws.
-          WebAddress = (!string.IsNullOrEmpty(((UserSettingsT)UserSettings).HomeAddress)) ? ((UserSettingsT)UserSettings).HomeAddress: defaultWebAddress;
+          // empty.
+          WebAddress = (!string.IsNullOrEmpty(UserSettings.HomeAddress)) ? UserSettings.HomeAddress: defaultWebAddress;
 
         
       }

@@ -221,7 +221,7 @@ namespace JALDETRO.UIFramework.UI.Controls
 
                         if (this.UsingIndicator)
                         {
-                            WaitMessageBoxInner.OpenByModeless("Processing", (FrameworkElement)wrapper);
+                            WaitMessageBoxInner.OpenByModeless("Processing", wrapper);
                             // DoClick runs on this same thread, so the thread is blocked for 50 ms
                             // with the indicator already open.
                             Thread.Sleep(50);

@@ -144,7 +144,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             UIElement ui = e.Source as UIElement;
             aLayer = AdornerLayer.GetAdornerLayer(ui);
 
-            aLayer.Add(new CommonSearchAdorner((UIElement)ui));
+            aLayer.Add(new CommonSearchAdorner(ui));
 
         }
         #endregion

@@ -36,7 +36,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                         SizableScrollViewer Viewer = current as SizableScrollViewer;
                         if (Viewer != null && !string.IsNullOrEmpty(Viewer.Name) && Viewer.Name.IndexOf("main") >= 0)
                         {
-                            return (T)control;
+                            return control;
                         }
                     }
                     if (control.GetType() == typeof(ScrollViewer))
@@ -44,7 +44,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                         ScrollViewer Viewer = current as ScrollViewer;
                         if (Viewer != null && !string.IsNullOrEmpty(Viewer.Name) && Viewer.Name.IndexOf("loadArea") >= 0)
                         {
-                            return (T)control;
+                            return control;
                         }
                     }
                 }

@@ -352,7 +352,7 @@ namespace JALDETRO.UIFramework.Multiprocess
     /// <returns></returns>
     public string GetAssemblyInformation()
     {
-      return (string)this.ViewHost.MainDispatcher.Invoke(new Func<string>(() =>
+      return this.ViewHost.MainDispatcher.Invoke(new Func<string>(() =>
       {
         try
         {

@@ -23,7 +23,7 @@ namespace JALDETRO.UIFramework.FxExtension
                 obj = VisualTreeHelper.GetParent(obj);
                 if (obj == null)
                 {
-                    return (TType)null;
+                    return null;
                 }
                 if (obj is TType)
                 {
@@ -74,7 +74,7 @@ namespace JALDETRO.UIFramework.FxExtension
                 obj = LogicalTreeHelper.GetParent(obj);
                 if (obj == null)
                 {
-                    return (TType)null;
+                    return null;
                 }
                 if (obj is TType)
                 {
