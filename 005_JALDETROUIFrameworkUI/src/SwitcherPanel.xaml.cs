@@ -27,7 +27,7 @@ namespace JALDETRO.UIFramework.UI
         //스크롤의 ScrollPerLineValue의 덥값으로 스크롤바 동작을 수정함.
         private void ScrollViewerMouseWheelH(object sender, RoutedEventArgs args)
         {
-            MouseWheelEventArgs mouseWheelEvent = (MouseWheelEventArgs)(object)args;
+            MouseWheelEventArgs mouseWheelEvent = (MouseWheelEventArgs)args;
 
             double delta = mouseWheelEvent.Delta;
             double offset = scrViewThumbNail.VerticalOffset;
