@@ -246,7 +246,7 @@ namespace JALDETRO.UIFramework.UI
                                 }
                                 if (item.Control_Name.ToUpper() == "KSDDATETIMEPICKER")
 
-                                    if (item.Function == "5")
+                                    if (item.Function == OpCode.FromToStandardization)
                                     {
                                         FromToDataPack tpack = new FromToDataPack();
                                         tpack.fromName = item.Sub_Function1;
@@ -551,7 +551,7 @@ namespace JALDETRO.UIFramework.UI
                     foreach (var item in list)
                     {
                         // Only Function "6" settings insert print-layout buttons.
-                        if (!item.Function.Equals("6"))
+                        if (!item.Function.Equals(OpCode.DownLayoutPreview))
                         {
                             continue;
                         }
@@ -735,11 +735,11 @@ namespace JALDETRO.UIFramework.UI
                         // Function "1" enables layout restore on every grid. Functions "2" and "3"
                         // apply only to the grid whose name matches, compared trimmed and
                         // case-insensitively.
-                        if (item.Function == "1")
+                        if (item.Function == OpCode.ShowLayoutUpdate)
                         {
                             target.UseLayoutRestore = true;
                         }
-                        else if (item.Function == "2")
+                        else if (item.Function == OpCode.EnablePrint)
                         {
                             // This tests the name of the view itself, not of the grid.
                             if (this.Name != "lstSearchGrid" && this.Name != "xamDataGrid")
@@ -751,7 +751,7 @@ namespace JALDETRO.UIFramework.UI
                                 }
                             }
                         }
-                        else if (item.Function == "3")
+                        else if (item.Function == OpCode.FieldChooser)
                         {
                             if (this.Name != "lstSearchGrid" && this.Name != "xamDataGrid")
                             {

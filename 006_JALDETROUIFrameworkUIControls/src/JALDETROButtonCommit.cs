@@ -46,7 +46,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                 if (setting != null && setting.ViewContext != null && setting.ViewContext.ViewFunctionSettings != null && setting.ViewContext.ViewFunctionSettings.Count > 0)
                 {
                     var varConfirmMessageBox = from item in setting.ViewContext.ViewFunctionSettings
-                                               where item.Control_Name.ToUpper() == "KSDBUTTONCOMMIT" && item.Control_XName.ToUpper() == buttonname.ToUpper() && item.Function == "4"
+                                               where item.Control_Name.ToUpper() == "KSDBUTTONCOMMIT" && item.Control_XName.ToUpper() == buttonname.ToUpper() && item.Function == OpCode.CommitButtonShowMessageBox
                                                select item;
                     if (varConfirmMessageBox.Count() == 1)
                     {

@@ -2187,7 +2187,7 @@ namespace JALDETRO.UIFramework.UI.Controls
                     // "2". Any other count shows a message and stops. Any exception in this method
                     // ends in the generic failure message.
                     var _pSetting = from item in viewHost.ViewContext.ViewFunctionSettings
-                                    where item.Control_XName == _gridname && item.Function == "2"
+                                    where item.Control_XName == _gridname && item.Function == OpCode.EnablePrint
                                     select item;
 
 
