@@ -74,7 +74,7 @@ namespace App.MenuTree
             if (saved_menus != null)
             {
                 SetSelectedMenus(saved_menus);
-                ((UserSettingsT)getUserSetting()).Favorite = this.GetSelectedMenus();
+                getUserSetting().Favorite = this.GetSelectedMenus();
 
                 getUserSetting().Save();
                 // Selection flags are cleared only after saving, so any selection state is written
