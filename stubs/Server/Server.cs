@@ -1,8 +1,9 @@
 // Stand-in for the JALDETRO SAFE web-service server (a Java SOAP backend that is not available).
 // It answers the wire format of the client's MessageInspector (002) for the operations the
 // program's jobs call, over small XML data files of its own (Data/), and the server-time URL that
-// 003/TimeSync.cs reads. Sign-in is a plain stand-in: the users of Data/users.xml with their
-// password are accepted, everyone else is refused. No real authentication.
+// JALDETRO.UIFramework/src/TimeSync.cs reads. Sign-in is a plain stand-in: the users of
+// Data/users.xml with their password are accepted, everyone else is refused. No real
+// authentication.
 //
 // To add a service: write a class with a static Register(Server) that puts one OperationHandler per
 // operation into Server.Operations under "<endpoint>.<operation>" (the webmethodname the client

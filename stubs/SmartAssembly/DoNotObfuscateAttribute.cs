@@ -1,5 +1,5 @@
 // Stand-in for SmartAssembly.Attributes (the SmartAssembly obfuscator's marker attributes), written
-// from its caller in 001_App. The attribute only tells the obfuscator to keep a type's names; it
+// from its caller in DraraLio.Navigator. The attribute only tells the obfuscator to keep a type's names; it
 // has no effect at run time.
 using System;
 

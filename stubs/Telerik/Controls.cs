@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
+// Stand-in for Telerik UI for WinForms, written from its callers in DraraLio.Navigator (not Telerik's code).
 // The simple controls on their Windows Forms counterparts: RadForm (Form), RadTextBox (TextBox,
 // with a hint text while empty), RadButton (Button), RadPanel (Panel that shows its Text),
 // RadLabel (Label), RadGridView (DataGridView with a cancellable CurrentRowChanging), the context

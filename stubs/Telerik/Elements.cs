@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
+// Stand-in for Telerik UI for WinForms, written from its callers in DraraLio.Navigator (not Telerik's code).
 // The element model: light objects that stand for parts of a control (a tree row, a scroll bar, a
 // tab's close button, a label inside a desktop alert). They keep a parent/children tree, a
 // visibility and bounds relative to their parent, and map points to the screen through the

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
+// Stand-in for Telerik UI for WinForms, written from its callers in DraraLio.Navigator (not Telerik's code).
 // RadListView on System.Windows.Forms.ListView: a one-column list bound to a DataSource (each
 // item keeps the object it shows as DataBoundItem), with per-item mouse events, item tooltips
 // and the list/scroll-bar elements its callers walk.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
+// Stand-in for Telerik UI for WinForms, written from its callers in DraraLio.Navigator (not Telerik's code).
 // RadPageView on System.Windows.Forms.TabControl and RadPageViewPage on TabPage. Each page in a
 // view has an item (its tab) whose close button is drawn on the tab, with its own image, hover
 // events and a click that removes the page; removals can be refused through PageRemoving.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms, written from its callers in 001_App (not Telerik's code).
+// Stand-in for Telerik UI for WinForms, written from its callers in DraraLio.Navigator (not Telerik's code).
 // RadTreeView on System.Windows.Forms.TreeView and RadTreeNode on TreeNode, with the Rad events
 // raised from the TreeView ones, editing allowed only through AllowEdit/BeginEdit, and a row
 // element per node for callers that place things beside a row; the row under the pointer gets its
