@@ -620,8 +620,8 @@ namespace JALDETRO.UIFramework.UI
                 userDtailBizdiv.AddRange(selected.ToList());
 
                 // The first row is always kept. Every later row is compared only with the row
-                // right before it, and it is kept only when both bizdivCd and dtailBizdivCd differ
-                // from that row. A row that differs in just one of the two codes is dropped.
+                // right before it, and it is dropped only when both bizdivCd and dtailBizdivCd
+                // equal that row's.
                 for (int i = 0; i < userDtailBizdiv.Count; i++)
                 {
                     if (i == 0)
@@ -630,7 +630,7 @@ namespace JALDETRO.UIFramework.UI
                     }
                     else
                     if (userDtailBizdiv[i - 1].bizdivCd != userDtailBizdiv[i].bizdivCd
-                        && userDtailBizdiv[i - 1].dtailBizdivCd != userDtailBizdiv[i].dtailBizdivCd)
+                        || userDtailBizdiv[i - 1].dtailBizdivCd != userDtailBizdiv[i].dtailBizdivCd)
                     {
                         filterDtailBizdiv.Add(userDtailBizdiv[i]);
                     }
