@@ -846,7 +846,7 @@ namespace JALDETRO.UIFramework.UI
                                 // The default layout is captured before any saved file is loaded,
                                 // so the grid keeps its original layout data.
                                 grid.SaveCustomizations(s);
-                                grid.GridLayoutData = s.GetBuffer();
+                                grid.GridLayoutData = s.ToArray();
                             }
                             if (File.Exists(dir + "\\" + filename + ".xml"))
                             {
