@@ -544,7 +544,7 @@ namespace JALDETRO.UIFramework.UI
         {
             ObservableCollection<JALDETROProgramSetting> list = _viewHost.ViewContext.ViewFunctionSettings;
             List<DependencyObject> collect = _dicButtonPanelControls.Values.ToList<DependencyObject>();
-            if (collect.Count > 0 && list.Count > 0)
+            if (collect.Count > 0 && list != null && list.Count > 0)
             {
                 foreach (var control in collect)
                 {
