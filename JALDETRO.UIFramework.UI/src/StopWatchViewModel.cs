@@ -40,6 +40,7 @@ namespace JALDETRO.UIFramework.UI
         private void ChangeTime(object sender, EventArgs e)
         {
             StartTime -= 1;
+            OnPropertyChanged("SessionRemainTime");
 
             // Stops only at an exact 0.
             if (StartTime == 0)
@@ -53,8 +54,7 @@ namespace JALDETRO.UIFramework.UI
         {
             get
             {
-                // Recomputed from StartTime on every read. Decrementing StartTime raises no change
-                // notification.
+                // Recomputed from StartTime on every read; each tick raises its change notification.
                 return ConvertToTime(StartTime);
             }
         }
