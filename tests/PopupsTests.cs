@@ -78,11 +78,13 @@ namespace Tests
                     d => { cancelShownWithOk = Find<Button>(d, "cancelButton").Visible; Find<Button>(d, "okButton").PerformClick(); }));
                 Assert.False(cancelShownWithOk);
 
+                // The title-bar close button gives Cancel, not the OK of the dialog before.
+                Assert.Equal(DialogResult.Cancel, WhileShown(
+                    () => MessageDialog.Show(null, "text only"), d => Find<HoverImagePanel>(d, "closeButton").RaiseClick()));
+
                 Assert.Equal(DialogResult.Cancel, WhileShown(
                     () => MessageDialog.ShowWithOptionsAndButtons(null, "삭제할까요?", "확인", ViewKind.List, App.Alerts.SortOrder.Descending),
                     d => Find<Button>(d, "cancelButton").PerformClick()));
-
-                WhileShown(() => MessageDialog.Show(null, "text only"), d => Find<HoverImagePanel>(d, "closeButton").RaiseClick());
             });
         }
 

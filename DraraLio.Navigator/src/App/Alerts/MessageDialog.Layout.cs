@@ -16,10 +16,12 @@ namespace App.Alerts
         private SortOrder buttonSet = SortOrder.Ascending;
 
         /// <summary>
-        /// Makes a new shared instance that shows the text with an OK button.
+        /// Makes a new shared instance that shows the text with an OK button. Its result is Cancel,
+        /// as for Escape, until OK or Cancel is clicked.
         /// </summary>
         private static void PrepareInstance(string text)
         {
+            dialogResult = DialogResult.Cancel;
             instance = new MessageDialog();
             instance.message = text;
             instance.messageLabel.Text = text;

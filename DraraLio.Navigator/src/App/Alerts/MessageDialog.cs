@@ -48,9 +48,8 @@ namespace App.Alerts
 		}
 
 		/// <summary>
-		/// Shows the shared static instance and returns the static result. The result is whatever
-		/// the last close path stored, so a close through the title-bar button returns the value
-		/// left by an earlier dialog.
+		/// Shows the shared static instance and returns the static result. A close through the
+		/// title-bar button returns Cancel.
 		/// </summary>
 		public static DialogResult Show(IWin32Window owner, string text)
 		{
@@ -297,8 +296,8 @@ namespace App.Alerts
 
 		private void TileClicked(object sender, EventArgs e)
 		{
-			// Only the static layout mode is set. dialogResult keeps whatever value it held
-			// before.
+			// Only the static layout mode is set. dialogResult keeps the Cancel that
+			// PrepareInstance gave it.
 			layoutMode = LayoutMode.Tiled;
 			Close();
 		}
