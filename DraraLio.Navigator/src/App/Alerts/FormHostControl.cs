@@ -86,7 +86,7 @@ namespace App.Alerts
             {
                 this.hostForm = control.Parent as Form;
             }
-            if (control.Parent != null)
+            else if (control.Parent != null)
             {
                 this.FindHostForm(control.Parent);
             }
