@@ -60,20 +60,20 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool VerifyPassword(string pszUserID);
 
 		/// <summary>
-		/// C# long is always 64 bits. Each long parameter and return in this class crosses the
-		/// boundary as a 64-bit integer, whatever size the native export declares.
+		/// The library's integer parameters and returns are 32-bit (a Windows long), so they are
+		/// declared as C# int.
 		/// </summary>
 		[DllImport("SKCommVB.DLL", EntryPoint="SetSmartCardPort")]
-		public static extern bool SetSmartCardPort(long nPort);
+		public static extern bool SetSmartCardPort(int nPort);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetSelectDialogMode")]
-		public static extern bool SetSelectDialogMode(long mode);
+		public static extern bool SetSelectDialogMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetDisketteDrive")]
-		public static extern bool SetDisketteDrive(long mode);
+		public static extern bool SetDisketteDrive(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetMiscMedia")]
-		public static extern bool SetMiscMedia(long mode);
+		public static extern bool SetMiscMedia(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="ShowConfigMenu")]
 		public static extern bool ShowConfigMenu();
@@ -86,16 +86,16 @@ namespace JALDETRO.UIFramework.SKCommVB
 
 		/// <summary>
 		/// This is the only configuration call that returns a number instead of a bool. The value
-		/// comes back as a 64-bit long.
+		/// comes back as a 32-bit int.
 		/// </summary>
 		[DllImport("SKCommVB.DLL", EntryPoint="SetWrongPasswordLimit")]
-		public static extern long SetWrongPasswordLimit(long count);
+		public static extern int SetWrongPasswordLimit(int count);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetCmpPort80")]
 		public static extern bool SetCmpPort80();
 
 		[DllImport("SKCommVB.DLL", EntryPoint="AutoBackup")]
-		public static extern bool AutoBackup(long mode);
+		public static extern bool AutoBackup(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetGlobalCardPin")]
 		public static extern bool SetGlobalCardPin(string pszPin);
@@ -107,13 +107,13 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool SetUserId(string pszUserID);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetApiCompatibleMode")]
-		public static extern bool SetApiCompatibleMode(long mode);
+		public static extern bool SetApiCompatibleMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetServiceMode")]
 		public static extern bool SetServiceMode(string host, string mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetSessionServicePort")]
-		public static extern bool SetSessionServicePort(long port);
+		public static extern bool SetSessionServicePort(int port);
 
 		/// <summary>
 		/// The IntPtr points to memory owned by the native library. The GetLastErrorMsg wrapper
@@ -127,13 +127,13 @@ namespace JALDETRO.UIFramework.SKCommVB
 		/// takes arguments, so both can only report state the library keeps from an earlier call.
 		/// </summary>
 		[DllImport("SKCommVB.DLL", EntryPoint="GetLastErrorCode")]
-		public static extern long GetLastErrorCode();
+		public static extern int GetLastErrorCode();
 
 		[DllImport("SKCommVB.DLL", EntryPoint="LocalPathValidationOnOff")]
-		public static extern bool LocalPathValidationOnOff(long Flag);
+		public static extern bool LocalPathValidationOnOff(int Flag);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="LocalCertPathInclude")]
-		public static extern bool LocalCertPathInclude(long Flag);
+		public static extern bool LocalCertPathInclude(int Flag);
 
 		/// <summary>
 		/// The Internal_ imports each return a raw pointer to a native string. Callers should go
@@ -143,35 +143,35 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern IntPtr Internal_GetToken(string pString, string pToken);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SignDataB64")]
-		public static extern IntPtr Internal_SignDataB64(string pPasswd, string pPlainText, long mode);
+		public static extern IntPtr Internal_SignDataB64(string pPasswd, string pPlainText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SignDataNextB64")]
-		public static extern IntPtr Internal_SignDataNextB64(string pPasswd, string pPlainText, long mode);
+		public static extern IntPtr Internal_SignDataNextB64(string pPasswd, string pPlainText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_VerifyDataB64")]
-		public static extern IntPtr Internal_VerifyDataB64(string pB64Signature, long mode);
+		public static extern IntPtr Internal_VerifyDataB64(string pB64Signature, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SignData_ne_B64")]
-		public static extern IntPtr Internal_SignData_ne_B64(string pPasswd, string pPlainText, long mode);
+		public static extern IntPtr Internal_SignData_ne_B64(string pPasswd, string pPlainText, int mode);
 
 		/// <summary>
 		/// Unlike the other signing and verifying calls, this one reports its result as a bool
 		/// instead of a returned string.
 		/// </summary>
 		[DllImport("SKCommVB.DLL", EntryPoint="VerifyData_ne_B64")]
-		public static extern bool VerifyData_ne_B64(string pPlainText, string pB64Signature, string pB64CertOrKey, long type);
+		public static extern bool VerifyData_ne_B64(string pPlainText, string pB64Signature, string pB64CertOrKey, int type);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_DecryptDataB64")]
-		public static extern IntPtr Internal_DecryptDataB64(string pB64Key, string pPasswd, string pB64CipherText, long mode);
+		public static extern IntPtr Internal_DecryptDataB64(string pB64Key, string pPasswd, string pB64CipherText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_EncryptDataB64")]
-		public static extern IntPtr Internal_EncryptDataB64(string pB64Cert, string pPlainText, long mode);
+		public static extern IntPtr Internal_EncryptDataB64(string pB64Cert, string pPlainText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_DecryptB64")]
-		public static extern IntPtr Internal_DecryptB64(string pB64CipherText, long mode);
+		public static extern IntPtr Internal_DecryptB64(string pB64CipherText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_EncryptB64")]
-		public static extern IntPtr Internal_EncryptB64(string pPlainText, long mode);
+		public static extern IntPtr Internal_EncryptB64(string pPlainText, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SetMatchedContext")]
 		public static extern IntPtr Internal_SetMatchedContext(string pszUserID, string pszSuffix);
@@ -184,13 +184,13 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool UnsetMatchedContext();
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SetMatchedContextExt")]
-		public static extern IntPtr Internal_SetMatchedContextExt(string pszUserID, string pszSuffix, string pszPasswd, long Type);
+		public static extern IntPtr Internal_SetMatchedContextExt(string pszUserID, string pszSuffix, string pszPasswd, int Type);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_DownloadCertificateExt")]
-		public static extern IntPtr Internal_DownloadCertificateExt(string pszUserID, long CertType);
+		public static extern IntPtr Internal_DownloadCertificateExt(string pszUserID, int CertType);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="CertManagerByMatchedContext")]
-		public static extern bool CertManagerByMatchedContext(string pszUserID, string pszSuffix, long Type);
+		public static extern bool CertManagerByMatchedContext(string pszUserID, string pszSuffix, int Type);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="InitAPI")]
 		public static extern bool InitAPI();
@@ -199,17 +199,17 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool Identify(string pszUserID, string pszIDN);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetLanguageMode")]
-		public static extern bool SetLanguageMode(long mode);
+		public static extern bool SetLanguageMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="ShowMessage")]
-		public static extern bool ShowMessage(string msg, long type);
+		public static extern bool ShowMessage(string msg, int type);
 
 		/// <summary>
 		/// A C# bool parameter is also marshalled as a 4-byte BOOL: false is passed as 0 and true
 		/// as 1.
 		/// </summary>
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_SignFileB64")]
-		public static extern IntPtr Internal_SignFileB64(string pPasswd, string pFilePath, bool includeContentToFile, long mode);
+		public static extern IntPtr Internal_SignFileB64(string pPasswd, string pFilePath, bool includeContentToFile, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_RemoveLF")]
 		public static extern IntPtr Internal_RemoveLF(string pSrc);
@@ -227,10 +227,10 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern IntPtr Internal_P2X(string pPtr);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetDialogModalMode")]
-		public static extern bool SetDialogModalMode(long mode);
+		public static extern bool SetDialogModalMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetPasswordEncMode")]
-		public static extern bool SetPasswordEncMode(long mode);
+		public static extern bool SetPasswordEncMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetLogoFile")]
 		public static extern bool SetLogoFile(string pLogoFile);
@@ -239,10 +239,10 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool SetCertNewUrlInfo(string pCertNewUrl);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetExipreCheckSkip")]
-		public static extern bool SetExipreCheckSkip(long mode);
+		public static extern bool SetExipreCheckSkip(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetCmpConfig")]
-		public static extern bool SetCmpConfig(string ip, long port);
+		public static extern bool SetCmpConfig(string ip, int port);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_VerifyFile")]
 		public static extern IntPtr Internal_VerifyFile(string pSignFilePath, string pOriginFilePath);
@@ -251,7 +251,7 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern IntPtr Internal_VerifyFileWithSignature(string pSignFileMsg, string pOriginFilePath);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetScanByDialogChoiceMode")]
-		public static extern bool SetScanByDialogChoiceMode(long mode);
+		public static extern bool SetScanByDialogChoiceMode(int mode);
 
 		/// <summary>
 		/// The parameter names match SetServiceMode's host and mode arguments. Pass the same host
@@ -261,16 +261,16 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool ClearSessionService(string host, string sevice);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetKeySaferMode")]
-		public static extern bool SetKeySaferMode(long mode);
+		public static extern bool SetKeySaferMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="IssueCertExt")]
-		public static extern bool IssueCertExt(string pszRefNo, string pszAuthCode, string pszUserID, string pszPasswd, long Mode);
+		public static extern bool IssueCertExt(string pszRefNo, string pszAuthCode, string pszUserID, string pszPasswd, int Mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="RenewCertExt")]
-		public static extern bool RenewCertExt(string pszUserID, string pszPasswd, long Mode);
+		public static extern bool RenewCertExt(string pszUserID, string pszPasswd, int Mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_VerifyCardPin")]
-		public static extern IntPtr Internal_VerifyCardPin(string pin, long flag);
+		public static extern IntPtr Internal_VerifyCardPin(string pin, int flag);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="CertManager_CertNew")]
 		public static extern bool CertManager_CertNew(string pszUserID, string pszPasswd);
@@ -279,10 +279,10 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool DeviceCleanUp();
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_DataHash")]
-		public static extern IntPtr Internal_DataHash(string pSrc, long mode);
+		public static extern IntPtr Internal_DataHash(string pSrc, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="CreateSignFile")]
-		public static extern bool CreateSignFile(string pPassword, string pszOrgPath, string pszDesPath, long Mode);
+		public static extern bool CreateSignFile(string pPassword, string pszOrgPath, string pszDesPath, int Mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetLogoURL")]
 		public static extern bool SetLogoURL(string BannerURL, string LocalPath);
@@ -294,13 +294,13 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static extern bool SetDeviceViewOrder(string new_map);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_GetMacAddress")]
-		public static extern IntPtr Internal_GetMacAddress(long mode);
+		public static extern IntPtr Internal_GetMacAddress(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetPolicyFilter")]
-		public static extern bool SetPolicyFilter(string pszOID, long mode);
+		public static extern bool SetPolicyFilter(string pszOID, int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="SetWebAccMode")]
-		public static extern bool SetWebAccMode(long mode);
+		public static extern bool SetWebAccMode(int mode);
 
 		[DllImport("SKCommVB.DLL", EntryPoint="Internal_GetEncryptedPassword")]
 		public static extern IntPtr Internal_GetEncryptedPassword(string pPasswd);
@@ -334,40 +334,40 @@ namespace JALDETRO.UIFramework.SKCommVB
 		/// The signed text is returned as a managed string. The null check described above for a
 		/// zero pointer applies here as well.
 		/// </summary>
-		public static string SignDataB64(string pPasswd, string pPlainText, long mode) {
+		public static string SignDataB64(string pPasswd, string pPlainText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignDataB64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Same signature as SignDataB64. It calls a different native entry point,
 		/// Internal_SignDataNextB64.
 		/// </summary>
-		public static string SignDataNextB64(string pPasswd, string pPlainText, long mode) {
+		public static string SignDataNextB64(string pPasswd, string pPlainText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignDataNextB64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Only the signature is passed in, with no separate plain text. Compare VerifyData_ne_B64,
 		/// which takes plain text, signature and certificate or key as separate arguments.
 		/// </summary>
-		public static string VerifyDataB64(string pB64Signature, long mode) {
+		public static string VerifyDataB64(string pB64Signature, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyDataB64(pB64Signature, mode));
 		}
-		public static string SignData_ne_B64(string pPasswd, string pPlainText, long mode) {
+		public static string SignData_ne_B64(string pPasswd, string pPlainText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignData_ne_B64(pPasswd, pPlainText, mode));
 		}
 		/// <summary>
 		/// Takes the password and the key material as separate arguments. DecryptB64 takes neither
 		/// and relies on state already set inside the library.
 		/// </summary>
-		public static string DecryptDataB64(string pB64Key, string pPasswd, string pB64CipherText, long mode) {
+		public static string DecryptDataB64(string pB64Key, string pPasswd, string pB64CipherText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DecryptDataB64(pB64Key, pPasswd, pB64CipherText, mode));
 		}
-		public static string EncryptDataB64(string pB64Cert, string pPlainText, long mode) {
+		public static string EncryptDataB64(string pB64Cert, string pPlainText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_EncryptDataB64(pB64Cert, pPlainText, mode));
 		}
-		public static string DecryptB64(string pB64CipherText, long mode) {
+		public static string DecryptB64(string pB64CipherText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DecryptB64(pB64CipherText, mode));
 		}
-		public static string EncryptB64(string pPlainText, long mode) {
+		public static string EncryptB64(string pPlainText, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_EncryptB64(pPlainText, mode));
 		}
 		/// <summary>
@@ -377,16 +377,16 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static string SetMatchedContext(string pszUserID, string pszSuffix) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SetMatchedContext(pszUserID, pszSuffix));
 		}
-		public static string SetMatchedContextExt(string pszUserID, string pszSuffix, string pszPasswd, long Type) {
+		public static string SetMatchedContextExt(string pszUserID, string pszSuffix, string pszPasswd, int Type) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SetMatchedContextExt(pszUserID, pszSuffix, pszPasswd, Type));
 		}
-		public static string DownloadCertificateExt(string pszUserID, long CertType) {
+		public static string DownloadCertificateExt(string pszUserID, int CertType) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DownloadCertificateExt(pszUserID, CertType));
 		}
 		/// <summary>
 		/// includeContentToFile is passed straight through to the native call as a 4-byte BOOL.
 		/// </summary>
-		public static string SignFileB64(string pPasswd, string pFilePath, bool includeContentToFile, long mode) {
+		public static string SignFileB64(string pPasswd, string pFilePath, bool includeContentToFile, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_SignFileB64(pPasswd, pFilePath, includeContentToFile, mode));
 		}
 		public static string RemoveLF(string pSrc) {
@@ -412,13 +412,13 @@ namespace JALDETRO.UIFramework.SKCommVB
 		public static string VerifyFileWithSignature(string pSignFileMsg, string pOriginFilePath) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyFileWithSignature(pSignFileMsg, pOriginFilePath));
 		}
-		public static string VerifyCardPin(string pin, long flag) {
+		public static string VerifyCardPin(string pin, int flag) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_VerifyCardPin(pin, flag));
 		}
-		public static string DataHash(string pSrc, long mode) {
+		public static string DataHash(string pSrc, int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_DataHash(pSrc, mode));
 		}
-		public static string GetMacAddress(long mode) {
+		public static string GetMacAddress(int mode) {
 			return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(Internal_GetMacAddress(mode));
 		}
 		/// <summary>
