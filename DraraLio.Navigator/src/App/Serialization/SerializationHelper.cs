@@ -1,6 +1,8 @@
 using System;
 using System.Text;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Xml;
@@ -149,9 +151,34 @@ namespace App.Serialization
 				var xformatter = new BinaryFormatter();
 				xformatter.AssemblyFormat = System.Runtime.Serialization.Formatters.FormatterAssemblyStyle.Simple;
 				xformatter.TypeFormat = System.Runtime.Serialization.Formatters.FormatterTypeStyle.TypesAlways;
+				xformatter.Binder = new ExpectedAssemblyBinder(typeof(T).Assembly);
 				result = xformatter.Deserialize(stream) as T;
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Lets the data name only types of the expected type's own assembly; any other type stops
+		/// the deserialization. Primitives and strings are read without the binder.
+		/// </summary>
+		private sealed class ExpectedAssemblyBinder : SerializationBinder
+		{
+			private readonly Assembly expected;
+
+			public ExpectedAssemblyBinder(Assembly expected)
+			{
+				this.expected = expected;
+			}
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = null;
+				if (new AssemblyName(assemblyName).Name == this.expected.GetName().Name)
+					type = this.expected.GetType(typeName);
+				if (type == null)
+					throw new SerializationException("Type not expected: " + typeName + ", " + assemblyName);
+				return type;
+			}
 		}
 		#endregion
 
