@@ -8,7 +8,7 @@ namespace JALDETRO.UIFramework.Communication.COMN.SessionMngtWS {
     public interface COMNSessionMngtWSPortType {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.FaultContractAttribute(typeof(JALDETRO.UIFramework.Communication.COMN.SessionMngtWS.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         JALDETRO.UIFramework.Communication.COMN.SessionMngtWS.setDeptAndSectResponse setDeptAndSect(JALDETRO.UIFramework.Communication.COMN.SessionMngtWS.setDeptAndSectRequest request);

@@ -10,7 +10,7 @@ namespace JALDETRO.UIFramework.Communication.VCOM.ViUserInfoWS
     {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="", Name="Exception")]
+        [System.ServiceModel.FaultContractAttribute(typeof(JALDETRO.UIFramework.Communication.VCOM.ViUserInfoWS.Exception), Action="", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(abstractVO))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [return: System.ServiceModel.MessageParameterAttribute(Name="ViUserInfoVO")]
