@@ -909,7 +909,11 @@ namespace JALDETRO.UIFramework.UI
                                     if (window.GetType().Equals(typeof(PopUpWindow)))
                                     {
                                         ((PopUpWindow)window).PopupContent = objView;
-                                        (((PopUpWindow)window).PopupContent as TaskViewInner).Argument.Window = (PopUpWindow)window;
+                                        if (objView is ViewBaseInner)
+                                            (objView as ViewBaseInner).Argument = contextArgument;
+                                        if (objView is ViewBase)
+                                            (objView as ViewBase).Argument = contextArgument;
+                                        contextArgument.Window = (PopUpWindow)window;
                                     }
                                 }
                             }
