@@ -69,13 +69,14 @@ namespace JALDETRO.UIFramework.UI.Controls {
             }
 
             // Out-of-range input replaces the text with the bound. With MaxValue 100, "50" plus
-            // "0" gives "100".
+            // "0" gives "100". A non-negative value below MinValue is kept, as more digits can
+            // still reach it: with MinValue 10, "5" may become "55".
             if (value > maxValue) {
                 this.Text = maxValue.ToString(CultureInfo.InvariantCulture);
                 return;
             }
 
-            if (value < minValue) {
+            if (value < minValue && value < 0) {
                 this.Text = minValue.ToString(CultureInfo.InvariantCulture);
                 return;
             }
