@@ -57,9 +57,9 @@ namespace App.Alerts
             if (m_SelectedNode == null)
                 return;
 
-            if (m_SelectedNode.Tag is MenuDataEntity)
+            MenuDataEntity currMenuchk = (m_SelectedNode.DataBoundItem as MenuDataEntity) ?? (m_SelectedNode.Tag as MenuDataEntity);
+            if (currMenuchk != null)
             {
-                MenuDataEntity currMenuchk = m_SelectedNode.Tag as MenuDataEntity;
                 this.ExecuteMenu(currMenuchk);
             }
             this.ModuleSubmenu.DropDown.ClosePopup(RadPopupCloseReason.CloseCalled);
@@ -88,9 +88,9 @@ namespace App.Alerts
             if (m_TimerRunning)
                 return;
 
-            // Assumes every node's Tag holds a MenuDataEntity; a node without one throws on the
-            // next line. Folders are not opened here.
-            MenuDataEntity currMenu = e.Node.Tag as MenuDataEntity;
+            // The entity is read from the bound item first and from Tag second; a node with
+            // neither throws on the next line. Folders are not opened here.
+            MenuDataEntity currMenu = (e.Node.DataBoundItem as MenuDataEntity) ?? (e.Node.Tag as MenuDataEntity);
             if (currMenu.MenuType != MenuTypeT.Folder)
             {
                 this.ExecuteMenu(currMenu);
