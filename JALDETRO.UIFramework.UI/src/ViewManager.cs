@@ -904,15 +904,16 @@ namespace JALDETRO.UIFramework.UI
                             }
                             else
                             {
+                                if (objView is ViewBaseInner)
+                                    (objView as ViewBaseInner).Argument = contextArgument;
+                                if (objView is ViewBase)
+                                    (objView as ViewBase).Argument = contextArgument;
+
                                 foreach (var window in Application.Current.Windows)
                                 {
                                     if (window.GetType().Equals(typeof(PopUpWindow)))
                                     {
                                         ((PopUpWindow)window).PopupContent = objView;
-                                        if (objView is ViewBaseInner)
-                                            (objView as ViewBaseInner).Argument = contextArgument;
-                                        if (objView is ViewBase)
-                                            (objView as ViewBase).Argument = contextArgument;
                                         contextArgument.Window = (PopUpWindow)window;
                                     }
                                 }
